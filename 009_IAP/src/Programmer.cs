@@ -418,15 +418,16 @@ namespace IAP
                     return ProgrammerExecStatus.Error;
                 }
 
-                // The flash address and length here match the write loop, so each read covers
-                // exactly the bytes written from the same file position.
-                resultStatus = this.bootLoaderCommunication.ReadFlash(fileInfo.ProgramID, fileAddr, readBuff, readSize);
+                // The flash address matches the write loop; the read length is rounded up to a
+                // multiple of 4 as the frame requires, and only the image bytes are compared.
+                ushort readFlashSize = (ushort)((readSize + 3) / 4 * 4);
+                resultStatus = this.bootLoaderCommunication.ReadFlash(fileInfo.ProgramID, fileAddr, readBuff, readFlashSize);
                 if (resultStatus != BootLoaderCommunicationExecStatus.Success)         //重复操作3次
                 {
-                    resultStatus = this.bootLoaderCommunication.ReadFlash(fileInfo.ProgramID, fileAddr, readBuff, readSize);        //重新发送
+                    resultStatus = this.bootLoaderCommunication.ReadFlash(fileInfo.ProgramID, fileAddr, readBuff, readFlashSize);        //重新发送
                     if (resultStatus != BootLoaderCommunicationExecStatus.Success)
                     {
-                        resultStatus = this.bootLoaderCommunication.ReadFlash(fileInfo.ProgramID, fileAddr, readBuff, readSize);        //重新发送
+                        resultStatus = this.bootLoaderCommunication.ReadFlash(fileInfo.ProgramID, fileAddr, readBuff, readFlashSize);        //重新发送
                     }
                 }
                 switch (resultStatus)
