@@ -525,8 +525,9 @@ namespace EvvaVik
             Settings.Default.ManualComName = (string)comboBoxSerialName.SelectedItem;
             Settings.Default.Save();
 
-            // A single port is probed to fill info; on failure nothing is connected and info stays
-            // unused.
+            // A single port is probed, at the manual rate deviceConnect opens it with, to fill
+            // info; on failure nothing is connected and info stays unused.
+            serialSearch.SerialBaudrate = get_SerialBaudrate(Settings.Default.ManualBaudrate);
             if (!serialSearch.SearchOnOneCom((string)comboBoxSerialName.SelectedItem, ref info))
             {
                 MessageBoxEx.Show(this,"未能在目标串口查找到设备！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
