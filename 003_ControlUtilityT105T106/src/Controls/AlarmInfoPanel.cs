@@ -163,7 +163,7 @@ namespace ControlUtility_T105_T106.Controls
             byte[] buff = new byte[4];
 
             if (ReadBytesDelegate(AlarmFlagCommAddr, buff, 4) ==
-                CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.CommProtocolSuccess)
+                CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 // The word is assembled big-endian, with buff[0] as the most significant byte.
                 // Example: bytes 00 00 02 01 give 0x00000201.
@@ -179,7 +179,7 @@ namespace ControlUtility_T105_T106.Controls
             }
 
             if (ReadBytesDelegate(CtrlModeCommAddr, buff, 1) ==
-                CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.CommProtocolSuccess)
+                CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 ctrlMode = buff[0];
             }

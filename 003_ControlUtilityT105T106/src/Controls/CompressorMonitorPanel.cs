@@ -106,7 +106,7 @@ namespace ControlUtility_T105_T106.Controls
             // tenths, so 00 7B gives 12.3. Control status, status bits and fan duty are kept raw.
             // All fields are written only when the whole read succeeds.
             if (ReadBytesDelegate(CompressorMonitorAddr, buff, 16) ==
-                CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.CommProtocolSuccess)
+                CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 // 控制状态
                 compressorRunningData.CtrlStatus = (ushort)(buff[1] + (buff[000] << 8));

@@ -507,7 +507,7 @@ namespace ControlUtility_T105_T106.Controls
         public void ReadParameter()
         {
             byte[] data = new byte[50];
-            if (this.ReadByteArrayDelegate(this.CompressorSettingsAddr, data, 50) != CommProtocolErrorCode.Success)
+            if (this.ReadByteArrayDelegate(this.CompressorSettingsAddr, data, 50) != CommProtocolErrorCode.NoError)
             {
                 this.readStatus = false;
             }
@@ -813,7 +813,7 @@ namespace ControlUtility_T105_T106.Controls
                                                                             // Sends all 50 bytes in one call, only after every
                                                                             // field has parsed.
                                                                             CommProtocolErrorCode errorcode = this.WriteByteArrayDelegate(this.CompressorSettingsAddr, temp, 50);
-                                                                            if (errorcode != CommProtocolErrorCode.Success)
+                                                                            if (errorcode != CommProtocolErrorCode.NoError)
                                                                             {
                                                                                 // A failed write shows the same message text as a
                                                                                 // parse failure, so a maintainer debugging the link

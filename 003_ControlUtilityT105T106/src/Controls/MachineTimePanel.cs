@@ -54,7 +54,7 @@ namespace ControlUtility_T105_T106.Controls
         /// </summary>
         public bool Frensh()
         {
-            if (ReadBytesDelegate(MachineTimeCommAddr, machineTime, 6) != CommProtocolErrorCode.Succeed)
+            if (ReadBytesDelegate(MachineTimeCommAddr, machineTime, 6) != CommProtocolErrorCode.NoError)
             {
                 return false;
             }

@@ -66,7 +66,7 @@ namespace ControlUtility_T105_T106.Controls
             // The method stops at the first failed read. Fields decoded before the failure are
             // already updated and later fields keep their old values, so a false result can leave
             // a mix of new and old data.
-            if (ReadBytesDelegate(PDAVoltAddr, data, 2) != CommProtocolErrorCode.Succeed)
+            if (ReadBytesDelegate(PDAVoltAddr, data, 2) != CommProtocolErrorCode.NoError)
             {
                 return false;
             }
@@ -74,14 +74,14 @@ namespace ControlUtility_T105_T106.Controls
             // The high byte comes first, so 0x01, 0x2C gives 300.
             pdaVolt = (UInt16)((data[0] << 8) + data[1]);
 
-            if (ReadBytesDelegate(PWPDVoltAddr, data, 2) != CommProtocolErrorCode.Succeed)
+            if (ReadBytesDelegate(PWPDVoltAddr, data, 2) != CommProtocolErrorCode.NoError)
             {
                 return false;
             }
 
             pwpdVolt = (UInt16)((data[0] << 8) + data[1]);
 
-            if (ReadBytesDelegate(LaserPowerAddr, data, 2) != CommProtocolErrorCode.Succeed)
+            if (ReadBytesDelegate(LaserPowerAddr, data, 2) != CommProtocolErrorCode.NoError)
             {
                 return false;
             }

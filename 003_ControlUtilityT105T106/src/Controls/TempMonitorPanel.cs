@@ -150,7 +150,7 @@ namespace ControlUtility_T105_T106.Controls
             byte[] data = new byte[36];
             // On failure no field is touched and false is returned, so stale masks and values
             // remain.
-            if (ReadBytesDelegate(TempAddr, data, 36) == CommProtocolErrorCode.NO_ERROR)
+            if (ReadBytesDelegate(TempAddr, data, 36) == CommProtocolErrorCode.NoError)
             {
                 // High byte first: data[0]=0x00 and data[1]=0x05 give 5.
                 tempEnable = (ushort)((data[0] << 8) + data[1]);

@@ -151,7 +151,7 @@ namespace ControlUtility_T105_T106.Controls
             {
                 // All six bytes go out in one write starting at 256; any code other than EC_OK
                 // counts as failure.
-                if (WriteByteArrayDelegate.Invoke(256, ardata, 6) != CommProtocolErrorCode.EC_OK)
+                if (WriteByteArrayDelegate.Invoke(256, ardata, 6) != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("时间同步失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -180,7 +180,7 @@ namespace ControlUtility_T105_T106.Controls
 
             // The mode byte is read fresh from the device rather than taken from labelModel, so a
             // stale display cannot pick the wrong branch.
-            if (ReadByteArrayDelegate.Invoke(264, ardata, 1) != CommProtocolErrorCode.EC_OK)
+            if (ReadByteArrayDelegate.Invoke(264, ardata, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this, "当前限时模式读取失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -192,7 +192,7 @@ namespace ControlUtility_T105_T106.Controls
                     // After confirmation, production mode (0) moves to factory mode by writing
                     // 0xFF to the same byte; Init then redraws every label from the device.
                     ardata[0] = 0xFF;
-                    if (WriteByteArrayDelegate.Invoke(264, ardata, 1) != CommProtocolErrorCode.EC_OK)
+                    if (WriteByteArrayDelegate.Invoke(264, ardata, 1) != CommProtocolErrorCode.NoError)
                     {
                         MessageBoxEx.Show(this, "切换失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -220,7 +220,7 @@ namespace ControlUtility_T105_T106.Controls
                     else
                     {
                         CommProtocolErrorCode result = WriteByteArrayDelegate.Invoke(264, keyForm.Key, 16);
-                        if (result != CommProtocolErrorCode.EC_OK)
+                        if (result != CommProtocolErrorCode.NoError)
                         {
                             MessageBoxEx.Show(this.ParentForm, string.Format("解锁失败，{0}, 请检查密钥！", CommProtocolErrorCodeParse.ToString(result)), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
@@ -314,7 +314,7 @@ namespace ControlUtility_T105_T106.Controls
             byte[] ardata = new byte[1];
             // Only production mode (byte 0 at 264) may record the factory time; a read failure or
             // any nonzero mode stops here without writing.
-            if (ReadByteArrayDelegate.Invoke(264, ardata, 1) != CommProtocolErrorCode.EC_OK)
+            if (ReadByteArrayDelegate.Invoke(264, ardata, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show("当前限时模式读取失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -328,7 +328,7 @@ namespace ControlUtility_T105_T106.Controls
                 // time, per the success message, so sync the clock first if the PC time is wanted.
                 // Init then reloads labelExFactoryTime.
                 ardata[0] = 0xFF;
-                if (WriteByteArrayDelegate.Invoke(262, ardata, 1) != CommProtocolErrorCode.EC_OK)
+                if (WriteByteArrayDelegate.Invoke(262, ardata, 1) != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("出厂时间设置失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -358,7 +358,7 @@ namespace ControlUtility_T105_T106.Controls
                     // Uses the same 16-byte length rule as the unlock in buttonSwitchMode_Click,
                     // but writes to 266 and is offered in either run mode.
                     CommProtocolErrorCode result = WriteByteArrayDelegate.Invoke(266, keyForm.Key, 16);
-                    if (result != CommProtocolErrorCode.EC_OK)
+                    if (result != CommProtocolErrorCode.NoError)
                     {
                         MessageBoxEx.Show(this.ParentForm, string.Format("解锁失败，{0}, 请检查密钥！", CommProtocolErrorCodeParse.ToString(result)), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }

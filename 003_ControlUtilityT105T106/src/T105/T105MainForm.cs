@@ -22,6 +22,7 @@ using FentaRen;
 
 using CommunicationLibrary.CommunicationProtocol;
 using CommunicationLibrary.CommandSystem;
+using ParameterInfo = CommunicationLibrary.CommandSystem.ParameterInfo;
 using ControlUtility_T105_T106.Controls;
 using IAP;
 
@@ -108,7 +109,7 @@ namespace ControlUtility_T105_T106.T105
                 {
                     try
                     {
-                        if (!commandSystem.ReadParameter(".pm", ref productModel, ref message))
+                        if (!commandSystem.ReadParameter(".pm", out productModel, out message))
                         {
                             initFlag = false;
                             if (netErrorCount < 1)
@@ -126,6 +127,7 @@ namespace ControlUtility_T105_T106.T105
                                 pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
                                 alarmInfoPanel.ConnectStatus = networkStatus;
                                 laserPowerMonitorPanel.ConnetedStatus = networkStatus;
+                                compressorMonitorPanel.ConnetedStatus = networkStatus;
 
                                 // labelPm belongs to the UI thread, so the write must go through
                                 // Invoke.
@@ -138,6 +140,7 @@ namespace ControlUtility_T105_T106.T105
                                 alarmInfoPanel.ShowData();
                                 laserControlPannel.ShowData();
                                 laserPowerMonitorPanel.ShowData();
+                                compressorMonitorPanel.ShowData();
                                 useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
 
                                
@@ -155,6 +158,7 @@ namespace ControlUtility_T105_T106.T105
                             pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
                             alarmInfoPanel.ConnectStatus = networkStatus;
                             laserPowerMonitorPanel.ConnetedStatus = networkStatus;
+                            compressorMonitorPanel.ConnetedStatus = networkStatus;
 
                             netErrorCount = 0;
 
@@ -169,6 +173,9 @@ namespace ControlUtility_T105_T106.T105
                                         laserControlPannel.ReadParameter(); 
                                         redControlPannel.ReadParameter(); 
                                         interfaceSetPanel.ReadParameter();
+                                        compressorSettingPannel.ReadParameter();
+                                        tempAlarmSettingsPanel.Read();
+                                        laserPowerSettingPanel.ReadParameter();
                                     }));
                                 initFlag = true;
                             }
@@ -192,16 +199,18 @@ namespace ControlUtility_T105_T106.T105
                         pwM_EN_MonitorPanel.Frensh()&&
                         alarmInfoPanel.Frensh() &&
                         laserControlPannel.Frensh() &&
-                        laserPowerMonitorPanel.Frensh())
+                        laserPowerMonitorPanel.Frensh() &&
+                        compressorMonitorPanel.Frensh())
                     {
-                        useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
                         tempMonitorPanel.ShowData();
                         pdMonitorPanel.ShowData();
                         machineTimePanel.ShowData();
+                        useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
                         pwM_EN_MonitorPanel.ShowData();
                         alarmInfoPanel.ShowData();
                         laserControlPannel.ShowData();
                         laserPowerMonitorPanel.ShowData();
+                        compressorMonitorPanel.ShowData();
                     }
                 }
             }
@@ -401,7 +410,7 @@ namespace ControlUtility_T105_T106.T105
             this.resetPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(180)))), ((int)(((byte)(209)))));
             this.resetPanel.Location = new System.Drawing.Point(714, 116);
             this.resetPanel.Name = "resetPanel";
-            this.resetPanel.ResetCommAddr = ((uint)(3840u));
+            this.resetPanel.ResetCommAddr = ((ushort)(3840));
             this.resetPanel.Size = new System.Drawing.Size(174, 189);
             this.resetPanel.TabIndex = 37;
             // 
@@ -412,8 +421,8 @@ namespace ControlUtility_T105_T106.T105
             this.redControlPannel.Location = new System.Drawing.Point(714, 8);
             this.redControlPannel.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.redControlPannel.Name = "redControlPannel";
-            this.redControlPannel.RedCtrlSigCommAddr = ((uint)(516u));
-            this.redControlPannel.RedModeCommAddr = ((uint)(517u));
+            this.redControlPannel.RedCtrlSigCommAddr = ((ushort)(516));
+            this.redControlPannel.RedModeCommAddr = ((ushort)(517));
             this.redControlPannel.Size = new System.Drawing.Size(174, 104);
             this.redControlPannel.TabIndex = 36;
             // 
@@ -421,8 +430,8 @@ namespace ControlUtility_T105_T106.T105
             // 
             this.pwM_EN_MonitorPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(180)))), ((int)(((byte)(209)))));
             this.pwM_EN_MonitorPanel.ConnectStatus = false;
-            this.pwM_EN_MonitorPanel.DutyCycleCommAddr = ((uint)(1026u));
-            this.pwM_EN_MonitorPanel.FreqCommAddr = ((uint)(1025u));
+            this.pwM_EN_MonitorPanel.DutyCycleCommAddr = ((ushort)(1026));
+            this.pwM_EN_MonitorPanel.FreqCommAddr = ((ushort)(1025));
             this.pwM_EN_MonitorPanel.Location = new System.Drawing.Point(8, 196);
             this.pwM_EN_MonitorPanel.Name = "pwM_EN_MonitorPanel";
             this.pwM_EN_MonitorPanel.Size = new System.Drawing.Size(272, 96);
@@ -433,7 +442,7 @@ namespace ControlUtility_T105_T106.T105
             this.machineTimePanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(180)))), ((int)(((byte)(209)))));
             this.machineTimePanel.ConnetedStatus = false;
             this.machineTimePanel.Location = new System.Drawing.Point(8, 389);
-            this.machineTimePanel.MachineTimeCommAddr = ((uint)(256u));
+            this.machineTimePanel.MachineTimeCommAddr = ((ushort)(256));
             this.machineTimePanel.Name = "machineTimePanel";
             this.machineTimePanel.Size = new System.Drawing.Size(272, 73);
             this.machineTimePanel.TabIndex = 34;
@@ -451,11 +460,11 @@ namespace ControlUtility_T105_T106.T105
             this.pdMonitorPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(180)))), ((int)(((byte)(209)))));
             this.pdMonitorPanel.ConnetedStatus = false;
             this.pdMonitorPanel.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.pdMonitorPanel.LaserPowerAddr = ((uint)(1028u));
+            this.pdMonitorPanel.LaserPowerAddr = ((ushort)(1028));
             this.pdMonitorPanel.Location = new System.Drawing.Point(8, 72);
             this.pdMonitorPanel.Name = "pdMonitorPanel";
-            this.pdMonitorPanel.PDAVoltAddr = ((uint)(1030u));
-            this.pdMonitorPanel.PWPDVoltAddr = ((uint)(1031u));
+            this.pdMonitorPanel.PDAVoltAddr = ((ushort)(1030));
+            this.pdMonitorPanel.PWPDVoltAddr = ((ushort)(1031));
             this.pdMonitorPanel.Size = new System.Drawing.Size(272, 118);
             this.pdMonitorPanel.TabIndex = 32;
             // 
@@ -467,7 +476,7 @@ namespace ControlUtility_T105_T106.T105
             this.tempMonitorPanel.Name = "tempMonitorPanel";
             this.tempMonitorPanel.Size = new System.Drawing.Size(196, 454);
             this.tempMonitorPanel.TabIndex = 31;
-            this.tempMonitorPanel.TempAddr = ((uint)(3327u));
+            this.tempMonitorPanel.TempAddr = ((ushort)(3327));
             this.tempMonitorPanel.Version = 0;
             // 
             // tabPageKey
@@ -577,9 +586,9 @@ namespace ControlUtility_T105_T106.T105
             // 
             // alarmInfoPanel
             // 
-            this.alarmInfoPanel.AlarmFlagCommAddr = ((uint)(1029u));
+            this.alarmInfoPanel.AlarmFlagCommAddr = ((ushort)(1029));
             this.alarmInfoPanel.ConnectStatus = false;
-            this.alarmInfoPanel.CtrlModeCommAddr = ((uint)(768u));
+            this.alarmInfoPanel.CtrlModeCommAddr = ((ushort)(768));
             this.alarmInfoPanel.Location = new System.Drawing.Point(91, 2);
             this.alarmInfoPanel.Name = "alarmInfoPanel";
             this.alarmInfoPanel.Size = new System.Drawing.Size(193, 62);
@@ -588,16 +597,16 @@ namespace ControlUtility_T105_T106.T105
             // laserControlPannel
             // 
             this.laserControlPannel.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.laserControlPannel.InnerCtrlDutyCommAddr = ((uint)(514u));
-            this.laserControlPannel.InnerCtrlFreqCommAddr = ((uint)(513u));
-            this.laserControlPannel.InnerCtrlLaserEmitCommAddr = ((uint)(515u));
-            this.laserControlPannel.InnerCtrlPowerCommAddr = ((uint)(512u));
+            this.laserControlPannel.InnerCtrlDutyCommAddr = ((ushort)(514));
+            this.laserControlPannel.InnerCtrlFreqCommAddr = ((ushort)(513));
+            this.laserControlPannel.InnerCtrlLaserEmitCommAddr = ((ushort)(515));
+            this.laserControlPannel.InnerCtrlPowerCommAddr = ((ushort)(512));
             this.laserControlPannel.Location = new System.Drawing.Point(464, 24);
             this.laserControlPannel.Margin = new System.Windows.Forms.Padding(4);
             this.laserControlPannel.Name = "laserControlPannel";
-            this.laserControlPannel.RunPowerCommAddr = ((uint)(1027u));
+            this.laserControlPannel.RunPowerCommAddr = ((ushort)(1027));
             this.laserControlPannel.Size = new System.Drawing.Size(447, 120);
-            this.laserControlPannel.StatusFlagCommAddr = ((uint)(1024u));
+            this.laserControlPannel.StatusFlagCommAddr = ((ushort)(1024));
             this.laserControlPannel.TabIndex = 42;
             // 
             // T105MainForm

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using FentaRen;
 using CommunicationLibrary.CommunicationProtocol;
 using CommunicationLibrary.CommandSystem;
+using ParameterInfo = CommunicationLibrary.CommandSystem.ParameterInfo;
 using System.Threading;
 using System.IO;
 using System.Xml.Serialization;
@@ -78,7 +79,7 @@ namespace ControlUtility_T105_T106.T106
                     Thread.Sleep(500);
                     try
                     {
-                        bool success = commandSystem.ReadParameter(".pm", out productModel);
+                        bool success = commandSystem.ReadParameter(".pm", out productModel, out _);
 
                         if (false == success)
                         {
@@ -94,6 +95,7 @@ namespace ControlUtility_T105_T106.T106
                                 machineTimePanel.ConnetedStatus = networkStatus;
                                 pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
                                 alarmInfoPanel.ConnectStatus = networkStatus;
+                                compressorMonitorPanel.ConnetedStatus = networkStatus;
                                 // Invoke is needed because labelPm belongs to the UI thread and
                                 // this loop runs on readThread.
                                 this.Invoke(new Action(showUnknownProductModel));
@@ -103,6 +105,7 @@ namespace ControlUtility_T105_T106.T106
                                 pwM_EN_MonitorPanel.ShowData();
                                 alarmInfoPanel.ShowData();
                                 laserControlPannel.ShowData();
+                                compressorMonitorPanel.ShowData();
                                 useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
                             }
                             else
@@ -121,6 +124,7 @@ namespace ControlUtility_T105_T106.T106
                         machineTimePanel.ConnetedStatus = networkStatus;
                         pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
                         alarmInfoPanel.ConnectStatus = networkStatus;
+                        compressorMonitorPanel.ConnetedStatus = networkStatus;
                         networkTimeoutCount = 0;
                                                 
                         // Parameters are read once per connection, not every 500 ms round.
@@ -143,15 +147,16 @@ namespace ControlUtility_T105_T106.T106
                     // are then not read this round, and nothing is shown, including the
                     // driver-board panel.
                     if (tempMonitorPanel.Frensh() && pdMonitorPanel.Frensh() && machineTimePanel.Frensh() 
-                        && pwM_EN_MonitorPanel.Frensh() && alarmInfoPanel.Frensh() && laserControlPannel.Frensh() )
+                        && pwM_EN_MonitorPanel.Frensh() && alarmInfoPanel.Frensh() && laserControlPannel.Frensh() && compressorMonitorPanel.Frensh())
                     {
-                        useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
                         tempMonitorPanel.ShowData();
                         pdMonitorPanel.ShowData();
                         machineTimePanel.ShowData();
+                        useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
                         pwM_EN_MonitorPanel.ShowData();
                         alarmInfoPanel.ShowData();
                         laserControlPannel.ShowData();
+                        compressorMonitorPanel.ShowData();
 
                         cwDriverBoardV1_1_MonitorPanel_TypeA.Frensh();
 
@@ -249,6 +254,8 @@ namespace ControlUtility_T105_T106.T106
             laserControlPannel.ReadParameter();
             redControlPannel.ReadParameter();
             interfaceSetPanel.ReadParameter();
+            compressorSettingPannel.ReadParameter();
+            tempAlarmSettingsPanel.Read();
         }
 
         private void showProductModel()

@@ -8,6 +8,7 @@
 using System;
 using System.Windows.Forms;
 using CommunicationLibrary;
+using CommunicationProtocol = CommunicationLibrary.CommunicationProtocol;
 
 namespace ControlUtility_T105_T106.Controls.LaserPower
 {
@@ -123,7 +124,7 @@ namespace ControlUtility_T105_T106.Controls.LaserPower
         public bool Frensh()
         {
             // Reads 16 bytes into _buff and reports true only when the delegate returns SUCCESS.
-            if (ReadBytesDelegate(0x7FF, _buff, 16) != CommunicationProtocol.CommProtocolErrorCode.SUCCESS)
+            if (ReadBytesDelegate(0x7FF, _buff, 16) != CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 return false;
             }

@@ -28,7 +28,7 @@ namespace ControlUtility_T105_T106.Controls.LaserPower
         {
             byte[] data = new byte[10];
             // On a failed read the controls keep their previous values and no message is shown.
-            if (ReadBytesDelegate(0x06FF, data, 10) != CommProtocolErrorCode.Succeed)
+            if (ReadBytesDelegate(0x06FF, data, 10) != CommProtocolErrorCode.NoError)
             {
                 return;
             }
@@ -73,7 +73,7 @@ namespace ControlUtility_T105_T106.Controls.LaserPower
             // Only a failure is reported, with the returned code appended; a successful write
             // gives no feedback.
             CommProtocolErrorCode res = WriteBytesDelegate(0x06FF, data, 10);
-            if (res!= CommProtocolErrorCode.Succeed)
+            if (res!= CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "配置应用失败！" + res.ToString(), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return ;
