@@ -245,6 +245,7 @@ namespace DeviceStandIn
                 }
                 return null;
             }
+            if (protocol == "V0") return null;                                  // a V0 device answers only ASCII frames
             if (protocol == "V2")
                 return new[] { f[0] }.Concat(V1(Map(f[0]), f.Skip(1).Take(n - 1).ToArray(), 5)).ToArray();
             return V1(Map(1), f.Take(n).ToArray(), 0);
