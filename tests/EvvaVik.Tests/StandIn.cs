@@ -1,10 +1,9 @@
 // Starts the device stand-in (stubs/DeviceStandIn) for a test: mono DeviceStandIn.exe <profile> <ip>,
-// waiting until its TCP port 8899 accepts; Dispose kills it.
+// waiting until it listens on TCP port 8899; Dispose kills it.
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Threading;
 
 namespace EvvaVik.Tests
@@ -36,27 +35,19 @@ namespace EvvaVik.Tests
                 RedirectStandardError = true,
             };
             var output = new System.Text.StringBuilder();
+            var ready = new ManualResetEventSlim();
             Process p = Process.Start(info);
-            p.OutputDataReceived += (s, e) => { lock (output) if (output.Length < 4000) output.AppendLine(e.Data); };
+            p.OutputDataReceived += (s, e) =>
+            {
+                lock (output) if (output.Length < 4000) output.AppendLine(e.Data);
+                if (e.Data != null && e.Data.StartsWith("DeviceStandIn ")) ready.Set();   // printed once TCP 8899 listens
+            };
             p.ErrorDataReceived += (s, e) => { lock (output) if (output.Length < 4000) output.AppendLine(e.Data); };
             p.BeginOutputReadLine();
             p.BeginErrorReadLine();
             var standIn = new StandIn(p, ip);
-            for (int i = 0; i < 150 && !p.HasExited; i++)
-            {
-                try
-                {
-                    using (var probe = new TcpClient())
-                    {
-                        probe.Connect(ip, 8899);
-                        return standIn;
-                    }
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
+            for (int i = 0; i < 300 && !p.HasExited; i++)
+                if (ready.Wait(100)) return standIn;
             standIn.Dispose();
             lock (output) throw new InvalidOperationException($"stand-in on {ip} did not start:\n{output}");
         }
@@ -83,7 +74,7 @@ namespace EvvaVik.Tests
             try
             {
                 if (!process.HasExited) process.Kill();
-                process.WaitForExit(2000);
+                process.WaitForExit(5000);
             }
             catch (InvalidOperationException) { }
             process.Dispose();
