@@ -349,6 +349,17 @@ namespace ControlUtility_T105_T106.Controls
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(180)))), ((int)(((byte)(209)))));
+            // 
+            // buttonInit
+            // 
+            this.buttonInit = new System.Windows.Forms.Button();
+            this.buttonInit.Location = new System.Drawing.Point(343, 110);
+            this.buttonInit.Name = "buttonInit";
+            this.buttonInit.Size = new System.Drawing.Size(160, 28);
+            this.buttonInit.Text = "初始化参数";
+            this.buttonInit.UseVisualStyleBackColor = true;
+            this.buttonInit.Click += new System.EventHandler(this.buttonInit_Click);
+            this.Controls.Add(this.buttonInit);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox2);
             this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -391,5 +402,6 @@ namespace ControlUtility_T105_T106.Controls
         private System.Windows.Forms.Label labelExFactoryTime;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button buttonBase64KeyInput;
+        private System.Windows.Forms.Button buttonInit;
     }
 }
