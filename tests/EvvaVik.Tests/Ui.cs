@@ -6,6 +6,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// The tests drive windows, serial ports and device stand-ins that poll in real time: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EvvaVik.Tests
 {
     [CollectionDefinition("UI", DisableParallelization = true)]
