@@ -21,7 +21,7 @@ using IAP;
 using System.Xml.Serialization;
 using System.IO;
 using System.Reflection;
-using ControlUtility_T4.Controls;
+using UseTimeLimited = ControlUtility_T105_T106.Controls.UseTimeLimited;
 using ControlUtility_T4.UserControls;
 using ParameterInfo = CommunicationLibrary.CommandSystem.ParameterInfo;
 
@@ -354,6 +354,30 @@ namespace ControlUtility_T4
         private ToolStripMenuItem FrenshToolStripMenuItem;
 
         /// <summary>
+        /// Built by ConnectForm for firmware "4.4.0" with a connected protocol: loads the parameter
+        /// table, builds the command system and hands the link to every panel.
+        /// </summary>
+        public MainFormV1(ICommProtocol iProt)
+        {
+            InitializeComponent();
+            commProtocolInterface = iProt;
+            paraInfoDcitInit();
+            commandSystem = new CommandSystem { ParameterDict = parameterDict, CommProtocolInterface = iProt };
+            machineTime = new Byte[6];
+            alarmRecordPanel.ReadBytesDelegate = iProt.Read;
+            alarmRecordPanel.WriteBytesDelegate = iProt.Write;
+            alarmRecordPanel.CommInterface = iProt;
+            useTimeLimited.ReadParameterDelegate = commandSystem.ReadParameter;
+            useTimeLimited.CommandExecuteDelegate = commandSystem.CommandExecute;
+            useTimeLimited.ReadByteArrayDelegate = iProt.Read;
+            useTimeLimited.WriteByteArrayDelegate = iProt.Write;
+            interfaceControlPannel.CommInterface = iProt;
+            innerControlSettingPannel.CommandSystem = commandSystem;
+            tempFurnaceUserSettingPannel.CommInterface = iProt;
+            SettingsTab.Add(tabControlSurface, iProt, commandSystem, false);
+        }
+
+        /// <summary>
         /// 读取FinalDriver状态
         /// </summary>
         private void readFinalDriverStatus()
@@ -370,7 +394,7 @@ namespace ControlUtility_T4
             // buffer, and it fixes the offsets decoded below.
             result = commProtocolInterface.Read((UInt16)ControlCommCode.FinalDriverStatus, outputBytes, 20);
 
-            if (result == CommProtocolErrorCode.Success)
+            if (result == CommProtocolErrorCode.NoError)
             {
                 // Byte 0 is the most significant. For example, bytes 00 20 00 41 give 0x00200041,
                 // which sets InitFault (bit 0), Power1VoltOver (bit 6) and Cst6CurrentAbnormal
@@ -467,16 +491,15 @@ namespace ControlUtility_T4
 
             result = commProtocolInterface.Read((UInt16)ControlCommCode.PreAmpDriverStatus, outputBytes, 5);
 
-            if (result == CommProtocolErrorCode.Success)
+            if (result == CommProtocolErrorCode.NoError)
             {
                 value = (UInt32)outputBytes[4];
                 value += (UInt32)outputBytes[3] << 8;
                 value += (UInt32)outputBytes[2] << 16;
                 value += (UInt32)outputBytes[1] << 24;
-                // Both over-current flags are taken from the same bit, 0x01 of byte 0, so the two
-                // pre-driver lamps always show the same state.
+                // Bit 0x01 of byte 0 is the current-1 over-current flag, bit 0x02 the current-2 flag.
                 runningStatus.PreAmpDriverStatus.Current1OverAlarmFlag = ((outputBytes[0] & 0x01) != 0);
-                runningStatus.PreAmpDriverStatus.Current2OverAlarmFlag = ((outputBytes[0] & 0x01) != 0);
+                runningStatus.PreAmpDriverStatus.Current2OverAlarmFlag = ((outputBytes[0] & 0x02) != 0);
                 // Current1 is bytes 1–2 and Current2 is bytes 3–4, high byte first. For example,
                 // bytes 00 64 give 100, which becomes 10.0 A.
                 runningStatus.PreAmpDriverStatus.Current1 = (UInt16)(outputBytes[2] + (UInt16)(outputBytes[1] << 8));
@@ -507,7 +530,7 @@ namespace ControlUtility_T4
 
             result = commProtocolInterface.Read((UInt16)ControlCommCode.TempAlarmFlag, outputBytes, 22);
 
-            if (result == CommProtocolErrorCode.Success)
+            if (result == CommProtocolErrorCode.NoError)
             {
                 // Bits 0 to 9 of the mask map to sensors 1 to 10 in order. For example, 0x0201
                 // sets the alarms for sensors 1 and 10, and bits 10 to 15 are ignored.
@@ -576,7 +599,7 @@ namespace ControlUtility_T4
 
             result = commProtocolInterface.Read((UInt16)ControlCommCode.AlarmFlag, out runningStatus.AlarmFlag);
 
-            if (result != CommProtocolErrorCode.Success)
+            if (result != CommProtocolErrorCode.NoError)
             {
                 // A failure only counts an error. Whatever Read left in AlarmFlag is what the next
                 // refresh shows.
@@ -597,7 +620,7 @@ namespace ControlUtility_T4
 
             result = commProtocolInterface.Read((UInt16)ControlCommCode.Pd1Volt, outputBytes, 12);
 
-            if (result == CommProtocolErrorCode.Success)
+            if (result == CommProtocolErrorCode.NoError)
             {
                 // Offsets step by two, high byte first. For example, bytes 05 DC at offsets 10–11
                 // give LaserPdPower 1500.
@@ -635,7 +658,7 @@ namespace ControlUtility_T4
 
             result = commProtocolInterface.Read((UInt16)ControlCommCode.SdStatus, outputBytes, 2);
 
-            if (result != CommProtocolErrorCode.Success)
+            if (result != CommProtocolErrorCode.NoError)
             {
                 // Returns without counting a comm error and without clearing sdStatus, so the last
                 // SD warning stays shown.
@@ -664,7 +687,7 @@ namespace ControlUtility_T4
             // bytes of the buffer are never filled or read.
             result = commProtocolInterface.Read((UInt16)ControlCommCode.FpgaAlarmFlag, outputBytes, 20 - 2);
 
-            if (result == CommProtocolErrorCode.Success)
+            if (result == CommProtocolErrorCode.NoError)
             {
                 // FpgaStatus.Alarm drives the four PD lamps in freshenMainControl. Bits 0–3 and
                 // 8–11 pair up per PD channel.

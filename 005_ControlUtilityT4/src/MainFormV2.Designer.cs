@@ -127,7 +127,7 @@ namespace ControlUtility_T4
             this.basePowerSetPanel = new ControlUtility_T4.UserControls.BasePowerSetPanel();
             this.fianlDriverMonitorPanelTab = new ControlUtility_T4.UserControls.FianlDriverMonitorPanelTab();
             this.interfaceControlPannel = new ControlUtility_T4.UserControls.InterfaceControlPannel();
-            this.useTimeLimited = new ControlUtility_T4.Controls.UseTimeLimited();
+            this.useTimeLimited = new ControlUtility_T105_T106.Controls.UseTimeLimited();
             this.alarmRecordPanel = new ControlUtility_T4.UserControls.AlarmRecordPanel();
             this.powerMapSettingPanel = new ControlUtility_T4.UserControls.PowerMapSettingPanel();
             this.groupBox6.SuspendLayout();
@@ -1375,7 +1375,7 @@ namespace ControlUtility_T4
         private System.Windows.Forms.TabPage tabPageAlarmRecord;
         private UserControls.AlarmRecordPanel alarmRecordPanel;
         private System.Windows.Forms.TabPage tabPageRevInfo;
-        private Controls.UseTimeLimited useTimeLimited;
+        private ControlUtility_T105_T106.Controls.UseTimeLimited useTimeLimited;
         private System.Windows.Forms.TabPage tabPageMainControl;
         private UserControls.InterfaceControlPannel interfaceControlPannel;
         private System.Windows.Forms.TabControl tabControlSurface;

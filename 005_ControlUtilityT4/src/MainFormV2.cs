@@ -21,6 +21,7 @@ using System.Reflection;
 using CommunicationLibrary.CommandSystem;
 using System.Drawing;
 using FentaRen;
+using ParameterInfo = CommunicationLibrary.CommandSystem.ParameterInfo;
 
 namespace ControlUtility_T4
 {
@@ -152,6 +153,39 @@ namespace ControlUtility_T4
             public PreAmpDriverStatus PreAmpDriverStatus;
         };
 
+        // Built by ConnectForm for every "4." firmware but 4.4.0, with the version string the search read.
+        public MainFormV2(ICommProtocol iProt, String rev)
+        {
+            InitializeComponent();
+            commProtocolInterface = iProt;
+            mcuSoftwareVersion = new int[4];
+            fpgaSoftwareVersion = new int[4];
+            ParseSoftwareRev(rev, mcuSoftwareVersion, fpgaSoftwareVersion);
+            paraInfoDcitInit();
+            commandSystem = new CommandSystem { ParameterDict = parameterDict, CommProtocolInterface = iProt };
+            machineTime = new byte[6];
+            alarmRecordPanel.ReadBytesDelegate = iProt.Read;
+            alarmRecordPanel.WriteBytesDelegate = iProt.Write;
+            alarmRecordPanel.CommInterface = iProt;
+            useTimeLimited.ReadParameterDelegate = commandSystem.ReadParameter;
+            useTimeLimited.CommandExecuteDelegate = commandSystem.CommandExecute;
+            useTimeLimited.ReadByteArrayDelegate = iProt.Read;
+            useTimeLimited.WriteByteArrayDelegate = iProt.Write;
+            interfaceControlPannel.CommInterface = iProt;
+            innerControlSettingPannel.CommandSystem = commandSystem;
+            fianlDriverMonitorPanelTab.CommInterface = iProt;
+            foreach (AlbeLioUserControl panel in new AlbeLioUserControl[] { basePowerSetPanel, laserPowerAdjustPanel, powerMapSettingPanel })
+            {
+                panel.CommInterface = iProt;
+                panel.CommandSystem = commandSystem;
+                panel.ModelVersion = mcuSoftwareVersion[0];
+                panel.PcbVersion = mcuSoftwareVersion[1];
+                panel.MainSoftwareVersion = mcuSoftwareVersion[2];
+                panel.SubSoftwareVersion = mcuSoftwareVersion[3];
+            }
+            SettingsTab.Add(tabControlSurface, iProt, commandSystem, true);
+        }
+
         //函数
         private void readTempStatus()
         {
@@ -159,7 +193,7 @@ namespace ControlUtility_T4
             // from 0x09FF.
             byte[] data = new byte[2 * 11];
             var s = commProtocolInterface.Read(0x09FF, data, 2 * 11);
-            if (s == CommProtocolErrorCode.CommProtocolNoErr)
+            if (s == CommProtocolErrorCode.NoError)
             {
                 //读取数据转构造体 【状态值】
                 ushort StatusData = (ushort)(((data[0] << 8) & 0xFF00) + data[1]);
@@ -233,7 +267,7 @@ namespace ControlUtility_T4
             // The 64-bit value is read straight into the nested struct field through out; this
             // compiles only because runningStatus is a field, and turning it into a property would
             // break this and every in-place assignment below.
-            if(commProtocolInterface.Read(0x0500, out runningStatus.AlarmFlag) != CommProtocolErrorCode.CommProtocolNoErr)
+            if(commProtocolInterface.Read(0x0500, out runningStatus.AlarmFlag) != CommProtocolErrorCode.NoError)
             {
                 commErrNum++;
             }
@@ -244,7 +278,7 @@ namespace ControlUtility_T4
             // power, in that order.
             byte[] data = new byte[6 * 2];
             var s = commProtocolInterface.Read(0x02ff, data, 6 * 2);
-            if (s == CommProtocolErrorCode.CommProtocolNoErr)
+            if (s == CommProtocolErrorCode.NoError)
             {
                 // High byte first, so 0x0B,0xB8 gives 3000.
                 runningStatus.Pd1Volt = (UInt16)(((data[0] << 8) & 0xFF00) + data[1]);
@@ -275,7 +309,7 @@ namespace ControlUtility_T4
             // 0, specific card faults for 1 and 2, and the full-log text for any other value.
             byte[] data = new byte[2];
             var s = commProtocolInterface.Read(0x1200, data, 2);
-            if (s != CommProtocolErrorCode.CommProtocolNoErr)
+            if (s != CommProtocolErrorCode.NoError)
             {
                 // Unlike the other read helpers, this returns without counting an error and leaves
                 // sdStatus, powerLossStatus and inPowerAdjust at their last values.
@@ -289,7 +323,7 @@ namespace ControlUtility_T4
             if ((mcuSoftwareVersion[2] == 1 && mcuSoftwareVersion[3] > 18) || mcuSoftwareVersion[2] > 1)
             {
                 s = commProtocolInterface.Read(0x1b08, out powerLossStatus);
-                if (s != CommProtocolErrorCode.CommProtocolNoErr)
+                if (s != CommProtocolErrorCode.NoError)
                 {
                     // If the power-loss read fails, inPowerAdjust is not read and keeps its
                     // previous value.
@@ -304,7 +338,7 @@ namespace ControlUtility_T4
             // below.
             byte[] data = new byte[20];
             var s = commProtocolInterface.Read(0x0DFF, data, 19);
-            if (s == CommProtocolErrorCode.CommProtocolNoErr)
+            if (s == CommProtocolErrorCode.NoError)
             {
                 runningStatus.FpgaStatus.Alarm = (UInt16)(((data[0] << 8) & 0xFF00) + data[1]);
                 runningStatus.FpgaStatus.Db25Status = (UInt16)(((data[2] << 8) & 0xFF00) + data[3]);
@@ -384,8 +418,8 @@ namespace ControlUtility_T4
                 return false;
             }
 
-            String[] fpgaSoftwareRevStrings = strParts[0].Split('.');
-            if (mcuSoftwareRevStrings.Length == 4)
+            String[] fpgaSoftwareRevStrings = strParts[1].Split('.');
+            if (fpgaSoftwareRevStrings.Length == 4)
             {
                 if (!int.TryParse(fpgaSoftwareRevStrings[0], out fpgaSoftwareRevCodes[0]))
                 {
@@ -900,7 +934,7 @@ namespace ControlUtility_T4
                     connectStatus = true;
                 }
                 // 读取机器时间
-                if (commProtocolInterface.Read(0x0100, machineTime, 6) != CommProtocolErrorCode.CommProtocolNoErr)
+                if (commProtocolInterface.Read(0x0100, machineTime, 6) != CommProtocolErrorCode.NoError)
                 {
                     // 读取失败的话，似乎也没办法处理
                     // 很有可能没有时钟芯片

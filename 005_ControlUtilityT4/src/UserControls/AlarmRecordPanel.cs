@@ -53,7 +53,7 @@ namespace ControlUtility_T4.UserControls
         {
             byte[] data = new byte[256];
             CommProtocolErrorCode commRes = ReadBytesDelegate(0x1201, data, 2);
-            if (commRes != CommProtocolErrorCode.Normal) return;
+            if (commRes != CommProtocolErrorCode.NoError) return;
 
             // The count arrives big-endian in two bytes: data[0]=0x01 and data[1]=0x2C give
             // 256+44=300.
@@ -85,7 +85,7 @@ namespace ControlUtility_T4.UserControls
             data[0] = 0;
             data[1] = 0;
             commRes = WriteBytesDelegate(0x1202, data, 2);
-            if (commRes != CommProtocolErrorCode.Normal) return;
+            if (commRes != CommProtocolErrorCode.NoError) return;
 
             dataGridView.Rows.Clear();
             // Fifteen rows are always added, so a short page leaves blank rows under its records.
@@ -95,7 +95,7 @@ namespace ControlUtility_T4.UserControls
                 // The same address is read once per row; the loop relies on each read returning
                 // the next record after the position written to 0x1202.
                 commRes = ReadBytesDelegate(0x12FF, data, 256);
-                if (commRes != CommProtocolErrorCode.Normal)
+                if (commRes != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("读取记录失败");
                     return;
@@ -138,14 +138,14 @@ namespace ControlUtility_T4.UserControls
             data[1] = (byte)realNum;
             data[0] = (byte)(realNum >> 8);
             CommProtocolErrorCode commRes = WriteBytesDelegate(0x1202, data, 2);
-            if (commRes != CommProtocolErrorCode.Normal) return;
+            if (commRes != CommProtocolErrorCode.NoError) return;
 
             dataGridView.Rows.Clear();
             dataGridView.Rows.Add(15);
             for (int i = 0; i < recordNum; i++)
             {
                 commRes = ReadBytesDelegate(0x12FF, data, 256);
-                if (commRes != CommProtocolErrorCode.Normal)
+                if (commRes != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("读取记录失败");
                     return;
@@ -177,14 +177,14 @@ namespace ControlUtility_T4.UserControls
             data[1] = (byte)realNum;
             data[0] = (byte)(realNum >> 8);
             CommProtocolErrorCode commRes = WriteBytesDelegate(0x1202, data, 2);
-            if (commRes != CommProtocolErrorCode.Normal) return;
+            if (commRes != CommProtocolErrorCode.NoError) return;
 
             dataGridView.Rows.Clear();
             dataGridView.Rows.Add(15);
             for (int i = 0; i < recordNum; i++)
             {
                 commRes = ReadBytesDelegate(0x12FF, data, 256);
-                if (commRes != CommProtocolErrorCode.Normal)
+                if (commRes != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("读取记录失败");
                     return;
@@ -208,7 +208,7 @@ namespace ControlUtility_T4.UserControls
                 return;
             }
             CommProtocolErrorCode commRes = this.WriteBytesDelegate.Invoke(0x1203, data, 2);
-            if (commRes != CommProtocolErrorCode.Normal)
+            if (commRes != CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("记录删除失败，请稍后重试。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -252,7 +252,7 @@ namespace ControlUtility_T4.UserControls
             CommInterface.Timeout = 20000;
             CommProtocolErrorCode commRes = this.WriteBytesDelegate.Invoke(0x1204, data, 2);
             CommInterface.Timeout = backup;
-            if (commRes != CommProtocolErrorCode.Normal)
+            if (commRes != CommProtocolErrorCode.NoError)
             {
                 return false;
             }

@@ -31,7 +31,7 @@ namespace ControlUtility_T4.UserControls
 
             // The array is named write but is used here as the receive buffer; the decoding below
             // reads the same array after the call.
-            if(this.ReadBytesDelegate(0x8FF,write,10)!=CommProtocolErrorCode.PROTOCOL_NO_ERROR)
+            if(this.ReadBytesDelegate(0x8FF,write,10)!=CommProtocolErrorCode.NoError)
             {
                 return;
             }
@@ -232,7 +232,7 @@ namespace ControlUtility_T4.UserControls
             write[8] = (byte)(temp >> 8); 
 
             // On a failed write, the controls keep what the user typed and nothing is re-read.
-            if (!(this.WriteBytesDelegate(0x8FF, write, 10)== CommProtocolErrorCode.PROTOCOL_NO_ERROR))
+            if (!(this.WriteBytesDelegate(0x8FF, write, 10)== CommProtocolErrorCode.NoError))
             {
                 MessageBox.Show("配置应用失败！","错误",MessageBoxButtons.OK,MessageBoxIcon.Error);
                 return;

@@ -44,7 +44,7 @@ namespace ControlUtility_T4.UserControls
             byte[] RBytes = new byte[10];
 
             // 读取驱动板通信参数配置
-            if (ReadBytesDelegate((ushort)(5632 + ((BoardNumber + 1) * 12) - 1), RBytes, 4) == CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (ReadBytesDelegate((ushort)(5632 + ((BoardNumber + 1) * 12) - 1), RBytes, 4) == CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 // A failed comm read leaves these three controls unchanged and falls through to
                 // the alarm read.
@@ -60,7 +60,7 @@ namespace ControlUtility_T4.UserControls
             }
             // The alarm block uses the same 12-step stride from 2048, so board 0 reads at 2059. On
             // failure the alarm controls keep their old values.
-            if (ReadBytesDelegate((ushort)(2048 + ((BoardNumber + 1) * 12) - 1), RBytes, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (ReadBytesDelegate((ushort)(2048 + ((BoardNumber + 1) * 12) - 1), RBytes, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
                 return;
 
             // Each field is a 16-bit word with the even-index byte as the high byte. Bits 0–7 of
@@ -219,7 +219,7 @@ namespace ControlUtility_T4.UserControls
             WBytes[8] = (byte)(Temp >> 8);
 
             // All five words go out in one write to the same address that Init reads.
-            if (WriteBytesDelegate((ushort)(2048 + ((BoardNumber + 1) * 12) - 1), WBytes,10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (WriteBytesDelegate((ushort)(2048 + ((BoardNumber + 1) * 12) - 1), WBytes,10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("配置应用失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -257,7 +257,7 @@ namespace ControlUtility_T4.UserControls
                 return;
             }
 
-            if (WriteBytesDelegate((ushort)(5632 + ((BoardNumber + 1) * 12) - 1), WBytes, 4) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (WriteBytesDelegate((ushort)(5632 + ((BoardNumber + 1) * 12) - 1), WBytes, 4) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("配置应用失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

@@ -52,7 +52,7 @@ namespace ControlUtility_T4.UserControls
             // The byte cast wraps, so a count of 255 is written as 0.
             boardNumArray[0] = (byte)(boardNum + 1);
             CommProtocolErrorCode result = writeBytesDelegate(0x1600, boardNumArray, 1);
-            if (result != CommProtocolErrorCode.NO_ERR)
+            if (result != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "添加失败");
                 return;
@@ -75,7 +75,7 @@ namespace ControlUtility_T4.UserControls
                 return;
             }
             CommProtocolErrorCode result = writeBytesDelegate(0x1600, boardNumArray, 1);
-            if (result != CommProtocolErrorCode.NO_ERR)
+            if (result != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "添加失败");
                 return;

@@ -38,7 +38,7 @@ namespace ControlUtility_T4.UserControls
             byte[] data = new byte[2];
             // The register is read first so the bits this panel does not show keep their device
             // values, and nothing is written if that read fails.
-            if (this.ReadBytesDelegate(0xc01, data, 2) != CommProtocolErrorCode.NO_ERR)
+            if (this.ReadBytesDelegate(0xc01, data, 2) != CommProtocolErrorCode.NoError)
             {
                 System.Windows.Forms.MessageBox.Show("读取报警使能参数失败！", "错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
@@ -52,7 +52,7 @@ namespace ControlUtility_T4.UserControls
             if (checkBoxLock1.Checked) data[0] |= 0x10; else data[0] &= 0xef;
             if (checkBoxLock2.Checked) data[0] |= 0x20; else data[0] &= 0xdf;
 
-            if(WriteBytesDelegate(0xc01, data, 2)!=CommProtocolErrorCode.NO_ERR)
+            if(WriteBytesDelegate(0xc01, data, 2)!=CommProtocolErrorCode.NoError)
             {
                 System.Windows.Forms.MessageBox.Show("参数应用失败！", "错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;

@@ -53,7 +53,7 @@ namespace ControlUtility_T4.UserControls
         {
             byte[] data = new byte[8];
             // A failed read leaves the struct and the controls unchanged.
-            if (ReadBytesDelegate.Invoke(TecControllerSettingCommAddr, data, 8) == CommProtocolErrorCode.Succussful)
+            if (ReadBytesDelegate.Invoke(TecControllerSettingCommAddr, data, 8) == CommProtocolErrorCode.NoError)
             {
                 tecControllerSetting.TecControllerCommEn = data[0];
                 tecControllerSetting.TecControllerCommAlarmEn = data[1];
@@ -124,7 +124,7 @@ namespace ControlUtility_T4.UserControls
                 MessageBoxEx.Show(this.Parent, "请输入正确的设定温度！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (WriteBytesDelegate.Invoke(TecControllerSettingCommAddr, data, 8) != CommProtocolErrorCode.Succussful)
+            if (WriteBytesDelegate.Invoke(TecControllerSettingCommAddr, data, 8) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "设置失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

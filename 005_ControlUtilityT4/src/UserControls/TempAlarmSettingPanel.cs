@@ -11,6 +11,7 @@
 using System;
 using System.Windows.Forms;
 using CommunicationLibrary;
+using CommunicationProtocol = CommunicationLibrary.CommunicationProtocol;
 
 namespace ControlUtility_T4.UserControls
 {
@@ -342,7 +343,7 @@ namespace ControlUtility_T4.UserControls
             // Only a result other than NO_ERROR produces a message; a successful write gives no
             // feedback, and the controls keep their values rather than being read back from the
             // device.
-            if (this.WriteBytesDelegate(addr, tx, 26) != CommunicationProtocol.CommProtocolErrorCode.NO_ERROR)
+            if (this.WriteBytesDelegate(addr, tx, 26) != CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("参数写入失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
