@@ -76,6 +76,7 @@ namespace DeviceStandIn
             records = new Dictionary<long, string>();
             pages = new List<int[]>();
             clears = new List<int[]>();
+            advances = new List<int[]>();
             int dev = 1;
             foreach (string raw in File.ReadAllLines(profile))
             {
@@ -90,6 +91,7 @@ namespace DeviceStandIn
                     case "record": records[Num(t[1])] = Rest(line, 2); break;
                     case "page": pages.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
                     case "clear": clears.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
+                    case "advance": advances.Add(new[] { (int)Num(t[1]), (int)Num(t[2]) }); break;      // T4 addition, see Advance
                 }
             }
         }
@@ -273,7 +275,7 @@ namespace DeviceStandIn
                 return r;
             }
             if (f.Length == 2 && f[0] < 0x80)                                  // read
-                return Read(m, f[0] << 8 | f[1], out v) ? new[] { f[0], f[1] }.Concat(v).ToArray() : new byte[] { 0, 0, indexErr };
+                return Read(m, f[0] << 8 | f[1], out v) ? Advance(m, f[0] << 8 | f[1], new[] { f[0], f[1] }.Concat(v).ToArray()) : new byte[] { 0, 0, indexErr };
             if (f.Length < 2 || f[0] < 0x80) return new byte[] { 0, 0, indexErr };
             int a = (f[0] - 0x80) << 8 | f[1];                                 // write
             if (a == 0x7000 && f.Length == 2)
@@ -307,6 +309,28 @@ namespace DeviceStandIn
             foreach (int[] c in clears.Where(c => c[0] == a))
                 foreach (int k in m.Keys.Where(k => k >= c[1] && k <= c[2]).ToList()) m[k] = new byte[m[k].Length];
         }
+
+        // ---- T4 addition (005_ControlUtilityT4 alarm records): "advance R W" -- after each read of
+        // register R, the record position held in register W goes up by one (stored as a write, so
+        // W's page rule loads R with the next record), as T4's AlarmRecordPanel reads its records.
+        static List<int[]> advances;
+
+        static byte[] Advance(Dictionary<int, byte[]> m, int a, byte[] reply)
+        {
+            byte[] w;
+            foreach (int[] r in advances.Where(r => r[0] == a && m.ContainsKey(r[1])).ToList())
+            {
+                w = (byte[])m[r[1]].Clone();
+                for (int i = 0; i < w.Length; i++)                           // add one, carrying from the low byte
+                {
+                    int k = protocol == "V2" ? w.Length - 1 - i : i;
+                    if (++w[k] != 0) break;
+                }
+                Store(m, r[1], w);
+            }
+            return reply;
+        }
+        // ---- end of T4 addition
 
         static int SerialProbe(string port, int baud)
         {
