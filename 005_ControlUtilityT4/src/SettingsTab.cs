@@ -1,7 +1,7 @@
 /*
  * Joins the alarm and settings panels of this folder, which no window placed, to the T4 windows:
  * one "设置" tab of panels wired to the window's protocol and command system. Each panel reads its
- * block when the tab is entered. MainFormV1 (one final driver) gets the single-board final-driver
+ * block when the tab is selected. MainFormV1 (one final driver) gets the single-board final-driver
  * and pre-driver panels, MainFormV2 the per-board tab.
  */
 using System;
@@ -57,7 +57,13 @@ namespace ControlUtility_T4
             inits.Add(tec.ReadParameter);
             inits.Add(furnace.ReadParameter);
             page.Controls.Add(flow);
-            page.Enter += (s, e) => inits.ForEach(init => init());
+            tabControl.SelectedIndexChanged += (s, e) =>
+            {
+                if (tabControl.SelectedTab == page)
+                {
+                    inits.ForEach(init => init());
+                }
+            };
             tabControl.TabPages.Add(page);
             return page;
         }

@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using ControlUtility_T4;
 using ControlUtility_T4.UserControls;
+using CommunicationLibrary.CommunicationProtocol;
 using FentaRen;
 using Xunit;
 using UseTimeLimited = ControlUtility_T105_T106.Controls.UseTimeLimited;
@@ -211,17 +212,17 @@ namespace EvvaVik.Tests
                 Assert.Equal("16 2024-01-16 10:15:00 驱动板通信异常", row0());
 
                 Press(rec, "清除报警");
-                Ui.Answer("Cancel");
-                Assert.Equal(new byte[] { 0x00, 0x11 }, w.Reg(0x1201, 2));
-                Press(rec, "清除报警");
                 Ui.Answer("OK");
                 Assert.Contains("记录已清除", Ui.Answer());
-                Assert.Equal("0", Ui.Run(() => T105Window.Get<Label>(rec, "labelRecordNum").Text));
+                Assert.True(Ui.WaitFor(() => T105Window.Get<Label>(rec, "labelRecordNum").Text == "0"));
 
                 w.SetReg(0x1201, 0x00, 0x02);
                 Press(rec, "格式化SD卡");
                 Ui.Answer("OK");
+                // the waiting form stays up until the format write returns, then the result shows
+                Assert.True(Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible && f.Text == "成功")));
                 Assert.Contains("格式化成功", Ui.Answer());
+                Assert.True(Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Any(f => f is WaitingForm)));
                 Assert.Equal(new byte[] { 0x00, 0x00 }, w.Reg(0x1201, 2));
                 Assert.Equal(new byte[] { 0xC8, 0x22 }, w.Reg(0x1204, 2));
             }

@@ -67,13 +67,20 @@ namespace EvvaVik.Tests
 
         public void Dispose()
         {
-            if (!Form.IsDisposed)
+            try
             {
-                Ui.Run(() => Get<Button>("buttonConnect").PerformClick());      // stops polling and closes the window
-                Assert.True(Reconnect);
+                if (!Form.IsDisposed)
+                {
+                    Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible));
+                    Ui.Run(() => Get<Button>("buttonConnect").PerformClick());      // stops polling and closes the window
+                    Assert.True(Reconnect);
+                }
             }
-            Device.CommDevice.Close();
-            StandIn.Dispose();
+            finally
+            {
+                Device.CommDevice.Close();
+                StandIn.Dispose();
+            }
         }
     }
 }
