@@ -54,7 +54,16 @@ namespace EvvaVik.Tests
             Assert.Equal(CommProtocolErrorCode.NoError, Device.Write(addr, data, data.Length));
         }
 
-        public static Button Button(Control root, string text) => Ui.Run(() => Ui.All<Button>(root).First(b => b.Text == text));
+        /// <summary>The button, with its tab page brought to front (PerformClick ignores hidden buttons).</summary>
+        public static Button Button(Control root, string text) => Ui.Run(() =>
+        {
+            Button b = Ui.All<Button>(root).FirstOrDefault(x => x.Text == text);
+            for (Control c = b; c != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            return b;
+        });
 
         /// <summary>Clicks a button that opens a message box or dialog.</summary>
         public static void Post(Control root, string text)
@@ -62,6 +71,10 @@ namespace EvvaVik.Tests
             Button b = Button(root, text);
             Ui.Post(() => b.PerformClick());
         }
+
+        public static string Text(Control c) => Ui.Run(() => c.Text);
+
+        public static void SetText(Control c, string text) => Ui.Run(() => { c.Text = text; });
 
         public static void Click(Control root, string text)
         {
@@ -89,13 +102,25 @@ namespace EvvaVik.Tests
 
         public void Dispose()
         {
-            if (!Form.IsDisposed)
+            try
             {
-                Click(Form, "");      // buttonConnect (image, no text): stops polling and closes the window
-                Assert.True(Reconnect);
+                // a dialog a failed test left open is cancelled, so the next test starts clean
+                Ui.Run(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.Cancel;
+                });
+                if (!Form.IsDisposed)
+                {
+                    Button connect = Get<Button>("buttonConnect");
+                    Ui.Run(() => connect.PerformClick());     // stops polling, closes the link and the window
+                    Assert.True(Reconnect);
+                }
             }
-            Device.CommDevice.Close();
-            StandIn.Dispose();
+            finally
+            {
+                Device.CommDevice.Close();
+                StandIn.Dispose();
+            }
         }
     }
 }
