@@ -20,18 +20,26 @@ namespace EvvaVik.Tests
         public T105Window(string profile, string ip)
         {
             StandIn = StandIn.Start(profile, ip);
-            Assert.True(Protocol.CommDevice.Connect(ip));
-            Protocol.Timeout = 1000;
-            Assert.True(Device.CommDevice.Connect(ip));
-            Device.Timeout = 1000;
-            Form = Ui.Show<Form>(() =>
+            try
             {
-                Form f = profile == "T105" ? (Form)new ControlUtility_T105_T106.T105.T105MainForm(Protocol)
-                                           : new ControlUtility_T105_T106.T106.T106MainForm(Protocol);
-                f.GetType().GetEvent("ReconnetRequst").AddEventHandler(f, new EventHandler((s, e) => Reconnect = true));
-                return f;
-            });
-            Assert.True(Ui.WaitFor(() => Get<Label>("labelPm").Text == profile + (profile == "T105" ? "-CW1000" : "-CW2000")));
+                Assert.True(Protocol.CommDevice.Connect(ip));
+                Protocol.Timeout = 1000;
+                Assert.True(Device.CommDevice.Connect(ip));
+                Device.Timeout = 1000;
+                Form = Ui.Show<Form>(() =>
+                {
+                    Form f = profile == "T105" ? (Form)new ControlUtility_T105_T106.T105.T105MainForm(Protocol)
+                                               : new ControlUtility_T105_T106.T106.T106MainForm(Protocol);
+                    f.GetType().GetEvent("ReconnetRequst").AddEventHandler(f, new EventHandler((s, e) => Reconnect = true));
+                    return f;
+                });
+                Assert.True(Ui.WaitFor(() => Get<Label>("labelPm").Text == profile + (profile == "T105" ? "-CW1000" : "-CW2000")));
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         /// <summary>A private field of the window, or of one of its panels (Get(panel, name)).</summary>
@@ -109,7 +117,7 @@ namespace EvvaVik.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.Cancel;
                 });
-                if (!Form.IsDisposed)
+                if (Form != null && !Form.IsDisposed)
                 {
                     Button connect = Get<Button>("buttonConnect");
                     Ui.Run(() => connect.PerformClick());     // stops polling, closes the link and the window
