@@ -283,7 +283,7 @@ namespace EvvaVik.Tests
                 W.Post(rec, "清除记录");
                 Ui.Answer("OK");
                 Assert.Contains("记录已清除", Ui.Answer());
-                Assert.Equal("0 0", Ui.Run(() => L(rec, "labelRecordNum").Text + " " + grid.RowCount));
+                Assert.True(Ui.WaitFor(() => L(rec, "labelRecordNum").Text + " " + grid.RowCount == "0 0"));
             }
         }
 
