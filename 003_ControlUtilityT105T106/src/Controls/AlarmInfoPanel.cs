@@ -20,7 +20,7 @@ namespace ControlUtility_T105_T106.Controls
     {
         /// <summary>
         /// Must be assigned before Frensh is called, or the call throws a NullReferenceException.
-        /// It is called with an address, a buffer and a byte count, and only a CommProtocolSuccess
+        /// It is called with an address, a buffer and a byte count, and only a NoError
         /// result counts as a good read.
         /// </summary>
         public ReadByteArray ReadBytesDelegate;

@@ -19,7 +19,7 @@ namespace ControlUtility_T105_T106.Controls
     {
         /// <summary>
         /// Must be assigned before Frensh is called. A call with an address, a buffer and a byte
-        /// count that returns anything other than CommProtocolSuccess is treated as a failed read.
+        /// count that returns anything other than NoError is treated as a failed read.
         /// </summary>
         public ReadByteArray ReadBytesDelegate;
 

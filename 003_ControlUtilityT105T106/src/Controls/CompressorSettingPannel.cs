@@ -69,7 +69,7 @@ namespace ControlUtility_T105_T106.Controls
         private Label label8;
         private Label label9;
         /// <summary>
-        /// True only after the most recent ReadParameter call got Success from the read delegate. A
+        /// True only after the most recent ReadParameter call got NoError from the read delegate. A
         /// failed read sets it to false and leaves every field on screen as it was.
         /// </summary>
         private bool readStatus;
@@ -79,7 +79,7 @@ namespace ControlUtility_T105_T106.Controls
         /// </summary>
         public ReadByteArray ReadByteArrayDelegate;
         /// <summary>
-        /// Called once per Apply with the full 50-byte buffer. Any result other than Success stops
+        /// Called once per Apply with the full 50-byte buffer. Any result other than NoError stops
         /// the read-back.
         /// </summary>
         public WriteByteArray WriteByteArrayDelegate;

@@ -50,7 +50,7 @@ namespace ControlUtility_T105_T106.Controls
         }
 
         /// <summary>
-        /// Any result other than Succeed returns false.
+        /// Any result other than NoError returns false.
         /// </summary>
         public bool Frensh()
         {

@@ -17,7 +17,7 @@ namespace ControlUtility_T105_T106.Controls
     public class TempMonitorPanel : UserControl
     {
         /// <summary>
-        /// Frensh calls this with (TempAddr, buffer, 36) and treats any result other than NO_ERROR
+        /// Frensh calls this with (TempAddr, buffer, 36) and treats any result other than NoError
         /// as a failed read; it must be assigned before Frensh runs, or the call throws.
         /// </summary>
         public ReadByteArray ReadBytesDelegate;

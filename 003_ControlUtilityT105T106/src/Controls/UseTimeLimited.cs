@@ -149,7 +149,7 @@ namespace ControlUtility_T105_T106.Controls
             ardata[5] = (byte)DateTime.Now.Second;
             if (WriteByteArrayDelegate != null)
             {
-                // All six bytes go out in one write starting at 256; any code other than EC_OK
+                // All six bytes go out in one write starting at 256; any code other than NoError
                 // counts as failure.
                 if (WriteByteArrayDelegate.Invoke(256, ardata, 6) != CommProtocolErrorCode.NoError)
                 {

@@ -123,7 +123,7 @@ namespace ControlUtility_T105_T106.Controls.LaserPower
 
         public bool Frensh()
         {
-            // Reads 16 bytes into _buff and reports true only when the delegate returns SUCCESS.
+            // Reads 16 bytes into _buff and reports true only when the delegate returns NoError.
             if (ReadBytesDelegate(0x7FF, _buff, 16) != CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 return false;
