@@ -66,6 +66,7 @@ namespace DeviceStandIn
             while (true)
             {
                 Socket s = listener.AcceptSocket();
+                s.NoDelay = true;
                 new Thread(() => ServeTcp(s)) { IsBackground = true }.Start();
             }
         }
