@@ -37,14 +37,18 @@ namespace EvvaVik.Tests
             var output = new System.Text.StringBuilder();
             var ready = new ManualResetEventSlim();
             Process p = Process.Start(info);
-            p.OutputDataReceived += (s, e) =>
-            {
-                lock (output) if (output.Length < 4000) output.AppendLine(e.Data);
-                if (e.Data != null && e.Data.StartsWith("DeviceStandIn ")) ready.Set();   // printed once TCP 8899 listens
-            };
-            p.ErrorDataReceived += (s, e) => { lock (output) if (output.Length < 4000) output.AppendLine(e.Data); };
-            p.BeginOutputReadLine();
-            p.BeginErrorReadLine();
+            // Own threads, not BeginOutputReadLine: each async read would hold a thread-pool thread for the
+            // stand-in's lifetime and starve the pool that TcpCommInterface.Connect's BeginConnect waits on.
+            foreach (StreamReader reader in new[] { p.StandardOutput, p.StandardError })
+                new Thread(() =>
+                {
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        lock (output) if (output.Length < 4000) output.AppendLine(line);
+                        if (line.StartsWith("DeviceStandIn ")) ready.Set();   // printed once TCP 8899 listens
+                    }
+                }) { IsBackground = true }.Start();
             var standIn = new StandIn(p, ip);
             for (int i = 0; i < 300 && !p.HasExited; i++)
                 if (ready.Wait(100)) return standIn;
