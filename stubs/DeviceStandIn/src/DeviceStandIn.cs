@@ -60,7 +60,10 @@ namespace DeviceStandIn
             var udp = new UdpClient(new IPEndPoint(ip, 10001));
             new Thread(() => ServeUdp(udp)) { IsBackground = true }.Start();
             var listener = new TcpListener(ip, 8899);
-            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            // SO_REUSEADDR alone, so a restart binds past TIME_WAIT; Mono's ReuseAddress adds SO_REUSEPORT,
+            // which would let a second stand-in share the port and take the first one's connections.
+            int one = 1;
+            if (Environment.OSVersion.Platform == PlatformID.Unix) setsockopt(listener.Server.Handle, 1, 2, ref one, 4);
             listener.Start();
             Console.WriteLine("DeviceStandIn {0} ({1}) on {2}: TCP 8899, UDP 10001", Path.GetFileName(profile), protocol, ip);
             while (true)
@@ -70,6 +73,9 @@ namespace DeviceStandIn
                 new Thread(() => ServeTcp(s)) { IsBackground = true }.Start();
             }
         }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int setsockopt(IntPtr socket, int level, int name, ref int value, int length);
 
         static void Load()
         {
