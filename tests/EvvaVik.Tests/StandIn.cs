@@ -33,7 +33,9 @@ namespace EvvaVik.Tests
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
+                RedirectStandardInput = true,   // the stand-in exits when this pipe closes, so a dead test host leaves none behind
             };
+            info.EnvironmentVariables["DEVICESTANDIN_EXIT_WITH_STDIN"] = "1";
             var output = new System.Text.StringBuilder();
             var ready = new ManualResetEventSlim();
             Process p = Process.Start(info);

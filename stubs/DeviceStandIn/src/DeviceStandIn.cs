@@ -56,6 +56,8 @@ namespace DeviceStandIn
             }
             profile = args[0];
             Load();
+            if (Environment.GetEnvironmentVariable("DEVICESTANDIN_EXIT_WITH_STDIN") == "1")   // set by the test fixture:
+                new Thread(() => { Console.In.ReadToEnd(); Environment.Exit(0); }) { IsBackground = true }.Start();   // its end of stdin closes with the test host
             IPAddress ip = IPAddress.Parse(args.Length > 1 ? args[1] : "127.0.0.1");
             var udp = new UdpClient(new IPEndPoint(ip, 10001));
             new Thread(() => ServeUdp(udp)) { IsBackground = true }.Start();
