@@ -64,15 +64,18 @@ namespace EvvaVik.Tests
                 Assert.Equal(driver, flash.Take(1536));
                 boot.AppStart();
             }
+            File.Delete(path);
         }
 
         [Fact]
         public void ParseFileRefusesAnUnknownChip()
         {
             var programmer = new Programmer(new TcpCommInterface());
-            Assert.True(programmer.OpenFile(Package((1, "Z80", new byte[16]))));
+            string path = Package((1, "Z80", new byte[16]));
+            Assert.True(programmer.OpenFile(path));
             Assert.Equal(ProgrammerExecStatus.Error, programmer.ParseFile());
             Assert.Equal("不支持指定的芯片", programmer.ErrorInfo);
+            File.Delete(path);
         }
     }
 }
