@@ -57,6 +57,7 @@ namespace EvvaVik.Tests
         {
             if (!File.Exists("/usr/bin/socat")) return;   // no socat: no pseudo-terminal to test with
             string tty = "/tmp/ttyUSB10";
+            File.Delete(tty);   // a link left by a killed socat
             using (StandIn.Start("generic-v1", Ip))
             using (Process socat = Process.Start("socat", $"pty,link={tty},raw,echo=0 tcp:{Ip}:8899"))
             {
