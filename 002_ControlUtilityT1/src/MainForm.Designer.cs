@@ -75,6 +75,13 @@ namespace ControlUtility_T1
             this.innerControlSettingPannel = new ControlUtility_T1.UserControls.InnerControlSettingPannel();
             this.laserStatusDisplayPannel = new ControlUtility_T1.UserControls.LaserStatusDisplayPannel();
             this.deviceResetPanel = new ControlUtility_T1.UserControls.DeviceResetPanel();
+            this.encrypToolToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tabPageTempCtrl = new System.Windows.Forms.TabPage();
+            this.castechFurnaceSettingTab = new ControlUtility_T1.UserControls.CastechFurnaceSettingTab();
+            this.tempAdjustSettingsTab = new ControlUtility_T1.UserControls.TempAdjustSettingsTab();
+            this.warmUpSettingPannel = new ControlUtility_T1.UserControls.WarmUpSettingPannel();
+            this.tabPageFPGA = new System.Windows.Forms.TabPage();
+            this.fpgaDebugPanel = new ControlUtility_T1.UserControls.FPGADebugPanel();
             this.tabPageAlarmRecord.SuspendLayout();
             this.tabPageConsole.SuspendLayout();
             this.tabPageRevInfo.SuspendLayout();
@@ -135,11 +142,12 @@ namespace ControlUtility_T1
             this.tabPageAlarmRecord.Size = new System.Drawing.Size(964, 465);
             this.tabPageAlarmRecord.TabIndex = 12;
             this.tabPageAlarmRecord.Text = "报警记录";
+            this.tabPageAlarmRecord.Tag = "Record";
             // 
             // alarmRecordPanel
             // 
             this.alarmRecordPanel.BackColor = System.Drawing.SystemColors.ActiveCaption;
-            this.alarmRecordPanel.EdianMode = CommunicationLibrary.CommunicationProtocol.EdianMode.LittleEdian;
+            this.alarmRecordPanel.EdianMode = CommunicationLibrary.CommunicationProtocol.EdianMode.LittleEndian;
             this.alarmRecordPanel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.alarmRecordPanel.Location = new System.Drawing.Point(7, 7);
             this.alarmRecordPanel.Name = "alarmRecordPanel";
@@ -159,6 +167,7 @@ namespace ControlUtility_T1
             this.tabPageConsole.Size = new System.Drawing.Size(964, 465);
             this.tabPageConsole.TabIndex = 6;
             this.tabPageConsole.Text = "控制台";
+            this.tabPageConsole.Tag = "Terminal";
             this.tabPageConsole.Enter += new System.EventHandler(this.tabPageConsole_Enter);
             // 
             // terminal
@@ -184,6 +193,7 @@ namespace ControlUtility_T1
             this.tabPageRevInfo.TabIndex = 3;
             this.tabPageRevInfo.Tag = "TimeLimitAndUpgrade";
             this.tabPageRevInfo.Text = "升级与限时";
+            this.tabPageRevInfo.Enter += new System.EventHandler(this.tabPageRevInfo_Enter);
             // 
             // useTimeLimited
             // 
@@ -436,9 +446,11 @@ namespace ControlUtility_T1
             this.tabControlSurface.Controls.Add(this.tabPageMainControl);
             this.tabControlSurface.Controls.Add(this.tabPageConfig);
             this.tabControlSurface.Controls.Add(this.tabPageInfomation);
+            this.tabControlSurface.Controls.Add(this.tabPageTempCtrl);
             this.tabControlSurface.Controls.Add(this.tabPageAlarmRecord);
             this.tabControlSurface.Controls.Add(this.tabPageRevInfo);
             this.tabControlSurface.Controls.Add(this.tabPageSimmer);
+            this.tabControlSurface.Controls.Add(this.tabPageFPGA);
             this.tabControlSurface.Controls.Add(this.tabPageConsole);
             this.tabControlSurface.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tabControlSurface.Location = new System.Drawing.Point(7, 123);
@@ -575,7 +587,8 @@ namespace ControlUtility_T1
             // 
             this.toolStripSplitButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.toolStripSplitButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.FrenshToolStripMenuItem});
+            this.FrenshToolStripMenuItem,
+            this.encrypToolToolStripMenuItem});
             this.toolStripSplitButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripSplitButton1.Image")));
             this.toolStripSplitButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripSplitButton1.Name = "toolStripSplitButton1";
@@ -588,6 +601,43 @@ namespace ControlUtility_T1
             this.FrenshToolStripMenuItem.Size = new System.Drawing.Size(94, 22);
             this.FrenshToolStripMenuItem.Text = "刷新";
             this.FrenshToolStripMenuItem.Click += new System.EventHandler(this.FrenshToolStripMenuItem_Click);
+            // 
+            // encrypToolToolStripMenuItem
+            // 
+            this.encrypToolToolStripMenuItem.Name = "encrypToolToolStripMenuItem";
+            this.encrypToolToolStripMenuItem.Text = "加密工具";
+            this.encrypToolToolStripMenuItem.Click += new System.EventHandler(this.encrypToolToolStripMenuItem_Click);
+            // 
+            // tabPageTempCtrl
+            // 
+            this.tabPageTempCtrl.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.tabPageTempCtrl.AutoScroll = true;
+            this.tabPageTempCtrl.Controls.Add(this.castechFurnaceSettingTab);
+            this.tabPageTempCtrl.Controls.Add(this.tempAdjustSettingsTab);
+            this.tabPageTempCtrl.Controls.Add(this.warmUpSettingPannel);
+            this.tabPageTempCtrl.Name = "tabPageTempCtrl";
+            this.tabPageTempCtrl.Size = new System.Drawing.Size(964, 465);
+            this.tabPageTempCtrl.Tag = "TempCtrl";
+            this.tabPageTempCtrl.Text = "温控设置";
+            this.tabPageTempCtrl.Enter += new System.EventHandler(this.tabPageTempCtrl_Enter);
+            this.castechFurnaceSettingTab.Location = new System.Drawing.Point(8, 8);
+            this.castechFurnaceSettingTab.Name = "castechFurnaceSettingTab";
+            this.tempAdjustSettingsTab.Location = new System.Drawing.Point(270, 8);
+            this.tempAdjustSettingsTab.Name = "tempAdjustSettingsTab";
+            this.warmUpSettingPannel.Location = new System.Drawing.Point(549, 8);
+            this.warmUpSettingPannel.Name = "warmUpSettingPannel";
+            // 
+            // tabPageFPGA
+            // 
+            this.tabPageFPGA.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.tabPageFPGA.AutoScroll = true;
+            this.tabPageFPGA.Controls.Add(this.fpgaDebugPanel);
+            this.tabPageFPGA.Name = "tabPageFPGA";
+            this.tabPageFPGA.Size = new System.Drawing.Size(964, 465);
+            this.tabPageFPGA.Tag = "FPGA";
+            this.tabPageFPGA.Text = "FPGA调试";
+            this.fpgaDebugPanel.Location = new System.Drawing.Point(8, 8);
+            this.fpgaDebugPanel.Name = "fpgaDebugPanel";
             // 
             // innerControlSettingPannel
             // 
@@ -705,5 +755,12 @@ namespace ControlUtility_T1
         private System.Windows.Forms.ToolStripMenuItem FrenshToolStripMenuItem;
         private UserControls.BasePowerSetPanel basePowerSetPanel;
         private UserControls.ElapsedTimePanel elapsedTimePanel;
+        private System.Windows.Forms.ToolStripMenuItem encrypToolToolStripMenuItem;
+        private System.Windows.Forms.TabPage tabPageTempCtrl;
+        private UserControls.CastechFurnaceSettingTab castechFurnaceSettingTab;
+        private UserControls.TempAdjustSettingsTab tempAdjustSettingsTab;
+        private UserControls.WarmUpSettingPannel warmUpSettingPannel;
+        private System.Windows.Forms.TabPage tabPageFPGA;
+        private UserControls.FPGADebugPanel fpgaDebugPanel;
     }
 }

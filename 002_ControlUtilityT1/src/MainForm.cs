@@ -140,6 +140,82 @@ namespace ControlUtility_T1
         /// </summary>
         private bool haveManagePrivileges;
 
+        /// <summary>
+        /// Built by ConnectForm once CheckSupportSoftwareRev accepted softwareRev: the revision
+        /// chooses the panels and the parameter XML, and every panel gets the link and the command
+        /// system before Load starts the polling thread.
+        /// </summary>
+        public MainForm(ICommProtocol commProtocol, string softwareRev)
+        {
+            InitializeComponent();
+            softwareRevStr = softwareRev;
+            loadForm = new LoadForm();
+            int[] mcuSoftwareRevCodes = new int[4];
+            int[] fpgaSoftwareRevCodes = new int[4];
+            CheckSupportSoftwareRev(softwareRev, mcuSoftwareRevCodes, fpgaSoftwareRevCodes);
+            configUI(mcuSoftwareRevCodes[0], mcuSoftwareRevCodes[1], mcuSoftwareRevCodes[2], mcuSoftwareRevCodes[3]);
+            parameterDictInit(mcuSoftwareRevCodes[0], mcuSoftwareRevCodes[1], mcuSoftwareRevCodes[2], mcuSoftwareRevCodes[3]);
+
+            commProtocolInterface = commProtocol;
+            commandSystem = new CommandSystem { CommProtocolInterface = commProtocol, ParameterDict = parameterDict, Printf = terminal.Printf };
+            terminal.CommandSendEvent += console_CommandSend;
+
+            laserStatusDisplayPannel.CommInterface = commProtocol;
+            laserStatusDisplayPannel.CommandSystem = commandSystem;
+            innerControlSettingPannel.CommandSystem = commandSystem;
+            deviceResetPanel.CommandSystem = commandSystem;
+            tempStatusPanel.CommInterface = commProtocol;
+            pinStatusPanel.CommInterface = commProtocol;
+            mainPowerStatusPanel.CommandSystem = commandSystem;
+            machineTimePanel.CommInterface = commProtocol;
+            redCtrlAbnormalStatusPanel.CommInterface = commProtocol;
+            elapsedTimePanel.CommandSystem = commandSystem;
+            elapsedTimePanel.CommInterface = commProtocol;
+            basePowerSetPanel.CommandSystem = commandSystem;
+            basePowerSetPanel.CommInterface = commProtocol;
+            tempAdjustTab.CommInterface = commProtocol;
+            interfaceControlPannel.CommandSystem = commandSystem;
+            commProtocolTypeSelectPanel.CommandSystem = commandSystem;
+            userAlarmSetPanel.CommInterface = commProtocol;
+            deviceInfoPanel.CommandSystem = commandSystem;
+            networkSettingsPanel.CommInterface = commProtocol;
+            laserParameterPanel.CommandSystem = commandSystem;
+            simmerSetPannel3.CommandSystem = commandSystem;
+            advancedSettingPannel.CommandSystem = commandSystem;
+            parameterFileUpdate.CommandSystem = commandSystem;
+            parameterFileUpdate.CommInterface = commProtocol;
+            useTimeLimited.CommandSystem = commandSystem;
+            useTimeLimited.CommInterface = commProtocol;
+            alarmRecordPanel.EdianMode = commProtocol.EdianMode;
+            alarmRecordPanel.ReadBytesDelegate = commProtocol.Read;
+            alarmRecordPanel.WriteBytesDelegate = commProtocol.Write;
+            castechFurnaceSettingTab.CommInterface = commProtocol;
+            castechFurnaceSettingTab.CommEnable = true;
+            tempAdjustSettingsTab.CommInterface = commProtocol;
+            tempAdjustSettingsTab.CommEnable = true;
+            warmUpSettingPannel.CommandSystem = commandSystem;
+            warmUpSettingPannel.CommEnable = true;
+            fpgaDebugPanel.EdianMode = commProtocol.EdianMode;
+            fpgaDebugPanel.ReadBytesDelegate = commProtocol.Read;
+            fpgaDebugPanel.WriteBytesDelegate = commProtocol.Write;
+            timerUIFrensh.Start();
+        }
+
+        /// <summary>
+        /// The temperature page's settings are read when the page is entered.
+        /// </summary>
+        private void tabPageTempCtrl_Enter(object sender, EventArgs e)
+        {
+            if (castechFurnaceSettingTab.ReadInitData()) castechFurnaceSettingTab.FrenshInitData();
+            if (tempAdjustSettingsTab.ReadInitData()) tempAdjustSettingsTab.FrenshInitData();
+            if (warmUpSettingPannel.ReadInitData()) warmUpSettingPannel.FrenshInitData();
+        }
+
+        private void encrypToolToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new UserControls.EncrypToolForm().Show(this);
+        }
+
         public static bool ParseSoftwareRev(string softwareRev, int[] mcuSoftwareRevCodes, int[] fpgaSoftwareRevCodes)
         {
             string[] revStrs = softwareRev.Split('_');
@@ -613,6 +689,7 @@ namespace ControlUtility_T1
                 parameterDict.Add(paramInfo.Name, paramInfo);
                 paramNames.Add(paramInfo.Name);
             }
+            terminal.AddAutoCompleteCustomSource(paramNames.ToArray());
         }
 
         /// <summary>
@@ -772,25 +849,25 @@ namespace ControlUtility_T1
                     connectStatus = true;
                 // Raw register reads by address, three tries each. After three failures the field
                 // is zeroed so no stale value remains, and the cycle restarts.
-                if (commProtocolInterface.Read(773, out emitStatus) != CommProtocolErrorCode.Success &&
-                    commProtocolInterface.Read(773, out emitStatus) != CommProtocolErrorCode.Success &&
-                    commProtocolInterface.Read(773, out emitStatus) != CommProtocolErrorCode.Success)
+                if (commProtocolInterface.Read(773, out emitStatus) != CommProtocolErrorCode.NoError &&
+                    commProtocolInterface.Read(773, out emitStatus) != CommProtocolErrorCode.NoError &&
+                    commProtocolInterface.Read(773, out emitStatus) != CommProtocolErrorCode.NoError)
                 {
                     emitStatus = 0;
                     connectStatus = false;
                     continue;
                 }
-                if (commProtocolInterface.Read(2816, out interfaceSet) != CommProtocolErrorCode.Success &&
-                    commProtocolInterface.Read(2816, out interfaceSet) != CommProtocolErrorCode.Success &&
-                    commProtocolInterface.Read(2816, out interfaceSet) != CommProtocolErrorCode.Success)
+                if (commProtocolInterface.Read(2816, out interfaceSet) != CommProtocolErrorCode.NoError &&
+                    commProtocolInterface.Read(2816, out interfaceSet) != CommProtocolErrorCode.NoError &&
+                    commProtocolInterface.Read(2816, out interfaceSet) != CommProtocolErrorCode.NoError)
                 {
                     interfaceSet = 0;
                     connectStatus = false;
                     continue;
                 }
-                if (commProtocolInterface.Read(2304, out alarmStatus) != CommProtocolErrorCode.Success &&
-                    commProtocolInterface.Read(2304, out alarmStatus) != CommProtocolErrorCode.Success &&
-                    commProtocolInterface.Read(2304, out alarmStatus) != CommProtocolErrorCode.Success)
+                if (commProtocolInterface.Read(2304, out alarmStatus) != CommProtocolErrorCode.NoError &&
+                    commProtocolInterface.Read(2304, out alarmStatus) != CommProtocolErrorCode.NoError &&
+                    commProtocolInterface.Read(2304, out alarmStatus) != CommProtocolErrorCode.NoError)
                 {
                     alarmStatus = 0;
                     connectStatus = false;
@@ -862,6 +939,7 @@ namespace ControlUtility_T1
                         laserParameterPanel.RunPulseWidth = laserStatusDisplayPannel.RunPulseWidth;
                         laserParameterPanel.RunFreq = laserStatusDisplayPannel.RunFreq;
                         laserParameterPanel.CurrentAvrgPower = laserStatusDisplayPannel.AvrgPower;
+                        laserParameterPanel.RunPower = laserStatusDisplayPannel.RunPower;
                         break;
                     case PageType.TimeLimitAndUpgrade:
                         // useTimeLimited is read here and on the main page, whichever of the two

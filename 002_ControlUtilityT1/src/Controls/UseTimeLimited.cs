@@ -123,7 +123,7 @@ namespace ControlUtility_T1.Controls
                 return false;
 
             //readout machine time
-            if (CommInterface.Read(256, dat, 6) != CommProtocolErrorCode.Success)
+            if (CommInterface.Read(256, dat, 6) != CommProtocolErrorCode.NoError)
                 return false;
             // The six bytes are year within the century, month, day, hour, minute and second. The
             // year is prefixed with 20 and every field padded to two digits, giving the same
@@ -131,9 +131,9 @@ namespace ControlUtility_T1.Controls
             parameters.MachineTime = string.Format("20{0:D2}/{1:D2}/{2:D2} {3:D2}:{4:D2}:{5:D2}", dat[0], dat[1], dat[2], dat[3], dat[4], dat[5]);
 
             //readout work model
-            if (CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.Success &&
-                CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.Success &&
-                CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.Success)
+            if (CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.NoError)
                 return false;
 
             // 0x00 is shown as production mode and any other value as ex-factory mode. The
@@ -144,9 +144,9 @@ namespace ControlUtility_T1.Controls
                 parameters.Model = "出厂模式";
 
             //readout lock status
-            if (CommInterface.Read(0x0109, dat, 1) != CommProtocolErrorCode.Success &&
-                CommInterface.Read(0x0109, dat, 1) != CommProtocolErrorCode.Success &&
-                CommInterface.Read(0x0109, dat, 1) != CommProtocolErrorCode.Success)
+            if (CommInterface.Read(0x0109, dat, 1) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x0109, dat, 1) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x0109, dat, 1) != CommProtocolErrorCode.NoError)
                 return false;
 
             // Lock byte values are 0x00 permanently unlocked, 0x01 time-limited and anything else
@@ -234,7 +234,7 @@ namespace ControlUtility_T1.Controls
 
             if (CommInterface != null)
             {
-                if (CommInterface.Write(0x0100, dat, 6) != CommProtocolErrorCode.Success)
+                if (CommInterface.Write(0x0100, dat, 6) != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("时间同步失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -253,7 +253,7 @@ namespace ControlUtility_T1.Controls
             byte[] dat = new byte[16];
             Base64KeyInputForm keyDlg = new Base64KeyInputForm();
 
-            if (CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.Success)
+            if (CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this, "当前限时模式读取失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -266,7 +266,7 @@ namespace ControlUtility_T1.Controls
                 if (MessageBoxEx.Show(this, "确定切换为出厂模式？", "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     dat[0] = 255;
-                    if (CommInterface.Write(0x0108, dat, 1) != CommProtocolErrorCode.Success)
+                    if (CommInterface.Write(0x0108, dat, 1) != CommProtocolErrorCode.NoError)
                     {
                         MessageBoxEx.Show(this, "切换失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -286,7 +286,7 @@ namespace ControlUtility_T1.Controls
                     }
 
                     CommProtocolErrorCode err = CommInterface.Write(0x0108, keyDlg.Key, 16);
-                    if (err != CommProtocolErrorCode.Success)
+                    if (err != CommProtocolErrorCode.NoError)
                     {
                         // The protocol error code is turned into text so the message shows why the
                         // write did not succeed.
@@ -311,7 +311,7 @@ namespace ControlUtility_T1.Controls
                 byte[] key;
                 string keyText = keyDlg.Key + "==";
                 key = Convert.FromBase64String(keyText);
-                if (CommInterface.Write(0x010A, key, 16) != CommProtocolErrorCode.Success)
+                if (CommInterface.Write(0x010A, key, 16) != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("解锁失败，请检查密钥！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -351,7 +351,7 @@ namespace ControlUtility_T1.Controls
         private void buttonExFactoryTimeSet_Click(object sender, EventArgs e)
         {
             byte[] dat = new byte[1];
-            if (CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.Success)
+            if (CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show("当前限时模式读取失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -364,7 +364,7 @@ namespace ControlUtility_T1.Controls
             }
             // The one-byte buffer is reused to send the request value to 0x0106.
             dat[0] = 255;
-            if (CommInterface.Write(0x0106, dat, 1) != CommProtocolErrorCode.Success)
+            if (CommInterface.Write(0x0106, dat, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("出厂时间设置失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -389,7 +389,7 @@ namespace ControlUtility_T1.Controls
                 }
 
                 var err = CommInterface.Write(0x010A, keyDlg.Key, 16);
-                if (err != CommProtocolErrorCode.Success)
+                if (err != CommProtocolErrorCode.NoError)
                 {
                     MessageBoxEx.Show(this.ParentForm, string.Format("解锁失败，{0}, 请检查密钥！",CommProtocolErrorCodeParse.ToString(err)), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;

@@ -21,7 +21,7 @@ namespace ControlUtility_T1.UserControls
     {
         /// <summary>
         /// Both delegate types take a device address, a buffer and a byte count, and the panel
-        /// treats any result other than CommProtocolErrorCode.OK as a failure.
+        /// treats any result other than CommProtocolErrorCode.NoError as a failure.
         /// </summary>
         public delegate CommProtocolErrorCode ReadBytes(ushort addr, byte[] data, int lenght);
         public delegate CommProtocolErrorCode WriteBytes(ushort addr, byte[] data, int lenght);
@@ -84,13 +84,13 @@ namespace ControlUtility_T1.UserControls
             byte[] data = new byte[255];
             // A failed count read returns at once, leaving the grid, the labels and the page state
             // unchanged.
-            if (ReadBytesDelegate(7680, data, 4) != CommProtocolErrorCode.OK)
+            if (ReadBytesDelegate(7680, data, 4) != CommProtocolErrorCode.NoError)
             {
                 return;
             }
             // Example: bytes 1F 00 00 00 give 31 in little-endian mode, while big-endian mode
             // needs 00 00 00 1F for the same count.
-            if (EdianMode==EdianMode.LittleEdian )
+            if (EdianMode==EdianMode.LittleEndian )
             {
                 alarmRecordNum = data[0];
                 alarmRecordNum += data[1] << 8;
@@ -137,7 +137,7 @@ namespace ControlUtility_T1.UserControls
             // here; the write must succeed before any record is read.
             data[0] = 0;
             data[1] = 0;
-            if (WriteBytesDelegate(7936, data, 2) != CommProtocolErrorCode.OK)
+            if (WriteBytesDelegate(7936, data, 2) != CommProtocolErrorCode.NoError)
             {
                 return;
             }
@@ -149,7 +149,7 @@ namespace ControlUtility_T1.UserControls
             {
                 if (RevCode==0)
                 {
-                    if (ReadBytesDelegate(7681, data, 32) != CommProtocolErrorCode.OK)
+                    if (ReadBytesDelegate(7681, data, 32) != CommProtocolErrorCode.NoError)
                     {
                         MessageBox.Show("读取记录失败");
                         return;
@@ -157,7 +157,7 @@ namespace ControlUtility_T1.UserControls
                 }
                 else
                 {
-                    if (ReadBytesDelegate(7681, data, 133) != CommProtocolErrorCode.OK)
+                    if (ReadBytesDelegate(7681, data, 133) != CommProtocolErrorCode.NoError)
                     {
                         MessageBox.Show("读取记录失败");
                         return;
@@ -340,7 +340,7 @@ namespace ControlUtility_T1.UserControls
             // 16 bits and split by EdianMode, and little-endian mode puts 29 in data[0] and 0 in
             // data[1].
             u16Temp =(UInt16)(currentPageNum * 15 - 1);
-            if (EdianMode==EdianMode.LittleEdian)
+            if (EdianMode==EdianMode.LittleEndian)
             {
                 data[0] = (byte)u16Temp;
                 data[1] = (byte)(u16Temp >> 8);
@@ -350,7 +350,7 @@ namespace ControlUtility_T1.UserControls
                 data[1] = (byte)u16Temp;
                 data[0] = (byte)(u16Temp >> 8);
             }
-            if (WriteBytesDelegate(7936, data, 2) != CommProtocolErrorCode.OK)
+            if (WriteBytesDelegate(7936, data, 2) != CommProtocolErrorCode.NoError)
             {
                 return;
             }
@@ -361,7 +361,7 @@ namespace ControlUtility_T1.UserControls
             {
                 if (RevCode == 0)
                 {
-                    if (ReadBytesDelegate(7681, data, 32) != CommProtocolErrorCode.OK)
+                    if (ReadBytesDelegate(7681, data, 32) != CommProtocolErrorCode.NoError)
                     {
                         MessageBox.Show("读取记录失败");
                         return;
@@ -369,7 +369,7 @@ namespace ControlUtility_T1.UserControls
                 }
                 else
                 {
-                    if (ReadBytesDelegate(7681, data, 133) != CommProtocolErrorCode.OK)
+                    if (ReadBytesDelegate(7681, data, 133) != CommProtocolErrorCode.NoError)
                     {
                         MessageBox.Show("读取记录失败");
                         return;
@@ -503,7 +503,7 @@ namespace ControlUtility_T1.UserControls
             // Uses the same position formula as the next-page handler, so returning to page 1
             // writes 14.
             u16Temp =(UInt16)(currentPageNum * 15 - 1);
-            if (EdianMode == EdianMode.LittleEdian)
+            if (EdianMode == EdianMode.LittleEndian)
             {
                 data[0] = (byte)u16Temp;
                 data[1] = (byte)(u16Temp >> 8);
@@ -513,7 +513,7 @@ namespace ControlUtility_T1.UserControls
                 data[1] = (byte)u16Temp;
                 data[0] = (byte)(u16Temp >> 8);
             }
-            if (WriteBytesDelegate(7936, data, 2) != CommProtocolErrorCode.OK)
+            if (WriteBytesDelegate(7936, data, 2) != CommProtocolErrorCode.NoError)
             {
                 return;
             }
@@ -523,7 +523,7 @@ namespace ControlUtility_T1.UserControls
             {
                 if (RevCode == 0)
                 {
-                    if (ReadBytesDelegate(7681, data, 32) != CommProtocolErrorCode.OK)
+                    if (ReadBytesDelegate(7681, data, 32) != CommProtocolErrorCode.NoError)
                     {
                         MessageBox.Show("读取记录失败");
                         return;
@@ -531,7 +531,7 @@ namespace ControlUtility_T1.UserControls
                 }
                 else
                 {
-                    if (ReadBytesDelegate(7681, data, 133) != CommProtocolErrorCode.OK)
+                    if (ReadBytesDelegate(7681, data, 133) != CommProtocolErrorCode.NoError)
                     {
                         MessageBox.Show("读取记录失败");
                         return;
@@ -648,7 +648,7 @@ namespace ControlUtility_T1.UserControls
             }
             // A single byte 0x01 is written to address 7937, and the panel does not read the
             // device again afterwards.
-            if (WriteBytesDelegate(7937, data,1) != CommProtocolErrorCode.OK)
+            if (WriteBytesDelegate(7937, data,1) != CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("记录删除失败，请稍后重试。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

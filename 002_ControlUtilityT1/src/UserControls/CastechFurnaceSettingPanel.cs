@@ -90,9 +90,9 @@ namespace ControlUtility_T1.UserControls
             // The block for index num starts at 11529 + num * 10, so index 0 reads at 11529 and
             // index 2 at 11549. The read is tried up to three times, and false is returned only
             // when all three fail; the cached values are then left untouched.
-            if(CommInterface.Read((ushort)(11529 + num * 10),buf,7) != CommProtocolErrorCode.EC_OK)
-                if (CommInterface.Read((ushort)(11529 + num * 10), buf, 7) != CommProtocolErrorCode.EC_OK)
-                    if (CommInterface.Read((ushort)(11529 + num * 10), buf, 7) != CommProtocolErrorCode.EC_OK)
+            if(CommInterface.Read((ushort)(11529 + num * 10),buf,7) != CommProtocolErrorCode.NoError)
+                if (CommInterface.Read((ushort)(11529 + num * 10), buf, 7) != CommProtocolErrorCode.NoError)
+                    if (CommInterface.Read((ushort)(11529 + num * 10), buf, 7) != CommProtocolErrorCode.NoError)
                         return false;
             // The block holds three enable flags, then the address, then the allowed deviation,
             // then the setpoint in bytes 5 and 6.
@@ -103,7 +103,7 @@ namespace ControlUtility_T1.UserControls
             castechFurnaceSetting.CastechFurnaceDevTemp = buf[4];
             // In LittleEdian mode byte 5 is taken as the high byte, otherwise byte 6. For example,
             // bytes 0x03 and 0xE8 in LittleEdian mode give 1000, which is shown as 100.
-            if (CommInterface.EdianMode == CommunicationLibrary.CommunicationProtocol.EdianMode.LittleEdian)
+            if (CommInterface.EdianMode == CommunicationLibrary.CommunicationProtocol.EdianMode.LittleEndian)
             {
                 castechFurnaceSetting.CastechFurnaceSV = (short)(buf[5] << 8);
                 castechFurnaceSetting.CastechFurnaceSV += (short)(buf[6]);
@@ -181,7 +181,7 @@ namespace ControlUtility_T1.UserControls
                 // The setpoint is split in the same byte order that ReadInitData expects. For
                 // example, 100.0 gives 1000, which is sent as 0x03 in byte 5 and 0xE8 in byte 6 in
                 // LittleEdian mode, and the other way round otherwise.
-                if (CommInterface.EdianMode == CommunicationLibrary.CommunicationProtocol.EdianMode.LittleEdian)
+                if (CommInterface.EdianMode == CommunicationLibrary.CommunicationProtocol.EdianMode.LittleEndian)
                 {
                     buf[5] = (byte)((short)tmp >> 8);
                     buf[6] = (byte)(short)tmp;
@@ -199,7 +199,7 @@ namespace ControlUtility_T1.UserControls
             }
             // Writes all seven bytes to the same address used for reading. A failure only shows a
             // message.
-            if (CommInterface.Write((ushort)(11529 + num * 10), buf, 7) != CommProtocolErrorCode.EC_OK)
+            if (CommInterface.Write((ushort)(11529 + num * 10), buf, 7) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "设置失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }

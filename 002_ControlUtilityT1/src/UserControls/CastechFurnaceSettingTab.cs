@@ -63,9 +63,9 @@ namespace ControlUtility_T1.UserControls
 
             // Up to three attempts are made. If all fail, false is returned and the count and
             // panels keep their earlier values.
-            if (CommInterface.Read((ushort)11520, out num) != CommProtocolErrorCode.EC_OK)
-                if (CommInterface.Read((ushort)11520, out num) != CommProtocolErrorCode.EC_OK)
-                    if (CommInterface.Read((ushort)11520, out num) != CommProtocolErrorCode.EC_OK)
+            if (CommInterface.Read((ushort)11520, out num) != CommProtocolErrorCode.NoError)
+                if (CommInterface.Read((ushort)11520, out num) != CommProtocolErrorCode.NoError)
+                    if (CommInterface.Read((ushort)11520, out num) != CommProtocolErrorCode.NoError)
                         return false;
             castechFurnaceNum = num;
             // Panels are rebuilt from scratch on every read, and each gets its index as Num so
@@ -130,7 +130,7 @@ namespace ControlUtility_T1.UserControls
             // The new count is sent as a byte, so 3 controllers becomes 4. The device is then
             // re-read rather than a panel being added locally.
             buf[0] = (byte)(castechFurnaceNum + 1);
-            if (CommInterface.Write((ushort)11520, buf, 1) != CommProtocolErrorCode.EC_OK)
+            if (CommInterface.Write((ushort)11520, buf, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "添加失败");
                 return;
@@ -161,7 +161,7 @@ namespace ControlUtility_T1.UserControls
                 return;
             }
 
-            if (CommInterface.Write((ushort)11520, buf, 1) != CommProtocolErrorCode.EC_OK)
+            if (CommInterface.Write((ushort)11520, buf, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "删除失败");
                 return;

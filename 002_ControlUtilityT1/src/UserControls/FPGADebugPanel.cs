@@ -6,6 +6,7 @@
  * between clicks: every click reads the device again and rewrites the boxes.
  */
 using CommunicationLibrary;
+using CommunicationProtocol = CommunicationLibrary.CommunicationProtocol;
 using System;
 using System.Windows.Forms;
 
@@ -137,7 +138,7 @@ namespace ControlUtility_T1.UserControls
             }
             // Little-endian puts the low byte first, so 0x1A0 becomes {0xA0, 0x01}; the other mode
             // sends {0x01, 0xA0}.
-            if (EdianMode == CommunicationProtocol.EdianMode.LittleEdian)
+            if (EdianMode == CommunicationProtocol.EdianMode.LittleEndian)
             {
                 cmdPara[0] = (byte)(AddrHeight & 0xff);
                 cmdPara[1] = (byte)(AddrHeight >> 8);
@@ -156,7 +157,7 @@ namespace ControlUtility_T1.UserControls
             AddrHeight += 128;
             // The address bytes are built again because cmdPara still holds the first block's
             // address.
-            if (EdianMode == CommunicationProtocol.EdianMode.LittleEdian)
+            if (EdianMode == CommunicationProtocol.EdianMode.LittleEndian)
             {
                 cmdPara[0] = (byte)(AddrHeight & 0xff);
                 cmdPara[1] = (byte)(AddrHeight >> 8);

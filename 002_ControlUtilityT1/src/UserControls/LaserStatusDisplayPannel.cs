@@ -104,13 +104,13 @@ namespace ControlUtility_T1.UserControls
             retComm = CommInterface.Read(FeedbackStatus, out curStatus);
             // A failed read is tried twice more. If the third attempt also fails, the method
             // returns false and the registers after this one are not read on this call.
-            if (retComm != CommProtocolErrorCode.NO_ERROR)
+            if (retComm != CommProtocolErrorCode.NoError)
             {
                 retComm = CommInterface.Read(FeedbackStatus, out curStatus);
-                if (retComm != CommProtocolErrorCode.NO_ERROR)
+                if (retComm != CommProtocolErrorCode.NoError)
                 {
                     retComm = CommInterface.Read(FeedbackStatus, out curStatus);
-                    if (retComm != CommProtocolErrorCode.NO_ERROR)
+                    if (retComm != CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
@@ -125,13 +125,13 @@ namespace ControlUtility_T1.UserControls
 
             //读取当前功率
             retComm = CommInterface.Read(ActualRunPower, out curStatus);
-            if (retComm != CommProtocolErrorCode.NO_ERROR)
+            if (retComm != CommProtocolErrorCode.NoError)
             {
                 retComm = CommInterface.Read(ActualRunPower, out curStatus);
-                if (retComm != CommProtocolErrorCode.NO_ERROR)
+                if (retComm != CommProtocolErrorCode.NoError)
                 {
                     retComm = CommInterface.Read(ActualRunPower, out curStatus);
-                    if (retComm != CommProtocolErrorCode.NO_ERROR)
+                    if (retComm != CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
@@ -146,13 +146,13 @@ namespace ControlUtility_T1.UserControls
 
             //读取当前频率
             retComm = CommInterface.Read(ActualFreq, out rt);
-            if (retComm != CommProtocolErrorCode.NO_ERROR)
+            if (retComm != CommProtocolErrorCode.NoError)
             {
                 retComm = CommInterface.Read(ActualFreq, out rt);
-                if (retComm != CommProtocolErrorCode.NO_ERROR)
+                if (retComm != CommProtocolErrorCode.NoError)
                 {
                     retComm = CommInterface.Read(ActualFreq, out rt);
-                    if (retComm != CommProtocolErrorCode.NO_ERROR)
+                    if (retComm != CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
@@ -165,13 +165,13 @@ namespace ControlUtility_T1.UserControls
             retComm = CommInterface.Read(ActualPulse, out runPulseWidth);
             // Pulse width is read straight into its field through the out parameter, so every
             // attempt assigns runPulseWidth.
-            if (retComm != CommProtocolErrorCode.NO_ERROR)
+            if (retComm != CommProtocolErrorCode.NoError)
             {
                 retComm = CommInterface.Read(ActualPulse, out runPulseWidth);
-                if (retComm != CommProtocolErrorCode.NO_ERROR)
+                if (retComm != CommProtocolErrorCode.NoError)
                 {
                     retComm = CommInterface.Read(ActualPulse, out runPulseWidth);
-                    if (retComm != CommProtocolErrorCode.NO_ERROR)
+                    if (retComm != CommProtocolErrorCode.NoError)
                         return false;
                 }
             }

@@ -58,9 +58,9 @@ namespace ControlUtility_T1.UserControls
 
             // Up to three reads are tried; only when all fail is false returned, and the old
             // panels and count are then kept.
-            if ((CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoErr)
-                && (CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoErr)
-                && (CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoErr))
+            if ((CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoError)
+                && (CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoError)
+                && (CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoError))
             {
                 return false;
             }
@@ -116,7 +116,7 @@ namespace ControlUtility_T1.UserControls
             // For boardNum 4 this writes 5; as a byte, 255 plus one would write 0.
             data[0] = (byte)(boardNum + 1);
 
-            if (CommInterface.Write(0x3000, data, 1) != CommProtocolErrorCode.NoErr)
+            if (CommInterface.Write(0x3000, data, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "添加失败");
                 return;
@@ -149,7 +149,7 @@ namespace ControlUtility_T1.UserControls
                 return;
             }
 
-            if (CommInterface.Write(0x3000, data, 1) != CommProtocolErrorCode.NoErr)
+            if (CommInterface.Write(0x3000, data, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "删除失败");
                 return;

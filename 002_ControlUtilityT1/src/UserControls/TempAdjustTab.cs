@@ -67,9 +67,9 @@ namespace ControlUtility_T1.UserControls
             // The && chain short-circuits, so up to three reads are tried and the first success
             // stops it. False is returned only if all three fail, and the old list and count are
             // then kept.
-            if ((CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoErr)
-                && (CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoErr)
-                && (CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoErr))
+            if ((CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoError)
+                && (CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoError)
+                && (CommInterface.Read(0x3000, out data) != CommProtocolErrorCode.NoError))
             {
                 return false;
             }
@@ -176,7 +176,7 @@ namespace ControlUtility_T1.UserControls
             // write 0.
             data[0] = (byte)(boardNum + 1);
 
-            if (CommInterface.Write(0x3000, data, 1) != CommProtocolErrorCode.NoErr)
+            if (CommInterface.Write(0x3000, data, 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "添加失败");
                 return;
@@ -202,7 +202,7 @@ namespace ControlUtility_T1.UserControls
                 return;
             }
 
-            if (CommInterface.Write(0x3000, data , 1) != CommProtocolErrorCode.NoErr)
+            if (CommInterface.Write(0x3000, data , 1) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "删除失败");
                 return ;

@@ -43,12 +43,12 @@ namespace ControlUtility_T1.UserControls
             // The block is a 2-byte alarm word followed by nine 2-byte temperatures. On any error
             // it returns before writing a field, so the values from the last good read stay in
             // place.
-            if (CommInterface.Read(0x5FF, DataBytes, 20) != CommProtocolErrorCode.NO_ERROR) return false;
+            if (CommInterface.Read(0x5FF, DataBytes, 20) != CommProtocolErrorCode.NoError) return false;
             int i;
             short SiData;
             // In this branch the first byte of each pair is the low byte. In the else branch the
             // first byte is the high byte.
-            if (CommInterface.EdianMode == EdianMode.EMM_Big_Module)
+            if (CommInterface.EdianMode == EdianMode.LittleEndian)
             {
                 tempAlarmStatus = DataBytes[0];
                 tempAlarmStatus += (ushort)(DataBytes[1] << 8);
