@@ -43,6 +43,7 @@ namespace ControlUtility_T1.Controls
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.buttonBase64KeyInput = new System.Windows.Forms.Button();
+            this.buttonBase16KeyInput = new System.Windows.Forms.Button();
             this.groupBox2.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -328,12 +329,22 @@ namespace ControlUtility_T1.Controls
             this.buttonBase64KeyInput.UseVisualStyleBackColor = true;
             this.buttonBase64KeyInput.Click += new System.EventHandler(this.buttonBase64KeyInput_Click);
             // 
+            // buttonBase16KeyInput
+            // 
+            this.buttonBase16KeyInput.Location = new System.Drawing.Point(400, 206);
+            this.buttonBase16KeyInput.Name = "buttonBase16KeyInput";
+            this.buttonBase16KeyInput.Size = new System.Drawing.Size(117, 23);
+            this.buttonBase16KeyInput.Text = "密钥输入";
+            this.buttonBase16KeyInput.UseVisualStyleBackColor = true;
+            this.buttonBase16KeyInput.Click += new System.EventHandler(this.buttonBase16KeyInput_Click);
+            // 
             // UseTimeLimited
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.SystemColors.ActiveCaption;
             this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.buttonBase16KeyInput);
             this.Controls.Add(this.groupBox2);
             this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Name = "UseTimeLimited";
@@ -371,5 +382,6 @@ namespace ControlUtility_T1.Controls
         private System.Windows.Forms.Label labelExFactoryTime;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button buttonBase64KeyInput;
+        private System.Windows.Forms.Button buttonBase16KeyInput;
     }
 }

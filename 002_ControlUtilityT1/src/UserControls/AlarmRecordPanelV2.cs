@@ -336,10 +336,10 @@ namespace ControlUtility_T1.UserControls
             {
                 j = alarmRecordNum - (currentPageNum - 1) * 15;
             }
-            // The position written is currentPageNum × 15 − 1, so page 2 writes 29. It is cast to
-            // 16 bits and split by EdianMode, and little-endian mode puts 29 in data[0] and 0 in
+            // The position written is (currentPageNum − 1) × 15, so page 2 writes 15. It is cast to
+            // 16 bits and split by EdianMode, and little-endian mode puts 15 in data[0] and 0 in
             // data[1].
-            u16Temp =(UInt16)(currentPageNum * 15 - 1);
+            u16Temp =(UInt16)((currentPageNum - 1) * 15);
             if (EdianMode==EdianMode.LittleEndian)
             {
                 data[0] = (byte)u16Temp;
@@ -501,8 +501,8 @@ namespace ControlUtility_T1.UserControls
                 j = alarmRecordNum - (currentPageNum - 1) * 15;
             }
             // Uses the same position formula as the next-page handler, so returning to page 1
-            // writes 14.
-            u16Temp =(UInt16)(currentPageNum * 15 - 1);
+            // writes 0.
+            u16Temp =(UInt16)((currentPageNum - 1) * 15);
             if (EdianMode == EdianMode.LittleEndian)
             {
                 data[0] = (byte)u16Temp;

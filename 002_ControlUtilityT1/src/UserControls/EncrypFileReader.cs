@@ -55,6 +55,7 @@ namespace ControlUtility_T1.UserControls
 
             byte[] bytes = new byte[fileStream.Length];
             fileStream.Read(bytes, 0, (int)(fileStream.Length));
+            fileStream.Close();
             if (fileStream.Length <= 0)
             {
                 throw new Exception("输入文件为空。");

@@ -26,9 +26,9 @@ namespace ControlUtility_T1.UserControls
         public CommunicationLibrary.CommandSystem.CommandSystem CommandSystem { set; get; }
 
         /// <summary>
-        /// Switch states from the last read, stored inverted: a device reply of "1" is kept as
-        /// false and anything else as true, matching the click handlers, where Status false is the
-        /// state reached after writing "1".
+        /// Switch states from the last read: a device reply of "1" is kept as true (the switch
+        /// shows on) and anything else as false, matching the click handlers, where Status true is
+        /// the state reached after writing "1".
         /// </summary>
         private bool mo;
         private bool pa;
@@ -127,14 +127,13 @@ namespace ControlUtility_T1.UserControls
             }
             else
             {
-                // Same inversion as for .pa and .redset below: "1" becomes false.
                 if (str == "1")
                 {
-                    mo = false;
+                    mo = true;
                 }
                 else
                 {
-                    mo = true;
+                    mo = false;
                 }
             }
             if (!(CommandSystem.ReadParameter(".pa", out str, out err) ||
@@ -147,11 +146,11 @@ namespace ControlUtility_T1.UserControls
             {
                 if (str == "1")
                 {
-                    pa = false;
+                    pa = true;
                 }
                 else
                 {
-                    pa = true;
+                    pa = false;
                 }
             }
 
@@ -165,11 +164,11 @@ namespace ControlUtility_T1.UserControls
             {
                 if (str == "1")
                 {
-                    red = false;
+                    red = true;
                 }
                 else
                 {
-                    red = true;
+                    red = false;
                 }
             }
 
@@ -289,7 +288,7 @@ namespace ControlUtility_T1.UserControls
             string error;
             if (switchButtonMo.Status == true)
             {
-                if (!CommandSystem.WriteParameter(".mo 1", out error))
+                if (!CommandSystem.WriteParameter(".mo 0", out error))
                 {
                     MessageBox.Show("MO设置失败：" + error);
                     return;
@@ -302,7 +301,7 @@ namespace ControlUtility_T1.UserControls
             }
             else
             {
-                if (!CommandSystem.WriteParameter(".mo 0", out error))
+                if (!CommandSystem.WriteParameter(".mo 1", out error))
                 {
                     MessageBox.Show("MO设置失败：" + error);
                     return;
@@ -323,7 +322,7 @@ namespace ControlUtility_T1.UserControls
             string error;
             if (switchButtonPa.Status == true)
             {
-                if (!CommandSystem.WriteParameter(".pa 1", out error))
+                if (!CommandSystem.WriteParameter(".pa 0", out error))
                 {
                     MessageBox.Show("PA设置失败：" + error);
                     return;
@@ -336,7 +335,7 @@ namespace ControlUtility_T1.UserControls
             }
             else
             {
-                if (!CommandSystem.WriteParameter(".pa 0", out error))
+                if (!CommandSystem.WriteParameter(".pa 1", out error))
                 {
                     MessageBox.Show("PA设置失败：" + error);
                     return;
@@ -357,7 +356,7 @@ namespace ControlUtility_T1.UserControls
             string error;
             if (switchButtonRed.Status == true)
             {
-                if (!CommandSystem.WriteParameter(".redset 1", out error))
+                if (!CommandSystem.WriteParameter(".redset 0", out error))
                 {
                     MessageBox.Show("引导光设置失败：" + error);
                     return;
@@ -370,7 +369,7 @@ namespace ControlUtility_T1.UserControls
             }
             else
             {
-                if (!CommandSystem.WriteParameter(".redset 0", out error))
+                if (!CommandSystem.WriteParameter(".redset 1", out error))
                 {
                     MessageBox.Show("引导光设置失败：" + error);
                     return;

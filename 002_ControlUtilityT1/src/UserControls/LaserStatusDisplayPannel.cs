@@ -114,7 +114,6 @@ namespace ControlUtility_T1.UserControls
                         return false;
                 }
             }
-            else
             {
                 // Status bits: bit 0 is MO, bit 1 is PA and bit 2 is the red light. For example,
                 // 0x05 turns MO and red on and leaves PA off.
@@ -135,7 +134,6 @@ namespace ControlUtility_T1.UserControls
                         return false;
                 }
             }
-            else
             {
                 // Scales the raw byte to percent. For example, 128 / 255 * 100 = 50.196, which
                 // rounds to 50. The largest byte, 255, gives exactly 100, so the cast to Byte
@@ -156,9 +154,8 @@ namespace ControlUtility_T1.UserControls
                         return false;
                 }
             }
-            else
             {
-                runFreq = (float)(rt / 1000);
+                runFreq = rt / 1000f;
             }
 
             //读取当前脉宽
@@ -223,7 +220,7 @@ namespace ControlUtility_T1.UserControls
             roundLamp24MO.Status = runMoSignal;
             roundLamp24PA.Status = runPaSignal;
             roundLamp24Red.Status = runRedSignal;
-            this.labelAvrgPower.Text = "-";
+            this.labelAvrgPower.Text = SupportAvrgPower ? this.avrgPower : "-";
         }
     }
 }

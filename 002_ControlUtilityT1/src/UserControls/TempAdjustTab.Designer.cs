@@ -29,6 +29,8 @@ namespace ControlUtility_T1.UserControls
         private void InitializeComponent()
         {
             this.tabControl = new System.Windows.Forms.TabControl();
+            this.buttonAdd = new System.Windows.Forms.Button();
+            this.buttonRemove = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // tabControl
@@ -36,14 +38,32 @@ namespace ControlUtility_T1.UserControls
             this.tabControl.Location = new System.Drawing.Point(4, 4);
             this.tabControl.Name = "tabControl";
             this.tabControl.SelectedIndex = 0;
-            this.tabControl.Size = new System.Drawing.Size(179, 169);
+            this.tabControl.Size = new System.Drawing.Size(179, 140);
             this.tabControl.TabIndex = 11;
+            // 
+            // buttonAdd
+            // 
+            this.buttonAdd.Location = new System.Drawing.Point(4, 148);
+            this.buttonAdd.Name = "buttonAdd";
+            this.buttonAdd.Size = new System.Drawing.Size(45, 23);
+            this.buttonAdd.Text = "添加";
+            this.buttonAdd.Click += new System.EventHandler(this.buttonAdd_Click);
+            // 
+            // buttonRemove
+            // 
+            this.buttonRemove.Location = new System.Drawing.Point(55, 148);
+            this.buttonRemove.Name = "buttonRemove";
+            this.buttonRemove.Size = new System.Drawing.Size(45, 23);
+            this.buttonRemove.Text = "删除";
+            this.buttonRemove.Click += new System.EventHandler(this.buttonRemove_Click);
             // 
             // TempAdjustTab
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.Controls.Add(this.tabControl);
+            this.Controls.Add(this.buttonAdd);
+            this.Controls.Add(this.buttonRemove);
             this.Name = "TempAdjustTab";
             this.Size = new System.Drawing.Size(186, 176);
             this.ResumeLayout(false);
@@ -52,5 +72,7 @@ namespace ControlUtility_T1.UserControls
 
         #endregion
         private System.Windows.Forms.TabControl tabControl;
+        private System.Windows.Forms.Button buttonAdd;
+        private System.Windows.Forms.Button buttonRemove;
     }
 }
