@@ -19,6 +19,25 @@ namespace EvvaVik.Tests
             Assert.Equal(0x4B37, CyclicRedundancyCheck.CalcCRC16(System.Text.Encoding.ASCII.GetBytes("123456789"), 9));
         }
 
+        [Theory]
+        [InlineData("STM32F4", 16 * 1024, 0)]
+        [InlineData("STM32F4", 16 * 1024 + 1, 1)]
+        [InlineData("STM32F4", 480 * 1024, 5)]
+        [InlineData("STM32F4", 480 * 1024 + 1, -1)]
+        [InlineData("STM32F1_M", 1025, 1)]
+        [InlineData("STM32F1_H", 2048, 0)]
+        [InlineData("25QXX", 64 * 1024 + 1, 1)]
+        [InlineData("STM32G0", 100, -1)]
+        public void ChipFlashInfoGivesTheLastSectorToErase(string chip, int size, int lastSector)
+        {
+            int sector;
+            Assert.Equal(lastSector >= 0, IAP.ChipFlashInfo.GetNeedEraseSector(chip, size, out sector));
+            if (lastSector >= 0)
+            {
+                Assert.Equal(lastSector, sector);
+            }
+        }
+
         [Fact]
         public void KeyInputFormRefusesAKeyThatIsNot22Characters()
         {
