@@ -1,10 +1,9 @@
 // Starts the device stand-in (stubs/DeviceStandIn) for a test: mono DeviceStandIn.exe <profile> <ip>,
-// waiting until its TCP port 8899 accepts; Dispose kills it.
+// waiting until it listens on TCP port 8899; Dispose kills it.
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Threading;
 
 namespace EvvaVik.Tests
@@ -34,29 +33,27 @@ namespace EvvaVik.Tests
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
+                RedirectStandardInput = true,   // the stand-in exits when this pipe closes, so a dead test host leaves none behind
             };
+            info.EnvironmentVariables["DEVICESTANDIN_EXIT_WITH_STDIN"] = "1";
             var output = new System.Text.StringBuilder();
+            var ready = new ManualResetEventSlim();
             Process p = Process.Start(info);
-            p.OutputDataReceived += (s, e) => { lock (output) if (output.Length < 4000) output.AppendLine(e.Data); };
-            p.ErrorDataReceived += (s, e) => { lock (output) if (output.Length < 4000) output.AppendLine(e.Data); };
-            p.BeginOutputReadLine();
-            p.BeginErrorReadLine();
-            var standIn = new StandIn(p, ip);
-            for (int i = 0; i < 150 && !p.HasExited; i++)
-            {
-                try
+            // Own threads, not BeginOutputReadLine: each async read would hold a thread-pool thread for the
+            // stand-in's lifetime and starve the pool that TcpCommInterface.Connect's BeginConnect waits on.
+            foreach (StreamReader reader in new[] { p.StandardOutput, p.StandardError })
+                new Thread(() =>
                 {
-                    using (var probe = new TcpClient())
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
                     {
-                        probe.Connect(ip, 8899);
-                        return standIn;
+                        lock (output) if (output.Length < 4000) output.AppendLine(line);
+                        if (line.StartsWith("DeviceStandIn ")) ready.Set();   // printed once TCP 8899 listens
                     }
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
+                }) { IsBackground = true }.Start();
+            var standIn = new StandIn(p, ip);
+            for (int i = 0; i < 300 && !p.HasExited; i++)
+                if (ready.Wait(100)) return standIn;
             standIn.Dispose();
             lock (output) throw new InvalidOperationException($"stand-in on {ip} did not start:\n{output}");
         }
@@ -83,7 +80,7 @@ namespace EvvaVik.Tests
             try
             {
                 if (!process.HasExited) process.Kill();
-                process.WaitForExit(2000);
+                process.WaitForExit(5000);
             }
             catch (InvalidOperationException) { }
             process.Dispose();
