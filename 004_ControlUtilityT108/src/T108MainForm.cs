@@ -754,6 +754,9 @@ namespace ControlUtility_T108
                            // 红光亮度
                             this.redBrightness1.ReadInitData();
                             this.redBrightness1.FrenshUI();
+
+                            // 设置面板
+                            this.readSettingPanels();
                         }));
                         freshenFlag = true;
                     }
@@ -849,15 +852,15 @@ namespace ControlUtility_T108
                     // Raw register reads fill machineTime, u32RemainTime and pdPower directly;
                     // freshenMainControl formats the first two. pdPower is zeroed when its read
                     // fails.
-                    if (this.commProtocolInterface.Read((ushort)0x0100, machineTime, 6) != CommProtocolErrorCode.Normal)
+                    if (this.commProtocolInterface.Read((ushort)0x0100, machineTime, 6) != CommProtocolErrorCode.NoError)
                     {
                         continue;
                     }
-                    if (this.commProtocolInterface.Read((ushort)0x010A, out u32RemainTime) != CommProtocolErrorCode.Normal)
+                    if (this.commProtocolInterface.Read((ushort)0x010A, out u32RemainTime) != CommProtocolErrorCode.NoError)
                     {
                         continue;
                     }
-                    if (this.commProtocolInterface.Read((ushort)0x3C00, out pdPower) != CommProtocolErrorCode.Normal)
+                    if (this.commProtocolInterface.Read((ushort)0x3C00, out pdPower) != CommProtocolErrorCode.NoError)
                     {
                         pdPower = 0;
                         continue;

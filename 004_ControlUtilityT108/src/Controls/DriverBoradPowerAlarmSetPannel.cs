@@ -85,7 +85,7 @@ namespace ControlUtility_T108.Controls
 
             // A failed read is treated as all alarms disabled, so every enable box ends up
             // unchecked.
-            if (ReadUint16Delegate(0x1900, out alarmEn) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.CommPort_NoError)
+            if (ReadUint16Delegate(0x1900, out alarmEn) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 alarmEn = 0;
             }
@@ -195,7 +195,7 @@ namespace ControlUtility_T108.Controls
             }
             // The enable register is written first, and a failure returns before any limit is
             // sent.
-            if (WritUint16Delegate(0x1900, enableValTemp) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.CommPort_NoError)
+            if (WritUint16Delegate(0x1900, enableValTemp) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("参数设置失败。");
                 this.Cursor = Cursors.Arrow;

@@ -38,9 +38,9 @@ namespace ControlUtility_T108.Controls
             // Up to three read attempts: && short-circuits, so the first OK ends the chain, and
             // false is returned only after three failures, leaving the existing panel list
             // untouched.
-            if (CommInterface.Read(0x1E00, out boardCount) != CommProtocolErrorCode.OK &&
-                CommInterface.Read(0x1E00, out boardCount) != CommProtocolErrorCode.OK &&
-                CommInterface.Read(0x1E00, out boardCount) != CommProtocolErrorCode.OK)
+            if (CommInterface.Read(0x1E00, out boardCount) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x1E00, out boardCount) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x1E00, out boardCount) != CommProtocolErrorCode.NoError)
             {
                 return false;
             }
@@ -89,7 +89,7 @@ namespace ControlUtility_T108.Controls
             byte boardNumber = (byte)(boardCount + 1);
             // The new count is boardCount + 1 cast to byte, so 3 boards become 4 and 255 wraps to
             // 0; unlike the reads, this write is tried only once.
-            if (CommInterface.Write(0x1E00, boardNumber) != CommProtocolErrorCode.OK)
+            if (CommInterface.Write(0x1E00, boardNumber) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "添加失败", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -113,7 +113,7 @@ namespace ControlUtility_T108.Controls
                 return;
             }
             //减少需要检测的驱动板数量
-            if (CommInterface.Write(0x1E00, boardNumber) != CommProtocolErrorCode.OK)
+            if (CommInterface.Write(0x1E00, boardNumber) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "删除失败", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

@@ -61,17 +61,17 @@ namespace ControlUtility_T108.Controls
         /// </summary>
         public bool ReadData()
         {
-            if(CommInterface.Read((ushort)LaserMonitorRegs.AlarmFlag, ref alarmFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success &&
-                 CommInterface.Read((ushort)LaserMonitorRegs.AlarmFlag, ref alarmFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success &&
-                 CommInterface.Read((ushort)LaserMonitorRegs.AlarmFlag, ref alarmFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if(CommInterface.Read((ushort)LaserMonitorRegs.AlarmFlag, out alarmFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError &&
+                 CommInterface.Read((ushort)LaserMonitorRegs.AlarmFlag, out alarmFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError &&
+                 CommInterface.Read((ushort)LaserMonitorRegs.AlarmFlag, out alarmFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 this.connectStatus = false;
                 return false;
             }
 
-            if (CommInterface.Read((ushort)LaserMonitorRegs.WarnFlag, out warnFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success &&
-                 CommInterface.Read((ushort)LaserMonitorRegs.WarnFlag, out warnFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success &&
-                 CommInterface.Read((ushort)LaserMonitorRegs.WarnFlag, out warnFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (CommInterface.Read((ushort)LaserMonitorRegs.WarnFlag, out warnFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError &&
+                 CommInterface.Read((ushort)LaserMonitorRegs.WarnFlag, out warnFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError &&
+                 CommInterface.Read((ushort)LaserMonitorRegs.WarnFlag, out warnFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 this.connectStatus = false;
                 return false;
@@ -79,9 +79,9 @@ namespace ControlUtility_T108.Controls
 
             // Only this last chain decides success, so reaching the else branch means all three
             // registers were read.
-            if (CommInterface.Read((ushort)LaserMonitorRegs.StatusFlag, out statusFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success &&
-                 CommInterface.Read((ushort)LaserMonitorRegs.StatusFlag, out statusFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success &&
-                 CommInterface.Read((ushort)LaserMonitorRegs.StatusFlag, out statusFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (CommInterface.Read((ushort)LaserMonitorRegs.StatusFlag, out statusFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError &&
+                 CommInterface.Read((ushort)LaserMonitorRegs.StatusFlag, out statusFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError &&
+                 CommInterface.Read((ushort)LaserMonitorRegs.StatusFlag, out statusFlag) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 this.connectStatus = false;
                 return false;
@@ -141,11 +141,11 @@ namespace ControlUtility_T108.Controls
                         labelRunMode.Text = "CPUID非法";
                     }
 
-                    // From here the chain is ordered by priority and the first set bit picks the
-                    // text. Example: alarmFlag 0x00000820 has bits 0x20 and 0x800; none of the
-                    // earlier tests match, and 0x20 is tested before 0x800, so the low water flow
-                    // text is shown.
-                    if ((alarmFlag & 0x00040000) != 0)
+                    // The chain is ordered by priority and the first set bit picks the text.
+                    // Example: alarmFlag 0x00000820 has bits 0x20 and 0x800; none of the earlier
+                    // tests match, and 0x20 is tested before 0x800, so the low water flow text is
+                    // shown.
+                    else if ((alarmFlag & 0x00040000) != 0)
                     {
                         labelRunMode.Text = "时钟系统故障";
                     }

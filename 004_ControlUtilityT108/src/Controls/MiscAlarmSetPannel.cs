@@ -41,7 +41,7 @@ namespace ControlUtility_T108.Controls
         public void ReadParameter()
         {
             // A failed read counts as all alarms disabled, so every box ends up unchecked.
-            if (ReadDelegate((ushort)LaserMonitorRegs.MiscAlarmEnable, out alarmEn) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (ReadDelegate((ushort)LaserMonitorRegs.MiscAlarmEnable, out alarmEn) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 alarmEn = 0;
             }
@@ -126,7 +126,7 @@ namespace ControlUtility_T108.Controls
             this.Cursor = Cursors.WaitCursor;
             // On failure alarmEn is left unchanged, so the yellow markers keep showing which boxes
             // differ from the device.
-            if (WriteDelegate((ushort)LaserMonitorRegs.MiscAlarmEnable, (byte)val) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (WriteDelegate((ushort)LaserMonitorRegs.MiscAlarmEnable, (byte)val) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 Cursor = Cursors.Arrow;
                 System.Windows.Forms.MessageBox.Show("参数设置失败.");

@@ -38,7 +38,7 @@ namespace ControlUtility_T108.Controls
         /// </summary>
         protected override bool _ReadInitData()
         {
-            if (CommInterface.Read((ushort)LaserMonitorRegs.OutputPinLevelSet, out pinLevel) != CommProtocolErrorCode.Success)
+            if (CommInterface.Read((ushort)LaserMonitorRegs.OutputPinLevelSet, out pinLevel) != CommProtocolErrorCode.NoError)
             {
                 return false;
             }
@@ -67,7 +67,7 @@ namespace ControlUtility_T108.Controls
             pinLevel |= (byte)((checkBoxPrepare.Checked) ? (0x04) : 0x00);
             pinLevel |= (byte)((checkBoxMainPower.Checked) ? (0x08) : 0x00);
 
-            if (CommInterface.Write((ushort)LaserMonitorRegs.OutputPinLevelSet, pinLevel) != CommProtocolErrorCode.Success)
+            if (CommInterface.Write((ushort)LaserMonitorRegs.OutputPinLevelSet, pinLevel) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show("参数应用失败，请重试！");
                 return;

@@ -92,12 +92,12 @@ namespace ControlUtility_T108.Controls
         public void ReadParameter()
         {
             // A failed read leaves the mask at zero, so every box for that mask shows unchecked.
-            if (ReadByteDelegate(0x1200, out alarmEn) != CommProtocolErrorCode.COMM_OK)                 //读取PD报警使能标志
+            if (ReadByteDelegate(0x1200, out alarmEn) != CommProtocolErrorCode.NoError)                 //读取PD报警使能标志
             {
                 alarmEn = 0;
             }
 
-            if (ReadByteDelegate(0x3600, out lockEn) != CommProtocolErrorCode.COMM_OK)                  //读取PD报警锁机使能
+            if (ReadByteDelegate(0x3600, out lockEn) != CommProtocolErrorCode.NoError)                  //读取PD报警锁机使能
             {
                 lockEn = 0;
             }
@@ -170,7 +170,7 @@ namespace ControlUtility_T108.Controls
             // Writes run in a fixed order: alarm mask, lock mask, then each channel's pot and ref.
             // The first failure stops the sequence, and earlier successful writes keep their new
             // baselines and normal colours.
-            if (WriteByteDelegate ( 0x1200,  aen) != CommProtocolErrorCode.COMM_OK)                     //写PD报警使能标志
+            if (WriteByteDelegate ( 0x1200,  aen) != CommProtocolErrorCode.NoError)                     //写PD报警使能标志
             {
                 Cursor = Cursors.Arrow;
                 MessageBox.Show("参数设置失败.");
@@ -185,7 +185,7 @@ namespace ControlUtility_T108.Controls
                 enbaleCheckBox[i].ForeColor     =   Color.Black;
             }
 
-            if (WriteByteDelegate(0x3600, len) != CommProtocolErrorCode.COMM_OK)                        //写PD报警锁机使能
+            if (WriteByteDelegate(0x3600, len) != CommProtocolErrorCode.NoError)                        //写PD报警锁机使能
             {
                 Cursor = Cursors.Arrow;
                 MessageBox.Show("参数设置失败.");

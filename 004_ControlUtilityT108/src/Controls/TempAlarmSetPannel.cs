@@ -74,7 +74,7 @@ namespace ControlUtility_T108.Controls
             string errorString;
 
             //读上限使能
-            if (ReadByteDelegate(3072, out alarmEn) != CommProtocolErrorCode.OK)
+            if (ReadByteDelegate(3072, out alarmEn) != CommProtocolErrorCode.NoError)
             {
                 // A failed read is treated as all channels disabled, so every box is cleared.
                 alarmEn = 0;
@@ -113,9 +113,9 @@ namespace ControlUtility_T108.Controls
 
 
             }
-            // The shared lower limit and both hysteresis values are each read once with a single
-            // command, unlike the per-channel writes in buttonWrite_Click.
-            if(ReadParameterDelegate(".templr", out tempLowerLimitStr,out errorString))
+            // The shared lower limit and both hysteresis values are written to every channel by
+            // buttonWrite_Click, so they are read back from channel 1.
+            if(ReadParameterDelegate(".temp1lr", out tempLowerLimitStr,out errorString))
             {
                 figureTextBoxTempLowerLimit.Text = tempLowerLimitStr;
             }
@@ -126,7 +126,7 @@ namespace ControlUtility_T108.Controls
             }
 
 
-            if (ReadParameterDelegate(".temphs", out tempUpperLimitLoopStr, out errorString))
+            if (ReadParameterDelegate(".temp1hs", out tempUpperLimitLoopStr, out errorString))
             {
                 figureTextBoxTempUpperLoop.Text = tempUpperLimitLoopStr;
             }
@@ -137,7 +137,7 @@ namespace ControlUtility_T108.Controls
             }
 
 
-            if (ReadParameterDelegate(".templs", out tempLowerLimitLoopStr, out errorString))
+            if (ReadParameterDelegate(".temp1ls", out tempLowerLimitLoopStr, out errorString))
             {
                 figureTextBoxTempLowerLoop.Text = tempLowerLimitLoopStr;
             }
@@ -172,7 +172,7 @@ namespace ControlUtility_T108.Controls
             }
 
             // If the enable byte fails, nothing else is written and alarmEn keeps its old value.
-            if (WriteByteDelegate(3072, alarmEnTemp) != CommProtocolErrorCode.OK)
+            if (WriteByteDelegate(3072, alarmEnTemp) != CommProtocolErrorCode.NoError)
             {
                 this.Cursor = Cursors.Arrow;
                 MessageBox.Show("参数设置失败。");

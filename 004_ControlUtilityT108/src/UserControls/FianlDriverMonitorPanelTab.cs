@@ -50,15 +50,15 @@ namespace ControlUtility_T108.UserControls
 
             // Only if all three attempts fail does the method return false, leaving the count, the
             // flag and the panels untouched.
-            if (comError != CommProtocolErrorCode.NONE)
+            if (comError != CommProtocolErrorCode.NoError)
             {
                 comError = CommInterface.Read(0x1E00, out tempByte);
 
-                if (comError != CommProtocolErrorCode.NONE)
+                if (comError != CommProtocolErrorCode.NoError)
                 {
                     comError = CommInterface.Read(0x1E00, out tempByte);
 
-                    if (comError != CommProtocolErrorCode.NONE)
+                    if (comError != CommProtocolErrorCode.NoError)
                     {
                         return false;
                     }

@@ -28,9 +28,9 @@ namespace ControlUtility_T108.UserControls
         {
             // Up to three attempts, stopping at the first OK; false is returned only when all
             // three fail.
-            if (CommInterface.Read(0x2D00, out interfaceSet) != CommProtocolErrorCode.OK &&
-                CommInterface.Read(0x2D00, out interfaceSet) != CommProtocolErrorCode.OK &&
-                CommInterface.Read(0x2D00, out interfaceSet) != CommProtocolErrorCode.OK)
+            if (CommInterface.Read(0x2D00, out interfaceSet) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x2D00, out interfaceSet) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x2D00, out interfaceSet) != CommProtocolErrorCode.NoError)
             {
                 return false;
             }
@@ -58,9 +58,9 @@ namespace ControlUtility_T108.UserControls
             byte laserStatus; //激光器状态
 
             // 读取激光器状态
-            if ((CommInterface.Read(0x0900, out laserStatus) != CommProtocolErrorCode.OK &&
-                CommInterface.Read(0x0900, out laserStatus) != CommProtocolErrorCode.OK &&
-                CommInterface.Read(0x0900, out laserStatus) != CommProtocolErrorCode.OK))
+            if ((CommInterface.Read(0x0900, out laserStatus) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x0900, out laserStatus) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(0x0900, out laserStatus) != CommProtocolErrorCode.NoError))
             {
                 MessageBoxEx.Show(this.Parent, "读取激光器状态失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -91,9 +91,9 @@ namespace ControlUtility_T108.UserControls
             interfaceSet |= (byte)((radioButtonPwmLpt.Checked == true) ? 0 : 0x02);
             interfaceSet |= (byte)((radioButtonPowerLpt.Checked == true) ? 0 : 0x04);
             interfaceSet |= (byte)((radioButtonRedLpt.Checked == true) ? 0 : 0x08);
-            if (CommInterface.Write(0x2D00, interfaceSet) != CommProtocolErrorCode.OK &&
-                CommInterface.Write(0x2D00, interfaceSet) != CommProtocolErrorCode.OK &&
-                CommInterface.Write(0x2D00, interfaceSet) != CommProtocolErrorCode.OK)
+            if (CommInterface.Write(0x2D00, interfaceSet) != CommProtocolErrorCode.NoError &&
+                CommInterface.Write(0x2D00, interfaceSet) != CommProtocolErrorCode.NoError &&
+                CommInterface.Write(0x2D00, interfaceSet) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "接口设置失败!", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
