@@ -896,6 +896,9 @@ namespace ControlUtility_T108
 
                     this.fianlDriverMonitorPanelTab.FrenshUI();
 
+                    // 末级驱动设置页（增删驱动板后重建）
+                    this.finalDriverAlarmSettingPanelV2Tab.FrenshUI();
+
                     //刷新硬件限时面板
                     this.useTimeLimited.FrenshUI();
 

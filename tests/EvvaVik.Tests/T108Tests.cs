@@ -258,5 +258,237 @@ namespace EvvaVik.Tests
                 Assert.Equal("3", Ui.Run(() => list.Items[2].Text));
             }
         }
+    
+        private static short I16(byte[] b) => BitConverter.ToInt16(b, 0);
+
+        [Fact]
+        public void ConsoleNeedsItsPasswordRunsCommandsAndUploadsAndDownloadsParameterFiles()
+        {
+            string upload = Path.GetTempFileName(), download = Path.GetTempFileName();
+            File.WriteAllLines(upload, new[] { ".temp1hr 66    // 温度1上限", "// only a comment", ".fanmaxtemp 999", ".nosuch 1" }, Encoding.Default);
+            using (var w = new T108Window(Ip))
+            {
+                var tabs = w.Get<TabControl>("tabControlSurface");
+                TabPage console = w.Get<TabPage>("tabPageConsole");
+                foreach (string password in new[] { "GD2022", "GD202202" })
+                {
+                    Ui.Post(() => tabs.SelectedTab = console);
+                    var dialog = Ui.Dialog<FentaRen.PasswordForm>();
+                    Ui.Run(() => Ui.All<TextBox>(dialog).First().Text = password);
+                    Ui.Post(() => Ui.All<Button>(dialog).First(b => b.Text == "确定").PerformClick());
+                    if (password == "GD2022")
+                    {
+                        Assert.Contains("密码错误", T108Window.AnswerMessageBox());
+                        Assert.True(Ui.WaitFor(() => tabs.SelectedIndex == 0));
+                    }
+                }
+                Assert.True(Ui.WaitFor(() => tabs.SelectedTab == console && !Application.OpenForms.OfType<FentaRen.PasswordForm>().Any()));
+
+                var terminal = w.Get<FentaRen.Terminal>("terminal1");
+                T108Window.SetText(terminal, "textBoxCommand", ".temp1");
+                T108Window.Click(terminal, "发送");
+                Assert.Contains("读参数成功: 25.3.", T108Window.Text(terminal, "textBoxDisplay"));
+
+                Ui.Run(() => w.Get<TextBox>("textBoxSendFilePath").Text = upload);
+                Ui.Run(() => w.Get<Button>("buttonSendFile").PerformClick());
+                Assert.Contains("参数文件执行结束: 成功(2), 失败(2)", T108Window.Text(terminal, "textBoxDisplay"));
+                Assert.Equal(660, I16(w.Reg(0x4500, 2)));
+                Assert.Equal(450, I16(w.Reg(0x4301, 2)));
+
+                Ui.Run(() => w.Get<TextBox>("textBoxSaveFile").Text = download);
+                Ui.Run(() => w.Get<Button>("buttonDownFile").PerformClick());
+                Assert.Contains("参数文件下载结束: 成功(53), 警告(0), 失败(0)", T108Window.Text(terminal, "textBoxDisplay"));
+            }
+            string[] lines = File.ReadAllLines(download, Encoding.Default);
+            Assert.Equal(53, lines.Length);
+            Assert.Contains(".temp1hr 66              //温度1报警上限(℃)", lines);
+            File.Delete(upload);
+            File.Delete(download);
+        }
+
+        [Fact]
+        public void ALostLinkIsReconnectedByTheTimerAndTheButtonAsksForAReconnect()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                Label temp1 = w.Get<Label>("labelTemp1");
+                Assert.True(Ui.WaitFor(() => temp1.Text == "25.3"));
+                w.StandIn.Dispose();
+                Assert.True(Ui.WaitFor(() => !w.Get<System.Threading.Thread>("readThread").IsAlive));
+                Ui.Run(() => temp1.Text = "");
+                w.StandIn = StandIn.Start("T108", Ip);
+                Assert.True(Ui.WaitFor(() => temp1.Text == "25.3", 20000));
+
+                Ui.Run(() => w.Get<Button>("buttonConnect").PerformClick());
+                Assert.True(w.Reconnect);
+                Assert.True(w.Form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void DriverPowerAlarmLimitsAreReadAndWrittenAndAnOutOfRangeLimitIsRefused()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                w.Page("驱动设置");
+                var panel = w.Get<DriverBoradPowerAlarmSetPannel>("driverBoradPowerAlarmSetPannel");
+                Assert.Equal("52", T108Window.Text(panel, "figureTextBoxPowerAMaxVolt"));
+                Assert.Equal("40.5", T108Window.Text(panel, "figureTextBoxPowerBMinVolt"));
+                Assert.True(Ui.Run(() => T108Window.Get<CheckBox>(panel, "checkBoxOverCurrentEn6").Checked));
+                T108Window.Check(panel, "checkBoxOverCurrentEn6", false);
+                T108Window.SetText(panel, "figureTextBoxMaxCurrent1", "60");
+                Assert.Contains("参数设置失败：参数值超上限", T108Window.ClickAnswer(panel, "应用"));
+                Assert.Equal(new byte[] { 0x7F, 0x00 }, w.Reg(0x1900, 2));
+                T108Window.SetText(panel, "figureTextBoxMaxCurrent1", "45.5");
+                T108Window.Click(panel, "应用");
+                Assert.Equal(455, I16(w.Reg(0x4204, 2)));
+            }
+        }
+
+        [Fact]
+        public void FanSettingsAreWrittenAndAnOutOfRangeStartTemperatureIsRefused()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                w.Page("温度设置");
+                var fan = w.Get<FanSetPannel>("fanSetPannel");
+                Assert.Equal("45", T108Window.Text(fan, "figureTextBoxFanTemp1"));
+                Assert.Equal("15", T108Window.Text(fan, "figureTextBoxStartTemp"));
+                T108Window.Check(fan, "checkBoxTemp8Sel", true);
+                T108Window.SetText(fan, "figureTextBoxStartTemp", "200");
+                Assert.Contains("冷启动温度设置失败：参数值超上限", T108Window.ClickAnswer(fan, "应用"));
+                Assert.Equal(new byte[] { 0x8F }, w.Reg(0x2200, 1));
+                T108Window.SetText(fan, "figureTextBoxStartTemp", "20");
+                T108Window.Click(fan, "应用");
+                Assert.Equal(200, I16(w.Reg(0x4302, 2)));
+            }
+        }
+
+        [Fact]
+        public void TemperatureAlarmLimitsAreWrittenPerChannelAndReadBackUnderTheSameNames()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                w.Page("温度设置");
+                var temp = w.Get<TempAlarmSetPannel>("tempAlarmSetPannel");
+                Assert.Equal("60", T108Window.Text(temp, "figureTextBoxTemp1UpperLimit"));
+                Assert.Equal("5", T108Window.Text(temp, "figureTextBoxTempLowerLimit"));
+                T108Window.SetText(temp, "figureTextBoxTemp1UpperLimit", "200");
+                Assert.Contains("参数设置失败：参数值超上限", T108Window.ClickAnswer(temp, "应用"));
+                T108Window.SetText(temp, "figureTextBoxTemp1UpperLimit", "80");
+                T108Window.SetText(temp, "figureTextBoxTempLowerLimit", "8");
+                T108Window.Check(temp, "checkBoxTemp8", false);
+                T108Window.Click(temp, "应用");
+                Assert.Equal(new byte[] { 0x7F }, w.Reg(0x0C00, 1));
+                Assert.Equal(800, I16(w.Reg(0x4500, 2)));
+                Assert.Equal(80, I16(w.Reg(0x4527, 2)));
+
+                w.SetReg(0x4520, 70, 0);
+                Ui.Run(() => temp.ReadParameter());
+                Assert.Equal("7", T108Window.Text(temp, "figureTextBoxTempLowerLimit"));
+            }
+        }
+
+        [Fact]
+        public void MiscAlarmEnablesMarkAnUnsavedChangeAndAreWritten()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                w.Page("驱动设置");
+                var misc = w.Get<MiscAlarmSetPannel>("miscAlarmSetPannel");
+                CheckBox lock2 = T108Window.Get<CheckBox>(misc, "checkBoxLock2");
+                Assert.True(Ui.Run(() => T108Window.Get<CheckBox>(misc, "checkBoxQBH").Checked && !lock2.Checked));
+                Ui.Run(() => lock2.Checked = true);
+                Assert.Equal(System.Drawing.Color.Yellow, Ui.Run(() => lock2.ForeColor));
+                T108Window.Click(misc, "应用");
+                Assert.Equal(new byte[] { 0x1F }, w.Reg(0x0C01, 1));
+                Assert.Equal(System.Drawing.Color.Black, Ui.Run(() => lock2.ForeColor));
+            }
+        }
+
+        [Fact]
+        public void PdSettingsAreWrittenAndAnOutOfRangePotIsRefused()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                w.Page("PD设置");
+                var pd = w.Get<PDSettingPannel>("pdSettingPannel");
+                Assert.Equal("512", T108Window.Text(pd, "figureTextBoxPDARes"));
+                Assert.Equal("1500", T108Window.Text(pd, "figureTextBoxPDPowRef"));
+                Assert.False(Ui.Run(() => T108Window.Get<CheckBox>(pd, "checkBoxPDCLock").Checked));
+                T108Window.Check(pd, "checkBoxPDCLock", true);
+                T108Window.SetText(pd, "figureTextBoxPDARes", "2000");
+                Assert.Contains("参数设置失败：参数值超上限", T108Window.ClickAnswer(pd, "应用"));
+                Assert.Equal(new byte[] { 0x07 }, w.Reg(0x3600, 1));
+                T108Window.SetText(pd, "figureTextBoxPDARes", "700");
+                T108Window.Click(pd, "应用");
+                Assert.Equal(700, I16(w.Reg(0x4400, 2)));
+            }
+        }
+
+        [Fact]
+        public void FinalDriverAlarmTabsFollowTheBoardCountAndABadThresholdIsRefused()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                w.Page("末级驱动");
+                var tab = w.Get<FinalDriverAlarmSettingPanelV2Tab>("finalDriverAlarmSettingPanelV2Tab");
+                TabControl pages = T108Window.Get<TabControl>(tab, "tabControl");
+                Assert.Equal(2, Ui.Run(() => pages.TabPages.Count));
+                var board2 = Ui.Run(() => (FinalDriverAlarmSettingPanelV2)pages.TabPages[1].Controls[0]);
+                Assert.Equal("52.5", T108Window.Text(board2, "figureTextBoxVoltOverThre"));
+                Assert.Equal("17", T108Window.Text(board2, "figureTextBoxBoardAddr"));
+                Ui.Run(() => pages.SelectedIndex = 1);
+                T108Window.SetText(board2, "figureTextBoxVoltOverThre", "5x");
+                Button apply = T108Window.Get<Button>(board2, "buttonApply");
+                Ui.Post(() => apply.PerformClick());
+                Assert.Contains("请输入正确的过压报警阈值", T108Window.AnswerMessageBox());
+                T108Window.SetText(board2, "figureTextBoxVoltOverThre", "55.5");
+                Ui.Run(() => apply.PerformClick());
+                Assert.Equal(new byte[] { 0x02, 0x2B }, w.Reg(0x0817, 10).Skip(2).Take(2).ToArray());
+
+                T108Window.Click(tab, "增加");
+                Assert.Equal(new byte[] { 3 }, w.Reg(0x1E00, 1));
+                Assert.True(Ui.WaitFor(() => pages.TabPages.Count == 3));
+                T108Window.Click(tab, "删除");
+                Assert.Equal(new byte[] { 2 }, w.Reg(0x1E00, 1));
+                Assert.True(Ui.WaitFor(() => pages.TabPages.Count == 2));
+            }
+        }
+
+        [Fact]
+        public void FinalDriverMonitorTabsShowEachBoardWithItsAlarms()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                var tab = w.Get<ControlUtility_T108.UserControls.FianlDriverMonitorPanelTab>("fianlDriverMonitorPanelTab");
+                TabControl pages = T108Window.Get<TabControl>(tab, "tabControl");
+                Assert.True(Ui.WaitFor(() => pages.TabPages.Count == 2 && pages.TabPages[1].Controls[0].Controls.Find("labelValue2", false)[0].Text == "15.2"));
+                Label board1Supply = Ui.Run(() => (Label)pages.TabPages[0].Controls[0].Controls.Find("labelValue0", false)[0]);
+                Label board2Current1 = Ui.Run(() => (Label)pages.TabPages[1].Controls[0].Controls.Find("labelValue2", false)[0]);
+                Assert.Equal("48.2", Ui.Run(() => board1Supply.Text));
+                Assert.Equal(System.Drawing.Color.Red, Ui.Run(() => board2Current1.ForeColor));
+                w.SetReg(0x1F00, 0x00, 0x00, 0x00, 0x40, 0x01, 0xF4, 0x01, 0xDF, 0x00, 0x7D, 0x00, 0x7F, 0x00, 0x7C, 0x00, 0x7E, 0x00, 0x7B, 0x00, 0x80);
+                Assert.True(Ui.WaitFor(() => board1Supply.Text == "50.0" && board1Supply.ForeColor == System.Drawing.Color.Red));
+            }
+        }
+
+        [Fact]
+        public void ParameterInitialisationAsksFirstAndFormatsTheParameterMemory()
+        {
+            using (var w = new T108Window(Ip))
+            {
+                w.Page("设置");
+                var init = w.Get<InitializationPannel>("initializationPannel");
+                Button button = T108Window.Get<Button>(init, "buttonInit");
+                Ui.Post(() => button.PerformClick());
+                Assert.Contains("确定初始化参数吗", T108Window.AnswerMessageBox("No"));
+                Assert.Equal(new byte[8], w.Reg(0x0113, 8));
+                Ui.Post(() => button.PerformClick());
+                T108Window.AnswerMessageBox("Yes");
+                Assert.Contains("初始化成功", T108Window.AnswerMessageBox());
+                Assert.Equal("1A2B3C", Encoding.ASCII.GetString(w.Reg(0x0113, 8)).TrimEnd('\0'));
+            }
+        }
     }
 }

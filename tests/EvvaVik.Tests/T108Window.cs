@@ -76,16 +76,34 @@ namespace EvvaVik.Tests
         {
             Button b = Button(root, text);
             Ui.Post(() => b.PerformClick());
-            return Ui.Answer();
+            return AnswerMessageBox();
+        }
+
+        public static void SetText(object owner, string field, string text)
+        {
+            Control c = Get<Control>(owner, field);
+            Ui.Run(() => c.Text = text);
+        }
+
+        public static void Check(object owner, string field, bool value)
+        {
+            CheckBox c = Get<CheckBox>(owner, field);
+            Ui.Run(() => c.Checked = value);
+        }
+
+        public static string Text(object owner, string field)
+        {
+            Control c = Get<Control>(owner, field);
+            return Ui.Run(() => c.Text);
         }
 
         /// <summary>Waits for a message box (not another dialog), answers it with OK and returns its text.</summary>
-        public static string AnswerMessageBox(int timeoutMs = 20000)
+        public static string AnswerMessageBox(string button = "OK", int timeoutMs = 20000)
         {
             Form box = null;
             Assert.True(Ui.WaitFor(() => (box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm")) != null, timeoutMs));
             string text = Ui.Run(() => box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-            Ui.Click(box, "OK");
+            Ui.Click(box, button);
             return text;
         }
 
