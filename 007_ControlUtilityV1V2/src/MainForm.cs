@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.IO;
 using System.Xml.Serialization;
+using CommunicationLibrary;
 using System.Timers;
 using CommunicationLibrary.CommunicationProtocol;
 using CommunicationLibrary.CommandSystem;
@@ -68,6 +69,8 @@ namespace ControlUtility_V1_V2
 
         private AutoFormSize autoFormSize;
 
+        private SettingTabPage tabPageSetting;
+
         private Dictionary<string, ParameterInfo> parameterDict = null;
 
         /// <summary>
@@ -110,6 +113,30 @@ namespace ControlUtility_V1_V2
         public MainForm()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The window ConnectForm opens for a V1 device: the link, the parameter table, the
+        /// reconnect timer and the panels' interfaces. Polling starts in MainForm_Load.
+        /// </summary>
+        public MainForm(ICommProtocol iProt)
+        {
+            autoFormSize = new AutoFormSize();
+            InitializeComponent();
+            commProtocolInterface = iProt;
+            paraInfoDcitInit();
+            commandSystem = new CommunicationLibrary.CommandSystem.CommandSystem { ParameterDict = parameterDict, CommProtocolInterface = iProt };
+            serialDetectionTimer = new System.Timers.Timer(1000) { AutoReset = false };
+            serialDetectionTimer.Elapsed += serialDetectionTimer_Elapsed;
+            laserControlPannel.CommandSystem = recordPannel.CommandSystem = commandSystem;
+            laserControlPannel.CommInterface = recordPannel.CommInterface = iProt;
+            redControlPannel.CommInterface = iProt;
+            useTimeLimitedSetPannel.commProtocolInterface = iProt;
+            useTimeLimitedSetPannel.CommandExecuteDelegate = commandSystem.CommandExecute;
+            useTimeLimitedSetPannel.ReadParameterDelegate = commandSystem.ReadParameter;
+            useTimeLimitedSetPannel.ReadByteArrayDelegate = iProt.Read;
+            useTimeLimitedSetPannel.WriteByteArrayDelegate = iProt.Write;
+            tabControlSurface.TabPages.Add(tabPageSetting = new SettingTabPage(commandSystem));
         }
 
         /// <summary>
@@ -475,7 +502,7 @@ namespace ControlUtility_V1_V2
                 {
                     // A failed model read still refreshes the UI. Until networkStatus turns false,
                     // that refresh redraws the last cached values.
-                    if (!commandSystem.ReadParameter(".pm", ref productModel, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".pm", out productModel, out errorMsg))
                     {
                         readInit = false;
                         Invoke(new Action(() =>
@@ -505,6 +532,7 @@ namespace ControlUtility_V1_V2
                                 useTimeLimitedSetPannel.Init();
                                 laserControlPannel.Init();
                                 redControlPannel.Read();
+                                tabPageSetting.ReadParameter();
                             }));
                             readInit = true;
                         }
@@ -526,78 +554,78 @@ namespace ControlUtility_V1_V2
                     // The read order matters: a failure at any point uses continue, so every later
                     // value keeps its value from the previous pass, and the screen is not
                     // refreshed on that pass.
-                    if (!commandSystem.ReadParameter(".rfq", ref freqRunStatus, ref errorMsg))//频率
+                    if (!commandSystem.ReadParameter(".rfq", out freqRunStatus, out errorMsg))//频率
                     {
                         freqRunStatus = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".rdc", ref dutyCycleStatus, ref errorMsg))//占空比
+                    if (!commandSystem.ReadParameter(".rdc", out dutyCycleStatus, out errorMsg))//占空比
                     {
                         dutyCycleStatus = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".rpw", ref powerRunStatus, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".rpw", out powerRunStatus, out errorMsg))
                     {
                         powerRunStatus = "0";
                         continue;
                     }
 
-                    if (!commandSystem.ReadParameter(".pdavolt", ref pdAVolt, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".pdavolt", out pdAVolt, out errorMsg))
                     {
                         pdAVolt = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".pdbvolt", ref pdBVolt, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".pdbvolt", out pdBVolt, out errorMsg))
                     {
                         pdBVolt = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".pdcvolt", ref pdCVolt, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".pdcvolt", out pdCVolt, out errorMsg))
                     {
                         pdCVolt = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".pdpowvolt", ref pdPowVolt, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".pdpowvolt", out pdPowVolt, out errorMsg))
                     {
                         pdPowVolt = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".temp1", ref temp1, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".temp1", out temp1, out errorMsg))
                     {
                         temp1 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".temp2", ref temp2, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".temp2", out temp2, out errorMsg))
                     {
                         temp2 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".temp3", ref temp3, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".temp3", out temp3, out errorMsg))
                     {
                         temp3 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".temp4", ref temp4, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".temp4", out temp4, out errorMsg))
                     {
                         temp4 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".temp5", ref temp5, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".temp5", out temp5, out errorMsg))
                     {
                         temp5 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".temp6", ref temp6, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".temp6", out temp6, out errorMsg))
                     {
                         temp6 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".temp7", ref temp7, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".temp7", out temp7, out errorMsg))
                     {
                         temp7 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".temp8", ref temp8, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".temp8", out temp8, out errorMsg))
                     {
                         temp8 = "-";
                         continue;
@@ -605,78 +633,78 @@ namespace ControlUtility_V1_V2
                     // Raw register reads use the protocol interface directly and succeed only on
                     // ERR_NONE. Their fallback values (0, 10, or the fixed time bytes) are stored
                     // before the pass restarts.
-                    if (commProtocolInterface.Read((ushort)0x0900, out statusFlag) != CommProtocolErrorCode.ERR_NONE)
+                    if (commProtocolInterface.Read((ushort)0x0900, out statusFlag) != CommProtocolErrorCode.NoError)
                     {
                         statusFlag = 0;
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".powera", ref powera, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".powera", out powera, out errorMsg))
                     {
                         powera = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".powerb", ref powerb, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".powerb", out powerb, out errorMsg))
                     {
                         powerb = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".cst1", ref cst1, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".cst1", out cst1, out errorMsg))
                     {
                         cst1 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".cst2", ref cst2, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".cst2", out cst2, out errorMsg))
                     {
                         cst2 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".cst3", ref cst3, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".cst3", out cst3, out errorMsg))
                     {
                         cst3 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".cst4", ref cst4, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".cst4", out cst4, out errorMsg))
                     {
                         cst4 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".cst5", ref cst5, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".cst5", out cst5, out errorMsg))
                     {
                         cst5 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".cst6", ref cst6, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".cst6", out cst6, out errorMsg))
                     {
                         cst6 = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".motemp", ref compressorTemp, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".motemp", out compressorTemp, out errorMsg))
                     {
                         compressorTemp = "-";
                         continue;
                     }
-                    if (!commandSystem.ReadParameter(".mospeed", ref compressorSpeed, ref errorMsg))
+                    if (!commandSystem.ReadParameter(".mospeed", out compressorSpeed, out errorMsg))
                     {
                         compressorSpeed = "-";
                         continue;
                     }
-                    if (commProtocolInterface.Read((ushort)0x2600, out valveStatus) != CommProtocolErrorCode.ERR_NONE)
+                    if (commProtocolInterface.Read((ushort)0x2600, out valveStatus) != CommProtocolErrorCode.NoError)
                     {
                         valveStatus = 0;
                         continue;
                     }
-                    if (commProtocolInterface.Read((ushort)0x2E00, out runMode) != CommProtocolErrorCode.ERR_NONE)
+                    if (commProtocolInterface.Read((ushort)0x2E00, out runMode) != CommProtocolErrorCode.NoError)
                     {
                         runMode = 10;
                         continue;
                     }
-                    if (commProtocolInterface.Read((ushort)0x3000, ref alarmFlag) != CommProtocolErrorCode.ERR_NONE)
+                    if (commProtocolInterface.Read((ushort)0x3000, out alarmFlag) != CommProtocolErrorCode.NoError)
                     {
                         alarmFlag = 0;
                         continue;
                     }
 
-                    if (commProtocolInterface.Read((ushort)0x3B00, out warnFlag) != CommProtocolErrorCode.ERR_NONE)
+                    if (commProtocolInterface.Read((ushort)0x3B00, out warnFlag) != CommProtocolErrorCode.NoError)
                     {
                         warnFlag = 0;
                         continue;
@@ -685,7 +713,7 @@ namespace ControlUtility_V1_V2
                     // The fallback writes fixed bytes into the shared array, but continue skips
                     // the UI refresh on that pass, so the label does not show them until a later
                     // pass refreshes the screen.
-                    if (commProtocolInterface.Read((ushort)0x5100, machineTime, 6) != CommProtocolErrorCode.ERR_NONE)
+                    if (commProtocolInterface.Read((ushort)0x5100, machineTime, 6) != CommProtocolErrorCode.NoError)
                     {
                         machineTime[0] = 0x00;
                         machineTime[1] = 0x01;
@@ -695,12 +723,12 @@ namespace ControlUtility_V1_V2
                         machineTime[5] = 0x00;
                         continue;
                     }
-                    if (commProtocolInterface.Read((ushort)0x3C00, ref pdPower) != CommProtocolErrorCode.ERR_NONE)
+                    if (commProtocolInterface.Read((ushort)0x3C00, out pdPower) != CommProtocolErrorCode.NoError)
                     {
                         pdPower = 0;
                         continue;
                     }
-                    if (commProtocolInterface.Read((ushort)0x0500, out emitStatus) != CommProtocolErrorCode.ERR_NONE)
+                    if (commProtocolInterface.Read((ushort)0x0500, out emitStatus) != CommProtocolErrorCode.NoError)
                     {
                         emitStatus = 0;
                         continue;
@@ -883,7 +911,7 @@ namespace ControlUtility_V1_V2
             this.buttonConnect = new System.Windows.Forms.Button();
             this.labelPm = new System.Windows.Forms.Label();
             this.tabPageRecord = new System.Windows.Forms.TabPage();
-            this.recordPannel = new ControlUtility_V1_V2.Controls.RecordPannel();
+            this.recordPannel = new ControlUtility_T108.Controls.RecordPannel();
             this.tabPageKey = new System.Windows.Forms.TabPage();
             this.panel7 = new System.Windows.Forms.Panel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -942,7 +970,7 @@ namespace ControlUtility_V1_V2
             this.panel3 = new System.Windows.Forms.Panel();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.labelTime = new System.Windows.Forms.Label();
-            this.redControlPannel = new ControlUtility_V1_V2.Controls.RedControlPannel();
+            this.redControlPannel = new ControlUtility_T108.Controls.RedControlPannel();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.labelPDPowVolt = new System.Windows.Forms.Label();
             this.labelPDCVolt = new System.Windows.Forms.Label();
@@ -953,7 +981,7 @@ namespace ControlUtility_V1_V2
             this.labelPDBVoltStr = new System.Windows.Forms.Label();
             this.labelPDAVoltStr = new System.Windows.Forms.Label();
             this.tabControlSurface = new System.Windows.Forms.TabControl();
-            this.laserControlPannel = new ControlUtility_V1_V2.Controls.LaserControlPannel();
+            this.laserControlPannel = new ControlUtility_T108.Controls.LaserControlPannel();
             this.statusStrip.SuspendLayout();
             this.tabPageRecord.SuspendLayout();
             this.tabPageKey.SuspendLayout();
@@ -1882,14 +1910,14 @@ namespace ControlUtility_V1_V2
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelSerialStatus;
-        private ControlUtility_V1_V2.Controls.LaserControlPannel laserControlPannel;
+        private ControlUtility_T108.Controls.LaserControlPannel laserControlPannel;
         private System.Windows.Forms.Label labelRunMode;
         private System.Windows.Forms.Label labelWarn;
         private System.Windows.Forms.Timer timerFrensh;
         private System.Windows.Forms.Button buttonConnect;
         private System.Windows.Forms.Label labelPm;
         private System.Windows.Forms.TabPage tabPageRecord;
-        private ControlUtility_V1_V2.Controls.RecordPannel recordPannel;
+        private ControlUtility_T108.Controls.RecordPannel recordPannel;
         private System.Windows.Forms.TabPage tabPageKey;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -1948,7 +1976,7 @@ namespace ControlUtility_V1_V2
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.GroupBox groupBox8;
         private System.Windows.Forms.Label labelTime;
-        private ControlUtility_V1_V2.Controls.RedControlPannel redControlPannel;
+        private ControlUtility_T108.Controls.RedControlPannel redControlPannel;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label labelPDPowVolt;
         private System.Windows.Forms.Label labelPDCVolt;

@@ -9,6 +9,7 @@
  * unsigned seconds counted from 1970.
  */
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 using CommunicationLibrary.CommunicationProtocol;
@@ -62,6 +63,12 @@ namespace ControlUtility_V1_V2.Controls
             InitializeComponent();
             // Starts the 800 ms timer set in the designer as soon as the control is built.
             timerFrensh.Start();
+            Button buttonInit = new Button { Name = "buttonInit", Text = "参数初始化", Location = new Point(343, 20), Size = new Size(130, 25) };
+            buttonInit.Click += buttonInit_Click;
+            Button buttonKeyInput = new Button { Name = "buttonKeyInput", Text = "密钥输入(旧编码)", Location = new Point(343, 55), Size = new Size(130, 25) };
+            buttonKeyInput.Click += buttonKeyInput_Click;
+            Controls.Add(buttonInit);
+            Controls.Add(buttonKeyInput);
         }
 
         /// <summary>
@@ -86,7 +93,7 @@ namespace ControlUtility_V1_V2.Controls
                 // If the read fails, every block label shows "?". The version and model labels
                 // also get "?", but the parameter queries below overwrite them whenever
                 // ReadParameterDelegate is set.
-                if (readData(0x5200, readBuffer, 62) != CommProtocolErrorCode.Success)
+                if (readData(0x5200, readBuffer, 62) != CommProtocolErrorCode.NoError)
                 {
                     labelModel.Text = "?";
                     labelStatus.Text = "?";
@@ -227,7 +234,7 @@ namespace ControlUtility_V1_V2.Controls
                 // This write goes through the delegate directly, so the protocol's current timeout
                 // applies rather than the 5000 set by writeData. If the delegate is null, nothing
                 // is sent and no message appears.
-                if (WriteByteArrayDelegate(0x3A00, writeBuffer, 6) != CommProtocolErrorCode.Success)
+                if (WriteByteArrayDelegate(0x3A00, writeBuffer, 6) != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("时间同步失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
@@ -276,7 +283,7 @@ namespace ControlUtility_V1_V2.Controls
             byte[] readBuffer = new byte[62];
             Base64KeyInputForm base64KeyInputForm = new Base64KeyInputForm();
 
-            if (ReadByteArrayDelegate(0x5200, readBuffer, 62) != CommProtocolErrorCode.Success)
+            if (ReadByteArrayDelegate(0x5200, readBuffer, 62) != CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("License信息读取失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -287,7 +294,7 @@ namespace ControlUtility_V1_V2.Controls
                 if (MessageBox.Show("确定切换为出厂模式？", "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     readBuffer[0] = 255;
-                    if (writeData(0x5200, readBuffer, 62) != CommProtocolErrorCode.Success)
+                    if (writeData(0x5200, readBuffer, 62) != CommProtocolErrorCode.NoError)
                     {
                         MessageBox.Show("写License信息区失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
@@ -308,7 +315,7 @@ namespace ControlUtility_V1_V2.Controls
                     }
 
                     CommProtocolErrorCode commpStatus = writeData(0x5201, base64KeyInputForm.Key, 16);
-                    if( commpStatus != CommProtocolErrorCode.Success)
+                    if( commpStatus != CommProtocolErrorCode.NoError)
                     {
                         // The message includes the parsed protocol error code, so the user sees
                         // how the write failed.
@@ -335,7 +342,7 @@ namespace ControlUtility_V1_V2.Controls
                 string base64KeyStr = keyInputForm.Key + "==";
                 key = Convert.FromBase64String(base64KeyStr);
 
-                if (writeData(0x5202, key, 16) != CommProtocolErrorCode.Success)
+                if (writeData(0x5202, key, 16) != CommProtocolErrorCode.NoError)
                 {
                     MessageBox.Show("解锁失败，请检查密钥！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
@@ -426,7 +433,7 @@ namespace ControlUtility_V1_V2.Controls
             // conversion, so the recorded value reads back as the PC clock did.
             UInt32 secondValue = ((UInt32)(DateTime.Now - new DateTime(1970, 1, 1, 0, 0, 0)).TotalSeconds);
 
-            if (ReadByteArrayDelegate(0x5200, readBuffer, 62) != CommProtocolErrorCode.Success)
+            if (ReadByteArrayDelegate(0x5200, readBuffer, 62) != CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("License信息读取失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -447,7 +454,7 @@ namespace ControlUtility_V1_V2.Controls
             readBuffer[60] = (byte)(secondValue >> 16);
             readBuffer[61] = (byte)(secondValue >> 24);
 
-            if (writeData(0x5200, readBuffer, 62) != CommProtocolErrorCode.Success)
+            if (writeData(0x5200, readBuffer, 62) != CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("写License信息区失败，请稍后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -458,7 +465,7 @@ namespace ControlUtility_V1_V2.Controls
 
         /// <summary>
         /// This handler uses the same 16-byte length check as the unlock branch of
-        /// buttonSwitchMode_Click. It writes through the delegate to address 266 with the
+        /// buttonSwitchMode_Click. It writes through the delegate to 0x5202 with the
         /// protocol's own timeout and does not call Init afterwards, so the labels stay as they
         /// were.
         /// </summary>
@@ -475,8 +482,8 @@ namespace ControlUtility_V1_V2.Controls
                 return;
             }
 
-            CommProtocolErrorCode commpStatus = WriteByteArrayDelegate(266, base64KeyInputForm.Key, 16);
-            if (commpStatus != CommProtocolErrorCode.Success)
+            CommProtocolErrorCode commpStatus = WriteByteArrayDelegate(0x5202, base64KeyInputForm.Key, 16);
+            if (commpStatus != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.ParentForm, String.Format("解锁失败，{0}, 请检查密钥！", CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCodeParse.ToString(commpStatus)), "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;

@@ -22,6 +22,7 @@ using IAP;
 using System.Xml.Serialization;
 using System.IO;
 using System.Reflection;
+using CommunicationLibrary;
 using ParameterInfo = CommunicationLibrary.CommandSystem.ParameterInfo;
 
 namespace ControlUtility_V1_V2.T104
@@ -201,6 +202,55 @@ namespace ControlUtility_V1_V2.T104
         /// 重连标志
         /// </summary>
         private bool reconnectFlag = false;
+
+        /// <summary>
+        /// 参数设置选项卡、控制台
+        /// </summary>
+        private ControlUtility_V1_V2.Controls.SettingTabPage tabPageSetting;
+        private Terminal terminal;
+
+        /// <summary>
+        /// The window ConnectForm opens for firmware "104.": the link, the version parts for the
+        /// panels, the parameter table, the reconnect timer, the panels' interfaces, the apply
+        /// records of this port and the console. Polling starts in MainForm_Load.
+        /// </summary>
+        public T104MainForm(ICommProtocol iProt, string softwareRev)
+        {
+            autoFormSize = new AutoFormSize();
+            InitializeComponent();
+            commProtocolInterface = iProt;
+            machineTime = new byte[6];
+            mcuSoftwareVersion = new int[4];
+            ParseSoftwareRev(softwareRev, mcuSoftwareVersion);
+            LaserParameterRecordStack = new Stack<LaserParameterRecord>();
+            paraInfoDcitInit();
+            commandSystem = new CommandSystem { ParameterDict = parameterDict, CommProtocolInterface = iProt };
+            serialDetectionTimer = new System.Timers.Timer(1000) { AutoReset = false };
+            serialDetectionTimer.Elapsed += serialDetectionTimer_Elapsed;
+            foreach (AlbeLioUserControl panel in new AlbeLioUserControl[] { mainTilePanel, laserControlPannel, interfaceControlPanel, recordPannel })
+            {
+                panel.CommandSystem = commandSystem;
+                panel.CommInterface = iProt;
+                panel.ModelVersion = mcuSoftwareVersion[0];
+                panel.PcbVersion = mcuSoftwareVersion[1];
+                panel.MainSoftwareVersion = mcuSoftwareVersion[2];
+                panel.SubSoftwareVersion = mcuSoftwareVersion[3];
+            }
+            redControlPannel.CommInterface = iProt;
+            laserControlPannel.ParameterApplied += LaserParameterRecord;
+            useTimeLimitedSetPannel.commProtocolInterface = iProt;
+            useTimeLimitedSetPannel.CommandExecuteDelegate = commandSystem.CommandExecute;
+            useTimeLimitedSetPannel.ReadParameterDelegate = commandSystem.ReadParameter;
+            useTimeLimitedSetPannel.ReadByteArrayDelegate = iProt.Read;
+            useTimeLimitedSetPannel.WriteByteArrayDelegate = iProt.Write;
+            laserParameterRecordInit();
+            tabControlSurface.TabPages.Add(tabPageSetting = new ControlUtility_V1_V2.Controls.SettingTabPage(commandSystem));
+            TabPage tabPageConsole = new TabPage("控制台") { Name = "tabPageConsole" };
+            terminal = new Terminal { Name = "terminal", Dock = DockStyle.Fill };
+            terminal.CommandSendEvent += console_CommandSend;
+            tabPageConsole.Controls.Add(terminal);
+            tabControlSurface.TabPages.Add(tabPageConsole);
+        }
 
         /// <summary>
         /// 解析程序固件版本号
@@ -446,9 +496,9 @@ namespace ControlUtility_V1_V2.T104
         private void console_CommandSend(object sender, CommandSendEventArgs e)
         {
             string responseString;
-            // The command text is run through `commandSystem`, and the response string is
-            // discarded here.
+            // The command text is run through `commandSystem`, and the response is printed.
             commandSystem.CommandExecute(e.Command, out responseString);
+            terminal.Printf(responseString);
         }
 
         /// <summary>
@@ -601,7 +651,7 @@ namespace ControlUtility_V1_V2.T104
                 {
                     // Reading the product model is the link check for each cycle. The remaining
                     // reads are attempted only once it succeeds.
-                    if (commandSystem.ReadParameter<string>(".pm", out this.productModel) == false)
+                    if (commandSystem.ReadParameter(".pm", out this.productModel, out _) == false)
                     {
                         initDataInited = false;
                         // The labels are refreshed with `networkStatus` as it was before this
@@ -635,6 +685,7 @@ namespace ControlUtility_V1_V2.T104
                             this.useTimeLimitedSetPannel.Init();
                             this.laserControlPannel.Init();
                             this.redControlPannel.Read();
+                            this.tabPageSetting.ReadParameter();
                         }));
                         initDataInited = true;
                     }
@@ -654,122 +705,122 @@ namespace ControlUtility_V1_V2.T104
                     // The reads run in a fixed order. The first one to fail puts "-" in its field
                     // and restarts the cycle at ".pm", so later fields keep last cycle's values
                     // and this cycle's UI refresh is skipped.
-                    if (commandSystem.ReadParameter<string>(".rfq", out this.freqRunStatus) == false)
+                    if (commandSystem.ReadParameter(".rfq", out this.freqRunStatus, out _) == false)
                     {
                         this.freqRunStatus = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".rdc", out this.dutyCycleStatus) == false)
+                    if (commandSystem.ReadParameter(".rdc", out this.dutyCycleStatus, out _) == false)
                     {
                         this.dutyCycleStatus = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".pdavolt", out this.pdAVolt) == false)
+                    if (commandSystem.ReadParameter(".pdavolt", out this.pdAVolt, out _) == false)
                     {
                         this.pdAVolt = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".pdbvolt", out this.pdBVolt) == false)
+                    if (commandSystem.ReadParameter(".pdbvolt", out this.pdBVolt, out _) == false)
                     {
                         this.pdBVolt = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".pdcvolt", out this.pdCVolt) == false)
+                    if (commandSystem.ReadParameter(".pdcvolt", out this.pdCVolt, out _) == false)
                     {
                         this.pdCVolt = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".pdpowvolt", out this.pdPowVolt) == false)
+                    if (commandSystem.ReadParameter(".pdpowvolt", out this.pdPowVolt, out _) == false)
                     {
                         this.pdPowVolt = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".temp1", out this.temp1) == false)
+                    if (commandSystem.ReadParameter(".temp1", out this.temp1, out _) == false)
                     {
                         this.temp1 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".temp2", out this.temp2) == false)
+                    if (commandSystem.ReadParameter(".temp2", out this.temp2, out _) == false)
                     {
                         this.temp2 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".temp3", out this.temp3) == false)
+                    if (commandSystem.ReadParameter(".temp3", out this.temp3, out _) == false)
                     {
                         this.temp3 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".temp4", out this.temp4) == false)
+                    if (commandSystem.ReadParameter(".temp4", out this.temp4, out _) == false)
                     {
                         this.temp4 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".temp5", out this.temp5) == false)
+                    if (commandSystem.ReadParameter(".temp5", out this.temp5, out _) == false)
                     {
                         this.temp5 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".temp6", out this.temp6) == false)
+                    if (commandSystem.ReadParameter(".temp6", out this.temp6, out _) == false)
                     {
                         this.temp6 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".temp7", out this.temp7) == false)
+                    if (commandSystem.ReadParameter(".temp7", out this.temp7, out _) == false)
                     {
                         this.temp7 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".temp8", out this.temp8) == false)
+                    if (commandSystem.ReadParameter(".temp8", out this.temp8, out _) == false)
                     {
                         this.temp8 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".powera", out this.powera) == false)
+                    if (commandSystem.ReadParameter(".powera", out this.powera, out _) == false)
                     {
                         this.powera = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".powerb", out this.powerb) == false)
+                    if (commandSystem.ReadParameter(".powerb", out this.powerb, out _) == false)
                     {
                         this.powerb = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".cst1", out this.cst1) == false)
+                    if (commandSystem.ReadParameter(".cst1", out this.cst1, out _) == false)
                     {
                         this.cst1 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".cst2", out this.cst2) == false)
+                    if (commandSystem.ReadParameter(".cst2", out this.cst2, out _) == false)
                     {
                         this.cst2 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".cst3", out this.cst3) == false)
+                    if (commandSystem.ReadParameter(".cst3", out this.cst3, out _) == false)
                     {
                         this.cst3 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".cst4", out this.cst4) == false)
+                    if (commandSystem.ReadParameter(".cst4", out this.cst4, out _) == false)
                     {
                         this.cst4 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".cst5", out this.cst5) == false)
+                    if (commandSystem.ReadParameter(".cst5", out this.cst5, out _) == false)
                     {
                         this.cst5 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".cst6", out this.cst6) == false)
+                    if (commandSystem.ReadParameter(".cst6", out this.cst6, out _) == false)
                     {
                         this.cst6 = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".motemp", out this.compressorTemp) == false)
+                    if (commandSystem.ReadParameter(".motemp", out this.compressorTemp, out _) == false)
                     {
                         this.compressorTemp = "-";
                         continue;
                     }
-                    if (commandSystem.ReadParameter<string>(".mospeed", out this.compressorSpeed) == false)
+                    if (commandSystem.ReadParameter(".mospeed", out this.compressorSpeed, out _) == false)
                     {
                         this.compressorSpeed = "-";
                         continue;
@@ -1016,10 +1067,10 @@ namespace ControlUtility_V1_V2.T104
             this.timerFrensh = new System.Windows.Forms.Timer(this.components);
             this.buttonConnect = new System.Windows.Forms.Button();
             this.labelPm = new System.Windows.Forms.Label();
-            this.mainTilePanel = new ControlUtility_V1_V2.Controls.MainTilePanel();
-            this.laserControlPannel = new ControlUtility_V1_V2.Controls.LaserControlPannel();
+            this.mainTilePanel = new ControlUtility_T108.Controls.MainTilePanel();
+            this.laserControlPannel = new ControlUtility_T108.Controls.LaserControlPannel();
             this.tabPageRecord = new System.Windows.Forms.TabPage();
-            this.recordPannel = new ControlUtility_V1_V2.Controls.RecordPannel();
+            this.recordPannel = new ControlUtility_T108.Controls.RecordPannel();
             this.tabPageKey = new System.Windows.Forms.TabPage();
             this.panel7 = new System.Windows.Forms.Panel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -1076,10 +1127,10 @@ namespace ControlUtility_V1_V2.T104
             this.labelTemp2Str = new System.Windows.Forms.Label();
             this.labelTemp1Str = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.interfaceControlPanel = new ControlUtility_V1_V2.UserControls.InterfaceControlPannel();
+            this.interfaceControlPanel = new ControlUtility_T108.UserControls.InterfaceControlPannel();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.labelTime = new System.Windows.Forms.Label();
-            this.redControlPannel = new ControlUtility_V1_V2.Controls.RedControlPannel();
+            this.redControlPannel = new ControlUtility_T108.Controls.RedControlPannel();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.labelPDPowVolt = new System.Windows.Forms.Label();
             this.labelPDCVolt = new System.Windows.Forms.Label();
@@ -2094,13 +2145,13 @@ namespace ControlUtility_V1_V2.T104
         /// </summary>
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelSerialStatus;
-        private ControlUtility_V1_V2.Controls.LaserControlPannel laserControlPannel;
+        private ControlUtility_T108.Controls.LaserControlPannel laserControlPannel;
         private System.Windows.Forms.Timer timerFrensh;
         private System.Windows.Forms.Button buttonConnect;
         private System.Windows.Forms.Label labelPm;
-        private ControlUtility_V1_V2.Controls.MainTilePanel mainTilePanel;
+        private ControlUtility_T108.Controls.MainTilePanel mainTilePanel;
         private System.Windows.Forms.TabPage tabPageRecord;
-        private ControlUtility_V1_V2.Controls.RecordPannel recordPannel;
+        private ControlUtility_T108.Controls.RecordPannel recordPannel;
         private System.Windows.Forms.TabPage tabPageKey;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -2157,10 +2208,10 @@ namespace ControlUtility_V1_V2.T104
         private System.Windows.Forms.Label labelTemp2Str;
         private System.Windows.Forms.Label labelTemp1Str;
         private System.Windows.Forms.Panel panel3;
-        private ControlUtility_V1_V2.UserControls.InterfaceControlPannel interfaceControlPanel;
+        private ControlUtility_T108.UserControls.InterfaceControlPannel interfaceControlPanel;
         private System.Windows.Forms.GroupBox groupBox8;
         private System.Windows.Forms.Label labelTime;
-        private ControlUtility_V1_V2.Controls.RedControlPannel redControlPannel;
+        private ControlUtility_T108.Controls.RedControlPannel redControlPannel;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label labelPDPowVolt;
         private System.Windows.Forms.Label labelPDCVolt;

@@ -1,6 +1,7 @@
 using ControlUtility_V1_V2.Controls;
 using FentaRen;
 using CommunicationLibrary.CommunicationProtocol;
+using CommunicationLibrary;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -19,7 +20,7 @@ namespace ControlUtility_V1_V2.T107
 
         private StatusStrip statusStrip;
         private ToolStripStatusLabel toolStripStatusLabelSerialStatus;
-        private LaserControlPannel laserControlPannel;
+        private ControlUtility_T108.Controls.LaserControlPannel laserControlPannel;
 
         /// <summary>
         /// 通讯接口
@@ -120,7 +121,7 @@ namespace ControlUtility_V1_V2.T107
         private Label labelPm;
 
         private TabPage tabPageRecord;
-        private RecordPannel recordPannel;
+        private ControlUtility_T108.Controls.RecordPannel recordPannel;
 
         private TabPage tabPageKey;
         private Panel panel7;
@@ -225,7 +226,7 @@ namespace ControlUtility_V1_V2.T107
             this.timerFrensh = new System.Windows.Forms.Timer(this.components);
             this.labelPm = new System.Windows.Forms.Label();
             this.tabPageRecord = new System.Windows.Forms.TabPage();
-            this.recordPannel = new ControlUtility_V1_V2.Controls.RecordPannel();
+            this.recordPannel = new ControlUtility_T108.Controls.RecordPannel();
             this.tabPageKey = new System.Windows.Forms.TabPage();
             this.panel7 = new System.Windows.Forms.Panel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -296,7 +297,7 @@ namespace ControlUtility_V1_V2.T107
             this.labelPDBVoltStr = new System.Windows.Forms.Label();
             this.labelPDAVoltStr = new System.Windows.Forms.Label();
             this.tabControlSurface = new System.Windows.Forms.TabControl();
-            this.laserControlPannel = new ControlUtility_V1_V2.Controls.LaserControlPannel();
+            this.laserControlPannel = new ControlUtility_T108.Controls.LaserControlPannel();
             this.buttonConnect = new System.Windows.Forms.Button();
             this.statusStrip.SuspendLayout();
             this.tabPageRecord.SuspendLayout();

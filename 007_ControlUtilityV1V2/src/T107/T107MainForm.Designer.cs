@@ -321,7 +321,7 @@ namespace ControlUtility_V1_V2.T107
                 try
                 {
                     //读取产品型号
-                    if (!commandSystem.ReadParameter(".pm", ref productModel, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".pm", out productModel, out errorMessage))
                     {
                         connectFinshedFlag = false;
 
@@ -351,6 +351,7 @@ namespace ControlUtility_V1_V2.T107
                             laserControlPannel.Init();
                             interfaceSetPanel.ReadParameter();
                             redControlPannelSP.Read();
+                            tabPageSetting.ReadParameter();
                         }));
                         connectFinshedFlag = true;
                     }
@@ -365,93 +366,93 @@ namespace ControlUtility_V1_V2.T107
                 try
                 {
                     //读取频率
-                    if (!commandSystem.ReadParameter(".rfq", ref freqRunStatus, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".rfq", out freqRunStatus, out errorMessage))
                     {
                         freqRunStatus = "-";
                         continue;
                     }
                     //读取占空比
-                    if (!commandSystem.ReadParameter(".rdc", ref dutyCycleStatus, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".rdc", out dutyCycleStatus, out errorMessage))
                     {
                         dutyCycleStatus = "-";
                         continue;
                     }
 
                     //读取功率
-                    if (!commandSystem.ReadParameter(".rpw", ref powerRunStatus, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".rpw", out powerRunStatus, out errorMessage))
                     {
                         powerRunStatus = "0";
                         continue;
                     }
 
                     //读取PDA电压
-                    if (!commandSystem.ReadParameter(".pdavolt", ref pdAVolt, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".pdavolt", out pdAVolt, out errorMessage))
                     {
                         pdAVolt = "-";
                         continue;
                     }
                     //读取PDB电压
-                    if (!commandSystem.ReadParameter(".pdbvolt", ref pdBVolt, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".pdbvolt", out pdBVolt, out errorMessage))
                     {
                         pdBVolt = "-";
                         continue;
                     }
                     //读取PDC电压
-                    if (!commandSystem.ReadParameter(".pdcvolt", ref pdCVolt, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".pdcvolt", out pdCVolt, out errorMessage))
                     {
                         pdCVolt = "-";
                         continue;
                     }
                     //读取PDPOW电压
-                    if (!commandSystem.ReadParameter(".pdpowvolt", ref pdPowVolt, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".pdpowvolt", out pdPowVolt, out errorMessage))
                     {
                         pdPowVolt = "-";
                         continue;
                     }
                     //读取TEMP1
-                    if (!commandSystem.ReadParameter(".temp1", ref temp1, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".temp1", out temp1, out errorMessage))
                     {
                         temp1 = "-";
                         continue;
                     }
                     //读取TEMP2
-                    if (!commandSystem.ReadParameter(".temp2", ref temp2, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".temp2", out temp2, out errorMessage))
                     {
                         temp2 = "-";
                         continue;
                     }
                     //读取TEMP3
-                    if (!commandSystem.ReadParameter(".temp3", ref temp3, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".temp3", out temp3, out errorMessage))
                     {
                         temp3 = "-";
                         continue;
                     }
                     //读取TEMP4
-                    if (!commandSystem.ReadParameter(".temp4", ref temp4, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".temp4", out temp4, out errorMessage))
                     {
                         temp4 = "-";
                         continue;
                     }
                     //读取TEMP5
-                    if (!commandSystem.ReadParameter(".temp5", ref temp5, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".temp5", out temp5, out errorMessage))
                     {
                         temp5 = "-";
                         continue;
                     }
                     //读取TEMP6
-                    if (!commandSystem.ReadParameter(".temp6", ref temp6, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".temp6", out temp6, out errorMessage))
                     {
                         temp6 = "-";
                         continue;
                     }
                     //读取TEMP7
-                    if (!commandSystem.ReadParameter(".temp7", ref temp7, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".temp7", out temp7, out errorMessage))
                     {
                         temp7 = "-";
                         continue;
                     }
                     //读取TEMP8
-                    if (!commandSystem.ReadParameter(".temp8", ref temp8, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".temp8", out temp8, out errorMessage))
                     {
                         temp8 = "-";
                         continue;
@@ -459,76 +460,76 @@ namespace ControlUtility_V1_V2.T107
 
                     //读取状态指示
                     if (commProtocolInterface.Read(0x0900, out statusFlag)
-                        != CommProtocolErrorCode.OK)
+                        != CommProtocolErrorCode.NoError)
                     {
                         statusFlag = 0;
                         continue;
                     }
 
                     //读取A路功率
-                    if (!commandSystem.ReadParameter(".powera", ref powera, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".powera", out powera, out errorMessage))
                     {
                         powera = "-";
                         continue;
                     }
                     //读取B路功率
-                    if (!commandSystem.ReadParameter(".powerb", ref powerb, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".powerb", out powerb, out errorMessage))
                     {
                         powerb = "-";
                         continue;
                     }
 
                     //读取CH1电流
-                    if (!commandSystem.ReadParameter(".cst1", ref cst1, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".cst1", out cst1, out errorMessage))
                     {
                         cst1 = "-";
                         continue;
                     }
 
                     //读取CH2电流
-                    if (!commandSystem.ReadParameter(".cst2", ref cst2, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".cst2", out cst2, out errorMessage))
                     {
                         cst2 = "-";
                         continue;
                     }
 
                     //读取CH3电流
-                    if (!commandSystem.ReadParameter(".cst3", ref cst3, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".cst3", out cst3, out errorMessage))
                     {
                         cst3 = "-";
                         continue;
                     }
 
                     //读取CH4电流
-                    if (!commandSystem.ReadParameter(".cst4", ref cst4, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".cst4", out cst4, out errorMessage))
                     {
                         cst4 = "-";
                         continue;
                     }
 
                     //读取CH5电流
-                    if (!commandSystem.ReadParameter(".cst5", ref cst5, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".cst5", out cst5, out errorMessage))
                     {
                         cst5 = "-";
                         continue;
                     }
 
                     //读取CH6电流
-                    if (!commandSystem.ReadParameter(".cst6", ref cst6, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".cst6", out cst6, out errorMessage))
                     {
                         cst6 = "-";
                         continue;
                     }
 
                     //读取压缩机温度
-                    if (!commandSystem.ReadParameter(".motemp", ref compressorTemp, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".motemp", out compressorTemp, out errorMessage))
                     {
                         compressorTemp = "-";
                         continue;
                     }
 
                     //读取压缩机转速
-                    if (!commandSystem.ReadParameter(".mospeed", ref compressorSpeed, ref errorMessage))
+                    if (!commandSystem.ReadParameter(".mospeed", out compressorSpeed, out errorMessage))
                     {
                         compressorSpeed = "-";
                         continue;
@@ -536,7 +537,7 @@ namespace ControlUtility_V1_V2.T107
 
                     //读取水阀门状态
                     if (commProtocolInterface.Read(0x2600, out valveStatus)
-                        != CommProtocolErrorCode.OK)
+                        != CommProtocolErrorCode.NoError)
                     {
                         valveStatus = 0;
                         continue;
@@ -544,22 +545,22 @@ namespace ControlUtility_V1_V2.T107
 
                     //读取运行模式
                     if (commProtocolInterface.Read(0x2E00, out runMode)
-                        != CommProtocolErrorCode.OK)
+                        != CommProtocolErrorCode.NoError)
                     {
                         runMode = 10;
                         continue;
                     }
 
                     //读取锁机标志
-                    if (commProtocolInterface.Read(0x3000, ref alarmFlag)
-                        != CommProtocolErrorCode.OK)
+                    if (commProtocolInterface.Read(0x3000, out alarmFlag)
+                        != CommProtocolErrorCode.NoError)
                     {
                         alarmFlag = 0;
                         continue;
                     }
                     //读取警告标志
                     if (commProtocolInterface.Read(0x3B00, out warnFlag)
-                        != CommProtocolErrorCode.OK)
+                        != CommProtocolErrorCode.NoError)
                     {
                         warnFlag = 0;
                         continue;
@@ -567,7 +568,7 @@ namespace ControlUtility_V1_V2.T107
 
                     //读取机器时间
                     if (commProtocolInterface.Read(0x5100, machineTime, 6)
-                        != CommProtocolErrorCode.OK)
+                        != CommProtocolErrorCode.NoError)
                     {
                         machineTime[0] = 0;
                         machineTime[1] = 1;
@@ -579,15 +580,15 @@ namespace ControlUtility_V1_V2.T107
                     }
 
                     //读取PD功率
-                    if (commProtocolInterface.Read(0x3C00, ref pdPower)
-                        != CommProtocolErrorCode.OK)
+                    if (commProtocolInterface.Read(0x3C00, out pdPower)
+                        != CommProtocolErrorCode.NoError)
                     {
                         pdPower = 0;
                         continue;
                     }
 
                     if (commProtocolInterface.Read(0x0500, out emitStatus)
-                        != CommProtocolErrorCode.OK)
+                        != CommProtocolErrorCode.NoError)
                     {
                         emitStatus = 0;
                         continue;

@@ -1,0 +1,58 @@
+// The T104 window (007 ControlUtility_V1_V2.T104.T104MainForm) against the T104 stand-in profile.
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace EvvaVik.Tests
+{
+    [Collection("UI")]
+    public class V1T104Tests
+    {
+        private const string Ip = "127.0.0.81";
+
+        /// <summary>The apply-record file of the port, as T104MainForm names it.</summary>
+        private static readonly string History = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Laser Client" + "\\LASER_" + Ip;
+
+        private static V1Window Open()
+        {
+            V1Window w = new V1Window("T104", Ip, p => new ControlUtility_V1_V2.T104.T104MainForm(p, "104.1.1.4"));
+            w.WaitText("labelPm", "T104-MODEL");
+            return w;
+        }
+
+        [Fact]
+        public void ApplyRecordsComeFromThePortsHistoryFileAndTheConsoleRunsCommands()
+        {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Laser Client");
+            File.WriteAllText(History, "2026/1/1 9:00:00\t40\t2000\t50\nbroken line\n2026/1/2 9:00:00\t55\t3000\t70\n");
+            try
+            {
+                using (V1Window w = Open())
+                {
+                    DataGridView grid = w.Find<DataGridView>("dataGridViewApplyRecord");
+                    Assert.Equal(2, Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow)));
+                    Assert.Equal("端口127.0.0.81应用内控参数: Power = 55%, PWM = 3000Hz/70%", Ui.Run(() => grid.Rows[0].Cells[2].Value));
+                    Assert.Equal("2026/1/1 9:00:00", Ui.Run(() => grid.Rows[1].Cells[1].Value));
+
+                    Control terminal = w.Find<Control>("terminal");
+                    V1Window.Show(terminal);
+                    foreach (string command in new[] { ".reset 1", ".pm" })
+                    {
+                        Ui.Run(() => Ui.All<TextBox>(terminal).First(t => !t.ReadOnly).Text = command);
+                        Ui.Run(() => Ui.All<Button>(terminal).First().PerformClick());
+                    }
+                    Assert.Equal(1, w.Reg(0x0700, 1)[0]);
+                    string shown = Ui.Run(() => Ui.All<TextBox>(terminal).First(t => t.ReadOnly).Text);
+                    Assert.Contains("写数据成功", shown);
+                    Assert.Contains("T104-MODEL", shown);
+                }
+            }
+            finally
+            {
+                File.Delete(History);
+            }
+        }
+    }
+}
