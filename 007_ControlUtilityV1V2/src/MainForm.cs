@@ -131,6 +131,7 @@ namespace ControlUtility_V1_V2
             laserControlPannel.CommandSystem = recordPannel.CommandSystem = commandSystem;
             laserControlPannel.CommInterface = recordPannel.CommInterface = iProt;
             redControlPannel.CommInterface = iProt;
+            laserControlPannel.PowerSetAddr = 0x2E04; // 0x2E00, the panel's default, is the run-mode byte the V1 windows show
             useTimeLimitedSetPannel.commProtocolInterface = iProt;
             useTimeLimitedSetPannel.CommandExecuteDelegate = commandSystem.CommandExecute;
             useTimeLimitedSetPannel.ReadParameterDelegate = commandSystem.ReadParameter;

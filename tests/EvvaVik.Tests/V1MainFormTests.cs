@@ -146,5 +146,24 @@ namespace EvvaVik.Tests
                 Assert.Equal("1A2B3C", Encoding.ASCII.GetString(w.Reg(0x0702, 6)));
             }
         }
+        [Fact]
+        public void AlarmRecordsListAndRedLightSwitches()
+        {
+            using (V1Window w = Open())
+            {
+                Control red = w.Find<Control>("redControlPannel");
+                Assert.True(Ui.WaitFor(() => Ui.All<Label>(red).First().Text == "红光:关"));
+                Ui.Run(() => Ui.All<Button>(red).First(b => b.Text == "打开红光").PerformClick());
+                Assert.Equal(1, w.Reg(0x2D02, 1)[0]);
+                Assert.Equal("红光:开", Ui.Run(() => Ui.All<Label>(red).First().Text));
+
+                Control records = w.Find<Control>("recordPannel");
+                V1Window.Show(records);
+                Ui.Run(() => Ui.All<Button>(records).First(b => b.Text == "读取记录").PerformClick());
+                ListView list = Ui.Run(() => Ui.All<ListView>(records).First());
+                Assert.Equal(3, Ui.Run(() => list.Items.Count));
+                Assert.Equal("2026-12-17 09:03 急停报警", Ui.Run(() => list.Items[2].SubItems[1].Text));
+            }
+        }
     }
 }

@@ -54,5 +54,45 @@ namespace EvvaVik.Tests
                 File.Delete(History);
             }
         }
+        [Fact]
+        public void LaserControlApplyIsRecordedAndInterfaceControlIsRefusedWhileEmitting()
+        {
+            File.Delete(History);
+            try
+            {
+                using (V1Window w = Open())
+                {
+                    w.WaitText("labelRunMode", "已连接");
+                    Control laser = w.Find<Control>("laserControlPannel");
+                    TextBox[] boxes = Ui.Run(() => Ui.All<TextBox>(laser).ToArray());
+                    Assert.Equal(new[] { "0", "1000", "100" }, Ui.Run(() => boxes.Select(b => b.Text).ToArray()));
+                    Ui.Run(() => boxes[0].Text = "150");
+                    Ui.Post(() => Ui.All<Button>(laser).First(b => b.Text == "应用").PerformClick());
+                    Assert.Contains("功率输入范围", V1MainFormTests.Answer("错误"));
+                    Ui.Run(() => { boxes[0].Text = "45"; boxes[1].Text = "4000"; boxes[2].Text = "30"; });
+                    Ui.Run(() => Ui.All<Button>(laser).First(b => b.Text == "应用").PerformClick());
+                    Assert.Equal(45, w.Reg(0x2E04, 1)[0]);
+                    Assert.Equal(4000, BitConverter.ToInt32(w.Reg(0x2E01, 4), 0));
+                    DataGridView grid = w.Find<DataGridView>("dataGridViewApplyRecord");
+                    Assert.Equal("端口127.0.0.81应用内控参数: Power = 45%, PWM = 4000Hz/30%", Ui.Run(() => grid.Rows[0].Cells[2].Value));
+
+                    Control panel = w.Find<Control>("interfaceControlPanel");
+                    Assert.True(Ui.WaitFor(() => Ui.Find<RadioButton>(panel, "radioButtonEnSerial").Checked && Ui.Find<RadioButton>(panel, "radioButtonPwmLpt").Checked));
+                    Ui.Run(() => Ui.Find<RadioButton>(panel, "radioButtonPwmSerial").Checked = true);
+                    w.SetReg(0x0900, 0x08);
+                    Ui.Post(() => Ui.Find<Button>(panel, "buttonApply").PerformClick());
+                    Assert.Contains("出光状态禁止切换", V1MainFormTests.Answer("提示"));
+                    Assert.Equal(0x05, w.Reg(0x2D00, 1)[0]);
+                    w.SetReg(0x0900, 0);
+                    Ui.Run(() => Ui.Find<Button>(panel, "buttonApply").PerformClick());
+                    Assert.Equal(0x07, w.Reg(0x2D00, 1)[0]);
+                }
+                Assert.EndsWith("\t45\t4000\t30", File.ReadAllLines(History).Last());
+            }
+            finally
+            {
+                File.Delete(History);
+            }
+        }
     }
 }

@@ -2,6 +2,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using FentaRen;
@@ -22,7 +23,7 @@ namespace EvvaVik.Tests
         }
 
         [Fact]
-        public void HeaderShowsAlarmAndWarningAndInterfaceSettingWritesTheInterfaceByte()
+        public void HeaderAlarmAndWarningInterfaceSettingAndRedLight()
         {
             using (V1Window w = Open())
             {
@@ -38,6 +39,18 @@ namespace EvvaVik.Tests
                 Ui.Run(() => Ui.Find<CheckBox>(panel, "checkBox1").Checked = true);
                 Ui.Run(() => Ui.Find<Button>(panel, "buttonSet").PerformClick());
                 Assert.Equal(0x07, w.Reg(0x2D00, 1)[0]);
+
+                Control red = w.Find<Control>("redControlPannelSP");
+                TextBox brightness = Ui.Run(() => Ui.Find<TextBox>(red, "textBoxBrightness"));
+                Assert.True(Ui.WaitFor(() => brightness.Text == "60"));
+                Ui.Run(() => brightness.Text = "150");
+                Ui.Post(() => Ui.Find<Button>(red, "buttonBrightness").PerformClick());
+                Assert.Contains("0~100", V1MainFormTests.Answer("错误"));
+                Ui.Run(() => brightness.Text = "80");
+                Ui.Run(() => Ui.Find<Button>(red, "buttonBrightness").PerformClick());
+                Assert.Equal(80, w.Reg(0x2D03, 1)[0]);
+                Ui.Run(() => Ui.All<Button>(red).First(b => b.Text == "打开红光").PerformClick());
+                Assert.Equal(1, w.Reg(0x2D02, 1)[0]);
             }
         }
 

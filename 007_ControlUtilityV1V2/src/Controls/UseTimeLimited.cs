@@ -103,6 +103,7 @@ namespace ControlUtility_V1_V2.Controls
                     labelProductModel.Text = "?";
                     labelCpuId.Text = "?";
                     labelDeadlineTime.Text = "?";
+                    labelExFactoryTime.Text = "?";
                 }
                 else
                 {

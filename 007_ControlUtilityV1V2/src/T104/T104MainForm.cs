@@ -237,6 +237,7 @@ namespace ControlUtility_V1_V2.T104
                 panel.SubSoftwareVersion = mcuSoftwareVersion[3];
             }
             redControlPannel.CommInterface = iProt;
+            laserControlPannel.PowerSetAddr = 0x2E04; // 0x2E00, the panel's default, is the run-mode byte the V1 windows show
             laserControlPannel.ParameterApplied += LaserParameterRecord;
             useTimeLimitedSetPannel.commProtocolInterface = iProt;
             useTimeLimitedSetPannel.CommandExecuteDelegate = commandSystem.CommandExecute;
@@ -1023,6 +1024,9 @@ namespace ControlUtility_V1_V2.T104
         /// <param name="e">参数</param>
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // Releases the port's record file, which FileShare.None keeps locked, so the window
+            // opened again after a reconnect can load it.
+            laserParameterRecordFileStream?.Close();
             // Ends the whole process, including any poll thread still running, unless the close
             // came from the reconnect button.
             if (this.reconnectFlag == false)

@@ -30,6 +30,7 @@ namespace ControlUtility_V1_V2.T107
             laserControlPannel.CommInterface = recordPannel.CommInterface = iProt;
             interfaceSetPanel.CommInterface = iProt;
             redControlPannelSP.CommInterface = iProt;
+            laserControlPannel.PowerSetAddr = 0x2E04; // 0x2E00, the panel's default, is the run-mode byte the V1 windows show
             useTimeLimitedSetPannel.commProtocolInterface = iProt;
             useTimeLimitedSetPannel.CommandExecuteDelegate = commandSystem.CommandExecute;
             useTimeLimitedSetPannel.ReadParameterDelegate = commandSystem.ReadParameter;
