@@ -23,7 +23,7 @@ namespace EvvaVik.Tests
         }
 
         [Fact]
-        public void ApplyRecordsComeFromThePortsHistoryFileAndTheConsoleRunsCommands()
+        public void ApplyRecordsComeFromThePortsHistoryFileConsoleRunsCommandsAndUnlockTakesItsPassword()
         {
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Laser Client");
             File.WriteAllText(History, "2026/1/1 9:00:00\t40\t2000\t50\nbroken line\n2026/1/2 9:00:00\t55\t3000\t70\n");
@@ -47,6 +47,11 @@ namespace EvvaVik.Tests
                     string shown = Ui.Run(() => Ui.All<TextBox>(terminal).First(t => t.ReadOnly).Text);
                     Assert.Contains("写数据成功", shown);
                     Assert.Contains("T104-MODEL", shown);
+
+                    w.SetReg(0x0700, 0);
+                    w.Post("buttonUnlock");
+                    V1Window.Type<FentaRen.PasswordForm>("UNLOCK_PASSWORD_PLACEHOLDER");
+                    Assert.True(Ui.WaitFor(() => w.Reg(0x0701, 1)[0] == 0 && w.Reg(0x0700, 1)[0] == 1));
                 }
             }
             finally
