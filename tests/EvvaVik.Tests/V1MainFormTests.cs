@@ -165,5 +165,18 @@ namespace EvvaVik.Tests
                 Assert.Equal("2026-12-17 09:03 急停报警", Ui.Run(() => list.Items[2].SubItems[1].Text));
             }
         }
+        [Fact]
+        public void UnreadableLicenceBlockShowsQuestionMarksOnEveryBlockLabel()
+        {
+            string noLicence = Path.GetTempFileName();
+            File.WriteAllLines(noLicence, File.ReadAllLines(Path.Combine(StandIn.Root, "stubs", "DeviceStandIn", "profiles", "V1.txt")).Where(l => !l.StartsWith("reg 0x5200")));
+            using (V1Window w = new V1Window(noLicence, Ip, p => new ControlUtility_V1_V2.MainForm(p)))
+            {
+                w.WaitText("labelModel", "?");
+                Assert.Equal(new[] { "?", "?", "?", "?", "?" }, new[] { "labelStatus", "labelCpuId", "labelPn", "labelDeadlineTime", "labelExFactoryTime" }.Select(w.Text));
+                Assert.Equal("V1-MODEL", w.Text("labelProductModel"));
+            }
+            File.Delete(noLicence);
+        }
     }
 }
