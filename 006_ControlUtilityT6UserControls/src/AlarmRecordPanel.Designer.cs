@@ -43,6 +43,8 @@ namespace ControlUtility_T6.UserControls
             this.labelRecordNum = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.buttonRead = new System.Windows.Forms.Button();
+            this.buttonClear = new System.Windows.Forms.Button();
+            this.buttonFormat = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView)).BeginInit();
             this.SuspendLayout();
             // 
@@ -183,6 +185,26 @@ namespace ControlUtility_T6.UserControls
             this.Controls.Add(this.labelRecordNum);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.buttonRead);
+            this.Controls.Add(this.buttonClear);
+            this.Controls.Add(this.buttonFormat);
+            // 
+            // buttonClear
+            // 
+            this.buttonClear.Location = new System.Drawing.Point(630, 390);
+            this.buttonClear.Name = "buttonClear";
+            this.buttonClear.Size = new System.Drawing.Size(94, 24);
+            this.buttonClear.Text = "清除报警";
+            this.buttonClear.UseVisualStyleBackColor = true;
+            this.buttonClear.Click += new System.EventHandler(this.buttonClear_Click);
+            // 
+            // buttonFormat
+            // 
+            this.buttonFormat.Location = new System.Drawing.Point(740, 390);
+            this.buttonFormat.Name = "buttonFormat";
+            this.buttonFormat.Size = new System.Drawing.Size(94, 24);
+            this.buttonFormat.Text = "格式化SD卡";
+            this.buttonFormat.UseVisualStyleBackColor = true;
+            this.buttonFormat.Click += new System.EventHandler(this.buttonFormat_Click);
             this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "AlarmRecordPanel";
@@ -197,6 +219,8 @@ namespace ControlUtility_T6.UserControls
 
         private System.Windows.Forms.DataGridView dataGridView;
         private System.Windows.Forms.Button buttonRead;
+        private System.Windows.Forms.Button buttonClear;
+        private System.Windows.Forms.Button buttonFormat;
         private System.Windows.Forms.DataGridViewTextBoxColumn 序号;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column2;

@@ -405,6 +405,23 @@ namespace ControlUtility_T6.UserControls
 
 
         /// <summary>
+        /// 格式化SD卡: sdFormat runs on a pool thread while the waiting form is shown.
+        /// </summary>
+        private void buttonFormat_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("确定格式化SD卡？", "确认", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+            {
+                return;
+            }
+
+            sdFormatDl = new Func<bool>(sdFormat);
+            sdFormatWaitingForm = new WaitingForm();
+            sdFormatWaitingForm.Tips = "正在格式化SD卡，请稍候……";
+            sdFormatDl.BeginInvoke(this.sdFormatEnd, null);
+            sdFormatWaitingForm.ShowDialog();
+        }
+
+        /// <summary>
         /// 格式化结束回调
         /// </summary>
         /// <param name="ar">异步回调参数</param>

@@ -13,12 +13,7 @@ using FentaRen;
 using CommunicationLibrary;
 using Comm = CommunicationLibrary.CommunicationProtocol;
 using System.Globalization;
-using ZALLEVEL.GlobalObject;
 using System.Xml.Serialization;
-using AlbeLioPCRCommunicationLibrary;
-using AlbeLioFIProtocolLibrary;
-using AlbeLioFIProtocolDomainLibrary;
-using Base.SysBase;
 
 namespace ControlUtility_T6.UserControls
 {

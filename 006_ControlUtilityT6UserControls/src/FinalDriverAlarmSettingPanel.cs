@@ -43,11 +43,11 @@ namespace ControlUtility_T6.UserControls
         protected override bool _ReadInitData()
         {
             byte[] vBuff = new byte[10];
-            if (CommInterface.Read(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (CommInterface.Read(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
-                if (CommInterface.Read(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+                if (CommInterface.Read(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
                 {
-                    if (CommInterface.Read(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+                    if (CommInterface.Read(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
@@ -119,7 +119,7 @@ namespace ControlUtility_T6.UserControls
         public void Init()
         {
             byte[] vBuff = new byte[10];
-            if (CommInterface.Read(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (CommInterface.Read(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 return;
             }
@@ -286,7 +286,7 @@ namespace ControlUtility_T6.UserControls
 
             // A single write with no retry. On failure the controls keep the user's edits, and the
             // device is left unchanged as far as this panel knows.
-            if (CommInterface.Write(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (CommInterface.Write(DevAddr, 0x8FF, vBuff, 10) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 MessageBox.Show("配置应用失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

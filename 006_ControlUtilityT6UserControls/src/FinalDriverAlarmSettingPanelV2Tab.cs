@@ -50,11 +50,11 @@ namespace ControlUtility_T6.UserControls
         {
             // The read is tried up to three times. False is returned only when all three attempts
             // fail, and in that case the existing panel list is left as it was.
-            if (CommInterface.Read(DevAddr, BOARD_NUM_UD, out boardCount) != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+            if (CommInterface.Read(DevAddr, BOARD_NUM_UD, out boardCount) != CommProtocolErrorCode.NoError)
             {
-                if (CommInterface.Read(DevAddr, BOARD_NUM_UD, out boardCount) != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+                if (CommInterface.Read(DevAddr, BOARD_NUM_UD, out boardCount) != CommProtocolErrorCode.NoError)
                 {
-                    if (CommInterface.Read(DevAddr, BOARD_NUM_UD, out boardCount) != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+                    if (CommInterface.Read(DevAddr, BOARD_NUM_UD, out boardCount) != CommProtocolErrorCode.NoError)
                     {
                         return false;
                     }
@@ -108,7 +108,7 @@ namespace ControlUtility_T6.UserControls
         {
             // The byte cast wraps around, so a count of 255 writes 0.
             byte boardNum = (byte)(this.boardCount + 1);
-            if (CommInterface.Write(DevAddr, BOARD_NUM_UD, boardNum) != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+            if (CommInterface.Write(DevAddr, BOARD_NUM_UD, boardNum) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "添加失败", "错误",
                    MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -133,7 +133,7 @@ namespace ControlUtility_T6.UserControls
                 return;
             }
 
-            if (CommInterface.Write(DevAddr, BOARD_NUM_UD, boardNum) != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+            if (CommInterface.Write(DevAddr, BOARD_NUM_UD, boardNum) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "添加失败", "错误",
                    MessageBoxButtons.OK, MessageBoxIcon.Error);

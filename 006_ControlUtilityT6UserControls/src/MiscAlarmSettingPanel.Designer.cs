@@ -35,11 +35,11 @@ namespace ControlUtility_T6.UserControls
         protected override bool _ReadInitData()
         {
             byte reg;
-            if (CommInterface.Read(DevAddr, ALARM_SET_CD, out reg) != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+            if (CommInterface.Read(DevAddr, ALARM_SET_CD, out reg) != CommProtocolErrorCode.NoError)
             {
-                if (CommInterface.Read(DevAddr, ALARM_SET_CD, out reg) != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+                if (CommInterface.Read(DevAddr, ALARM_SET_CD, out reg) != CommProtocolErrorCode.NoError)
                 {
-                    if (CommInterface.Read(DevAddr, ALARM_SET_CD, out reg) != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+                    if (CommInterface.Read(DevAddr, ALARM_SET_CD, out reg) != CommProtocolErrorCode.NoError)
                     {
                         return false;
                     }
@@ -96,7 +96,7 @@ namespace ControlUtility_T6.UserControls
             CommProtocolErrorCode error;
 
             error = CommInterface.Write(DevAddr, ALARM_SET_CD, ctrl);
-            if (error != CommProtocolErrorCode.COMM_PROTOCOL_ERROR_NONE)
+            if (error != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "参数下发失败：" + CommProtocolErrorCodeParse.ToString(error), "错误",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -127,7 +127,7 @@ namespace ControlUtility_T6.UserControls
                 return;
             }
             errCode = CommInterface.Write(DevAddr, BASE_ADDR + 1, ushortValue);
-            if (errCode != CommProtocolErrorCode.None)
+            if (errCode != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "使能低滤波时间滤波参数下发失败：" + CommProtocolErrorCodeParse.ToString(errCode),
                     "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -145,7 +145,7 @@ namespace ControlUtility_T6.UserControls
                 return;
             }
             errCode = CommInterface.Write(DevAddr, BASE_ADDR + 7 , ushortValue);
-            if (errCode != CommProtocolErrorCode.None)
+            if (errCode != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "使能高滤波时间滤波参数下发失败：" + CommProtocolErrorCodeParse.ToString(errCode),
                     "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -163,7 +163,7 @@ namespace ControlUtility_T6.UserControls
                 return;
             }
             errCode = CommInterface.Write(DevAddr, BASE_ADDR + 8, ushortValue);
-            if (errCode != CommProtocolErrorCode.None)
+            if (errCode != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "REMOTE滤波时间滤波参数下发失败：" + CommProtocolErrorCodeParse.ToString(errCode),
                     "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -183,7 +183,7 @@ namespace ControlUtility_T6.UserControls
             // Passed as a uint, unlike the ushort values above, which matches the four bytes this
             // value takes in the read block.
             errCode = CommInterface.Write(DevAddr, BASE_ADDR + 9, uintValue);
-            if (errCode != CommProtocolErrorCode.None)
+            if (errCode != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "PWM滤波时间滤波参数下发失败：" + CommProtocolErrorCodeParse.ToString(errCode),
                     "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -203,7 +203,7 @@ namespace ControlUtility_T6.UserControls
             // The emit-indicate times sit at offsets 5 and 6, below the enable times in register
             // order, yet they are written after them.
             errCode = CommInterface.Write(DevAddr, BASE_ADDR + 5, uintValue);
-            if (errCode != CommProtocolErrorCode.None)
+            if (errCode != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "出光指示高电平滤波参数下发失败：" + CommProtocolErrorCodeParse.ToString(errCode),
                     "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -221,7 +221,7 @@ namespace ControlUtility_T6.UserControls
                 return;
             }
             errCode = CommInterface.Write(DevAddr, BASE_ADDR + 6, uintValue);
-            if (errCode != CommProtocolErrorCode.None)
+            if (errCode != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "出光指示低电平滤波参数下发失败：" + CommProtocolErrorCodeParse.ToString(errCode),
                     "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -240,7 +240,7 @@ namespace ControlUtility_T6.UserControls
             }
             // Offset 10 is skipped, and no write in this handler targets BASE_ADDR + 10.
             errCode = CommInterface.Write(DevAddr, BASE_ADDR + 11, ushortValue);
-            if (errCode != CommProtocolErrorCode.None)
+            if (errCode != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "波形号切换IO滤波时间参数下发失败：" + CommProtocolErrorCodeParse.ToString(errCode),
                     "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -42,21 +42,21 @@ namespace ControlUtility_T6.UserControls
         protected override bool _ReadInitData()
         {
             // 功率PD微调电阻
-            if (CommInterface.Read(DevAddr, (ushort)772, out pdRes) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)772, out pdRes) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)772, out pdRes) != CommProtocolErrorCode.SUCCESSFUL)
+            if (CommInterface.Read(DevAddr, (ushort)772, out pdRes) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)772, out pdRes) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)772, out pdRes) != CommProtocolErrorCode.NoError)
                 return false;
 
             // 功率PD K系数
-            if (CommInterface.Read(DevAddr, (ushort)777, out pdKCoe) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)777, out pdKCoe) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)777, out pdKCoe) != CommProtocolErrorCode.SUCCESSFUL)
+            if (CommInterface.Read(DevAddr, (ushort)777, out pdKCoe) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)777, out pdKCoe) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)777, out pdKCoe) != CommProtocolErrorCode.NoError)
                 return false;
 
             // 功率PD B系数
-            if (CommInterface.Read(DevAddr, (ushort)778, out pdBCoe) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)778, out pdBCoe) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)778, out pdBCoe) != CommProtocolErrorCode.SUCCESSFUL)
+            if (CommInterface.Read(DevAddr, (ushort)778, out pdBCoe) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)778, out pdBCoe) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)778, out pdBCoe) != CommProtocolErrorCode.NoError)
                 return false;
 
             // 返回成功
@@ -84,15 +84,15 @@ namespace ControlUtility_T6.UserControls
         protected override bool _ReadStaus()
         {
             // 功率PD电压
-            if (CommInterface.Read(DevAddr, (ushort)516, out pdVolt) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)516, out pdVolt) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)516, out pdVolt) != CommProtocolErrorCode.SUCCESSFUL)
+            if (CommInterface.Read(DevAddr, (ushort)516, out pdVolt) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)516, out pdVolt) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)516, out pdVolt) != CommProtocolErrorCode.NoError)
                 return false;
 
             // 功率PD功率
-            if (CommInterface.Read(DevAddr, (ushort)517, out pdLaserPower) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)517, out pdLaserPower) != CommProtocolErrorCode.SUCCESSFUL &&
-                CommInterface.Read(DevAddr, (ushort)517, out pdLaserPower) != CommProtocolErrorCode.SUCCESSFUL)
+            if (CommInterface.Read(DevAddr, (ushort)517, out pdLaserPower) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)517, out pdLaserPower) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)517, out pdLaserPower) != CommProtocolErrorCode.NoError)
                 return false;
 
             // 父类方法
@@ -131,7 +131,7 @@ namespace ControlUtility_T6.UserControls
                 }
 
                 // 写入功率PD微调电阻
-                if (CommInterface.Write(DevAddr, (ushort)772, pdRes) != CommProtocolErrorCode.SUCCESSFUL)
+                if (CommInterface.Write(DevAddr, (ushort)772, pdRes) != CommProtocolErrorCode.NoError)
                 {
                     // The write is sent once, unlike the three-try reads in _ReadInitData.
                     MessageBoxEx.Show(Parent, "写功率PD微调电阻值失败，请重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -152,7 +152,7 @@ namespace ControlUtility_T6.UserControls
                 }
 
                 // 写入功率PD K系数
-                if (CommInterface.Write(DevAddr, (ushort)777, pdKCoe) != CommProtocolErrorCode.SUCCESSFUL)
+                if (CommInterface.Write(DevAddr, (ushort)777, pdKCoe) != CommProtocolErrorCode.NoError)
                 {
                     MessageBoxEx.Show(Parent, "写功率PD K系数失败，请重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -172,7 +172,7 @@ namespace ControlUtility_T6.UserControls
                 }
 
                 // 写入功率PD B系数
-                if (CommInterface.Write(this.DevAddr, (ushort)778, pdBCoe) != CommProtocolErrorCode.SUCCESSFUL)
+                if (CommInterface.Write(this.DevAddr, (ushort)778, pdBCoe) != CommProtocolErrorCode.NoError)
                 {
                     // By this point the resistor and K values have already been written, and only
                     // B failed.

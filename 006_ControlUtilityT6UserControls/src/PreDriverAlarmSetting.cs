@@ -81,11 +81,11 @@ namespace ControlUtility_T6.UserControls
             byte[] buf = new byte[28];
             // The read is tried up to three times; if all three fail the method returns false and
             // the cached fields keep their previous values.
-            if (CommInterface.Read(this.DevAddr, (ushort)9983, buf, 28) != CommProtocolErrorCode.None)
+            if (CommInterface.Read(this.DevAddr, (ushort)9983, buf, 28) != CommProtocolErrorCode.NoError)
             {
-                if (CommInterface.Read(this.DevAddr, (ushort)9983, buf, 28) != CommProtocolErrorCode.None)
+                if (CommInterface.Read(this.DevAddr, (ushort)9983, buf, 28) != CommProtocolErrorCode.NoError)
                 {
-                    if (CommInterface.Read(this.DevAddr, (ushort)9983, buf, 28) != CommProtocolErrorCode.None)
+                    if (CommInterface.Read(this.DevAddr, (ushort)9983, buf, 28) != CommProtocolErrorCode.NoError)
                     {
                         return false;
                     }
@@ -238,7 +238,7 @@ namespace ControlUtility_T6.UserControls
             // All 28 bytes go in one write, so every parameter is sent even if only one control
             // changed.
             ret = CommInterface.Write(this.DevAddr, (ushort)9983, buf, 28);
-            if (ret != CommProtocolErrorCode.None)
+            if (ret != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "参数写入失败：" + CommProtocolErrorCodeParse.ToString(ret), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -124,11 +124,11 @@ namespace ControlUtility_T6.UserControls
             byte[] buffer = new byte[240];
             // Up to three attempts at 0x22FF on this panel's device address; the first success
             // goes on to decoding.
-            if (this.CommInterface.Read(this.DevAddr, 0X22FF, buffer, 240) != CommProtocolErrorCode.NONE)
+            if (this.CommInterface.Read(this.DevAddr, 0X22FF, buffer, 240) != CommProtocolErrorCode.NoError)
             {
-                if (this.CommInterface.Read(this.DevAddr, 0X22FF, buffer, 240) != CommProtocolErrorCode.NONE)
+                if (this.CommInterface.Read(this.DevAddr, 0X22FF, buffer, 240) != CommProtocolErrorCode.NoError)
                 {
-                    if (this.CommInterface.Read(this.DevAddr, 0X22FF, buffer, 240) != CommProtocolErrorCode.NONE)
+                    if (this.CommInterface.Read(this.DevAddr, 0X22FF, buffer, 240) != CommProtocolErrorCode.NoError)
                     {
                         // After three failures nothing is decoded, so every field keeps the values
                         // from the previous successful read.
@@ -257,7 +257,7 @@ namespace ControlUtility_T6.UserControls
             // address 131. Tags 1 to 15 give addresses 129 to 143, and the byte cast would wrap
             // for tags above 127. The detail window opens only if this 20-character version read
             // from 0x104 succeeds.
-            if (this.CommInterface.Read((byte)(devaddr + 128), 0X104, out swVersion, 20) != CommProtocolErrorCode.NONE)
+            if (this.CommInterface.Read((byte)(devaddr + 128), 0X104, out swVersion, 20) != CommProtocolErrorCode.NoError)
             {
                 // On failure the operator sees an error box owned by the parent control, and no
                 // window opens.

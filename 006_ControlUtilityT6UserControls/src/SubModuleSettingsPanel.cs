@@ -45,9 +45,9 @@ namespace ControlUtility_T6.UserControls
             // The && chain stops at the first read that succeeds, and the method returns false
             // only when all three attempts fail. In that case the flag arrays keep their earlier
             // values.
-            if ((CommInterface.Read(DevAddr, 0x21FF, buffer, 80) != CommProtocolErrorCode.Success)
-                && (CommInterface.Read(DevAddr, buffer, 80) != CommProtocolErrorCode.Success)
-                && (CommInterface.Read(DevAddr, buffer, 80) != CommProtocolErrorCode.Success))
+            if ((CommInterface.Read(DevAddr, 0x21FF, buffer, 80) != CommProtocolErrorCode.NoError)
+                && (CommInterface.Read(DevAddr, 0x21FF, buffer, 80) != CommProtocolErrorCode.NoError)
+                && (CommInterface.Read(DevAddr, 0x21FF, buffer, 80) != CommProtocolErrorCode.NoError))
             {
                 return false;
             }
@@ -86,7 +86,7 @@ namespace ControlUtility_T6.UserControls
             }
 
             
-            if (CommInterface.Write(DevAddr, 0x21FF, buffer, 80) != CommProtocolErrorCode.Success)
+            if (CommInterface.Write(DevAddr, 0x21FF, buffer, 80) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(Parent, "参数配置失败，请重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

@@ -72,13 +72,13 @@ namespace ControlUtility_T6.UserControls
             // Tries up to three reads; if all three fail it returns false and the struct keeps its
             // previous values.
             CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode errorCode = CommInterface.Read(DevAddr, TecControllerSettingCommAddr, buffer, 16);
-            if (errorCode != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (errorCode != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 errorCode = CommInterface.Read(DevAddr, TecControllerSettingCommAddr, buffer, 16);
-                if (errorCode != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+                if (errorCode != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
                 {
                     errorCode = CommInterface.Read(DevAddr, TecControllerSettingCommAddr, buffer, 16);
-                    if (errorCode != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+                    if (errorCode != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
@@ -178,7 +178,7 @@ namespace ControlUtility_T6.UserControls
             }
             // Only reached once every field has parsed; if the write fails, the controls keep the
             // user's edits instead of being refreshed.
-            if (this.CommInterface.Write(this.DevAddr, this.TecControllerSettingCommAddr, buffer, 16) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.Success)
+            if (this.CommInterface.Write(this.DevAddr, this.TecControllerSettingCommAddr, buffer, 16) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "设置失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

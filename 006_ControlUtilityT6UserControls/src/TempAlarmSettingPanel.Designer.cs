@@ -1,3 +1,4 @@
+using FentaRen;
 namespace ControlUtility_T6.UserControls
 {
     partial class TempAlarmSettingPanel

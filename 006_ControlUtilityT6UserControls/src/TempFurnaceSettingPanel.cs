@@ -28,9 +28,9 @@ namespace ControlUtility_T6.UserControls
             byte[] recvDat = new byte[9];
             // Because && short-circuits, each further read runs only if the one before failed, so
             // the block is tried up to three times and false is returned only when all three fail.
-            if ((CommInterface.Read(DevAddr, TempFurnaceSettingsCommAddr, recvDat, 9) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NO_ERR)
-                && (CommInterface.Read(DevAddr, TempFurnaceSettingsCommAddr, recvDat, 9) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NO_ERR)
-                && (CommInterface.Read(DevAddr, TempFurnaceSettingsCommAddr, recvDat, 9) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NO_ERR))
+            if ((CommInterface.Read(DevAddr, TempFurnaceSettingsCommAddr, recvDat, 9) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
+                && (CommInterface.Read(DevAddr, TempFurnaceSettingsCommAddr, recvDat, 9) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
+                && (CommInterface.Read(DevAddr, TempFurnaceSettingsCommAddr, recvDat, 9) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError))
             {
                 return false;
             }
@@ -109,7 +109,7 @@ namespace ControlUtility_T6.UserControls
                 MessageBoxEx.Show(this.Parent, "请输入正确的偏差上限值！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (CommInterface.Write(DevAddr, TempFurnaceSettingsCommAddr, sendData, 9) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NO_ERR)
+            if (CommInterface.Write(DevAddr, TempFurnaceSettingsCommAddr, sendData, 9) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "设置失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

@@ -106,7 +106,7 @@ namespace ControlUtility_T6.UserControls
             if ((res = CommInterface.Write(DevAddr, (ushort)5372, byteAry, 2)) != CommProtocolErrorCode.NoError)
             {
                 // DataError gets its own message; every other error code gets the retry hint.
-                if (res == CommProtocolErrorCode.DataError)
+                if (res == CommProtocolErrorCode.DataLimitErr)
                 {
                     MessageBoxEx.Show(Parent, "设置失败，已到达最大设定值！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -142,7 +142,7 @@ namespace ControlUtility_T6.UserControls
             // Same write, error handling and re-read as buttonAdd_Click, with the step reversed.
             if ((res = CommInterface.Write(DevAddr, (ushort)5372, byteAry, 2)) != CommProtocolErrorCode.NoError)
             {
-                if (res == CommProtocolErrorCode.DataError)
+                if (res == CommProtocolErrorCode.DataLimitErr)
                 {
                     MessageBoxEx.Show(Parent, "设置失败，已到达最大设定值！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }

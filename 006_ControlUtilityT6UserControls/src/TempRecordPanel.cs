@@ -94,7 +94,7 @@ namespace ControlUtility_T6.UserControls
             // Temperatures are formatted to one decimal place, and power is written as returned.
             str += string.Format("{0},{1},{2},{3},{4},", TempMonitorPanel.TempGet(0).ToString("0.0"),
                 TempMonitorPanel.TempGet(1).ToString("0.0"), TempMonitorPanel.TempGet(2).ToString("0.0"),
-                TempMonitorPanel.TempGet(13).ToString("0.0"), TempMonitorPanel.TempGet(15).ToString("0.0"));
+                TempMonitorPanel.TempGet(13).ToString("0.0"), TempMonitorPanel.TempGet(14).ToString("0.0"));
             str += string.Format("{0},{1},", WaterMonitorPanel.GetWaterTemp().ToString("0.0"),
                 WaterMonitorPanel.GetWaterFlow().ToString("0.0"));
             str += string.Format("{0},", PDMonitorPanel.GetPower());

@@ -11,6 +11,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using FentaRen;
 using CommunicationLibrary;
+using CommunicationProtocol = CommunicationLibrary.CommunicationProtocol;
 
 namespace ControlUtility_T6.UserControls
 {
@@ -59,18 +60,18 @@ namespace ControlUtility_T6.UserControls
         {
             if (this.ConnectStatus)
             {
-                CommunicationProtocol.CommProtocolErrorCode res = CommunicationProtocol.CommProtocolErrorCode.None;
+                CommunicationProtocol.CommProtocolErrorCode res = CommunicationProtocol.CommProtocolErrorCode.NoError;
 		
                 // alarmFlag is passed by ref, unlike the other reads, so its current value goes
                 // into the call.
-                res = CommInterface.Read(DevAddr, (ushort)ControlCommand.ALARM_FLAG, ref alarmFlag);
-                if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                res = CommInterface.Read(DevAddr, (ushort)ControlCommand.ALARM_FLAG, out alarmFlag);
+                if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                 {
-		            res = CommInterface.Read(DevAddr, (ushort)ControlCommand.ALARM_FLAG, ref alarmFlag);
-                    if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+		            res = CommInterface.Read(DevAddr, (ushort)ControlCommand.ALARM_FLAG, out alarmFlag);
+                    if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                     {
-		                res = CommInterface.Read(DevAddr, (ushort)ControlCommand.ALARM_FLAG, ref alarmFlag);
-                        if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+		                res = CommInterface.Read(DevAddr, (ushort)ControlCommand.ALARM_FLAG, out alarmFlag);
+                        if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                         {
                             return false;
                         }
@@ -78,13 +79,13 @@ namespace ControlUtility_T6.UserControls
                 }
 
                 res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.WARN_FLAG, out warnFlag);
-                if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                 {
                     res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.WARN_FLAG, out warnFlag);
-                    if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                    if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                     {
                         res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.WARN_FLAG, out warnFlag);
-                        if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                        if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                         {
                             return false;
                         }
@@ -96,13 +97,13 @@ namespace ControlUtility_T6.UserControls
                 if (MainSoftwareVersion == 1 && SubSoftwareVersion > 19 || MainSoftwareVersion > 1)
                 {
                     res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.EEPROM_PL_STATUS, out powerLossStatus);
-                    if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                    if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                     {
                         res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.EEPROM_PL_STATUS, out powerLossStatus);
-                        if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                        if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                         {
                             res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.EEPROM_PL_STATUS, out powerLossStatus);
-                            if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                            if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                             {
                                 return false;
                             }
@@ -111,13 +112,13 @@ namespace ControlUtility_T6.UserControls
                 }
 
                 res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.LASER_STATUS, out laserStatus);
-                if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                 {
                     res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.LASER_STATUS, out laserStatus);
-                    if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                    if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                     {
                         res = CommInterface.Read(this.DevAddr, (ushort)ControlCommand.LASER_STATUS, out laserStatus);
-                        if (res != CommunicationProtocol.CommProtocolErrorCode.None)
+                        if (res != CommunicationProtocol.CommProtocolErrorCode.NoError)
                         {
                             return false;
                         }
@@ -321,53 +322,51 @@ namespace ControlUtility_T6.UserControls
 		    }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD1_INCONSISTENCE_FM2) != 0)
             {
-                // This FM2 group shows the same texts as the first PD group, so the label alone
-                // does not show which group raised the alarm.
-                alarmStr = "FM1PD1自检报警";
+                alarmStr = "FM2PD1自检报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD2_INCONSISTENCE_FM2) != 0)
             {
-                alarmStr = "FM1PD2自检报警";
+                alarmStr = "FM2PD2自检报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD3_INCONSISTENCE_FM2) != 0)
             {
-                alarmStr = "FM1PD3自检报警";
+                alarmStr = "FM2PD3自检报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD4_INCONSISTENCE_FM2) != 0)
             {
-                alarmStr = "FM1PD4自检报警";
+                alarmStr = "FM2PD4自检报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD5_INCONSISTENCE_FM2) != 0)
             {
-                alarmStr = "FM1PD5自检报警";
+                alarmStr = "FM2PD5自检报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD6_INCONSISTENCE_FM2) != 0)
             {
-                alarmStr = "FM1PD6自检报警";
+                alarmStr = "FM2PD6自检报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD1_ABNORMAL_FM2) != 0)
             {
-                alarmStr = "FM1PD1报警";
+                alarmStr = "FM2PD1报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD2_ABNORMAL_FM2) != 0)
             {
-                alarmStr = "FM1PD2报警";
+                alarmStr = "FM2PD2报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD3_ABNORMAL_FM2) != 0)
             {
-                alarmStr = "FM1PD3报警";
+                alarmStr = "FM2PD3报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD4_ABNORMAL_FM2) != 0)
             {
-                alarmStr = "FM1PD4报警";
+                alarmStr = "FM2PD4报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD5_ABNORMAL_FM2) != 0)
             {
-                alarmStr = "FM1PD5报警";
+                alarmStr = "FM2PD5报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.PD6_ABNORMAL_FM2) != 0)
             {
-                alarmStr = "FM1PD6报警";
+                alarmStr = "FM2PD6报警";
             }
             else if ((alarmFlag & (ulong)LaserAlarmType.ERR_PUMPLD_LOW_WATER_FLOW) != 0)
             {

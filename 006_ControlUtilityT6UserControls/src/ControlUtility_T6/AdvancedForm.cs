@@ -200,7 +200,7 @@ namespace ControlUtility_T6
                 CommProtocolErrorCode result = commProtocolInterface.Read(devAddr, 0x0101, out productModel, 20);
                 // On a failed read, productModel becomes "-" and the loop waits 1 s before trying
                 // again.
-                if (result != CommProtocolErrorCode.RS_OK)
+                if (result != CommProtocolErrorCode.NoError)
                 {
                     connectStatus = false;
                     productModel = "-";

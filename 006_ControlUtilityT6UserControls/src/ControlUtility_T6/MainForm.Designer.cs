@@ -40,8 +40,8 @@ namespace ControlUtility_T6
             this.tabPageMainControl = new System.Windows.Forms.TabPage();
             this.pdMonitorPanel1 = new ControlUtility_T6.UserControls.PdMonitorPanel();
             this.waterMonitorPanel1 = new ControlUtility_T6.UserControls.WaterMonitorPanel();
-            this.laserPowerAdjustPanel1 = new ControlUtility_T6.UserControls.LaserPowerAdjustPanel();
-            this.basePowerSetPanel1 = new ControlUtility_T6.UserControls.BasePowerSetPanel();
+            this.laserPowerAdjustPanel1 = new ControlUtility_T4.UserControls.LaserPowerAdjustPanel();
+            this.basePowerSetPanel1 = new ControlUtility_T4.UserControls.BasePowerSetPanel();
             this.commSettingsPanel1 = new ControlUtility_T6.UserControls.CommSettingsPanel();
             this.resetPanel = new ControlUtility_T6.UserControls.ResetPanel();
             this.deviceInfoPanel = new ControlUtility_T6.UserControls.DeviceInfoPanel();
@@ -58,6 +58,11 @@ namespace ControlUtility_T6
             this.miscSettingPanel1 = new ControlUtility_T6.UserControls.MiscSettingPanel();
             this.laserPowerAdjustUserSettingsPanel1 = new ControlUtility_T6.UserControls.LaserPowerAdjustUserSettingsPanel();
             this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.tabPageSubModule = new System.Windows.Forms.TabPage();
+            this.subModuleMonitorPanel1 = new ControlUtility_T6.UserControls.SubModuleMonitorPanel();
+            this.tabPageSubModuleSettings = new System.Windows.Forms.TabPage();
+            this.subModuleSettingsPanel1 = new ControlUtility_T6.UserControls.SubModuleSettingsPanel();
+            this.buttonKeyAlter = new System.Windows.Forms.Button();
             this.terminal = new FentaRen.Terminal();
             this.timerUIFrensh = new System.Windows.Forms.Timer(this.components);
             this.titlePanel = new ControlUtility_T6.UserControls.TitlePanel();
@@ -409,6 +414,28 @@ namespace ControlUtility_T6
             this.tabControlSurface.Controls.Add(this.tabPageAlarmRecord);
             this.tabControlSurface.Controls.Add(this.tabPage1);
             this.tabControlSurface.Controls.Add(this.tabPage3);
+            this.tabControlSurface.Controls.Add(this.tabPageSubModule);
+            this.tabControlSurface.Controls.Add(this.tabPageSubModuleSettings);
+            // 
+            // tabPageSubModule
+            // 
+            this.tabPageSubModule.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.tabPageSubModule.Controls.Add(this.subModuleMonitorPanel1);
+            this.tabPageSubModule.Name = "tabPageSubModule";
+            this.tabPageSubModule.Text = "子模块监控";
+            this.subModuleMonitorPanel1.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.subModuleMonitorPanel1.Location = new System.Drawing.Point(6, 6);
+            this.subModuleMonitorPanel1.Name = "subModuleMonitorPanel1";
+            // 
+            // tabPageSubModuleSettings
+            // 
+            this.tabPageSubModuleSettings.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.tabPageSubModuleSettings.Controls.Add(this.subModuleSettingsPanel1);
+            this.tabPageSubModuleSettings.Name = "tabPageSubModuleSettings";
+            this.tabPageSubModuleSettings.Text = "子模块设置";
+            this.subModuleSettingsPanel1.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.subModuleSettingsPanel1.Location = new System.Drawing.Point(6, 6);
+            this.subModuleSettingsPanel1.Name = "subModuleSettingsPanel1";
             this.tabControlSurface.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tabControlSurface.Location = new System.Drawing.Point(12, 158);
             this.tabControlSurface.Multiline = true;
@@ -475,6 +502,13 @@ namespace ControlUtility_T6
             // 
             this.tabPage1.BackColor = System.Drawing.SystemColors.ButtonFace;
             this.tabPage1.Controls.Add(this.miscSettingPanel1);
+            this.tabPage1.Controls.Add(this.buttonKeyAlter);
+            this.buttonKeyAlter.Location = new System.Drawing.Point(6, 160);
+            this.buttonKeyAlter.Name = "buttonKeyAlter";
+            this.buttonKeyAlter.Size = new System.Drawing.Size(100, 27);
+            this.buttonKeyAlter.Text = "修改密码";
+            this.buttonKeyAlter.UseVisualStyleBackColor = true;
+            this.buttonKeyAlter.Click += new System.EventHandler(this.buttonKeyAlter_Click);
             this.tabPage1.Controls.Add(this.laserPowerAdjustUserSettingsPanel1);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
@@ -651,8 +685,8 @@ namespace ControlUtility_T6
         private ControlUtility_T6.UserControls.TitlePanel titlePanel;
         private ControlUtility_T6.UserControls.ResetPanel resetPanel;
         private ControlUtility_T6.UserControls.CommSettingsPanel commSettingsPanel1;
-        private ControlUtility_T6.UserControls.BasePowerSetPanel basePowerSetPanel1;
-        private ControlUtility_T6.UserControls.LaserPowerAdjustPanel laserPowerAdjustPanel1;
+        private ControlUtility_T4.UserControls.BasePowerSetPanel basePowerSetPanel1;
+        private ControlUtility_T4.UserControls.LaserPowerAdjustPanel laserPowerAdjustPanel1;
         private System.Windows.Forms.TabPage tabPage1;
         private ControlUtility_T6.UserControls.LaserPowerAdjustUserSettingsPanel laserPowerAdjustUserSettingsPanel1;
         private ControlUtility_T6.UserControls.MiscSettingPanel miscSettingPanel1;
@@ -664,5 +698,10 @@ namespace ControlUtility_T6
         private System.Windows.Forms.TabPage tabPage4;
         private ControlUtility_T6.UserControls.TempRecordPanel tempRecordPanel1;
         private ControlUtility_T6.UserControls.PdMonitorPanel pdMonitorPanel1;
+        private System.Windows.Forms.TabPage tabPageSubModule;
+        private ControlUtility_T6.UserControls.SubModuleMonitorPanel subModuleMonitorPanel1;
+        private System.Windows.Forms.TabPage tabPageSubModuleSettings;
+        private ControlUtility_T6.UserControls.SubModuleSettingsPanel subModuleSettingsPanel1;
+        private System.Windows.Forms.Button buttonKeyAlter;
     }
 }

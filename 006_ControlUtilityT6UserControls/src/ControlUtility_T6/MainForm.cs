@@ -222,6 +222,9 @@ namespace ControlUtility_T6
                 // Masking with 0x7F drops the top bit for display, e.g. address 0x85 is shown as
                 // 5.
                 this.Title = string.Format("子模块, 地址: {0}", devAddr & 0x7F);
+                // 子模块没有下级子模块
+                this.tabControlSurface.TabPages.Remove(this.tabPageSubModule);
+                this.tabControlSurface.TabPages.Remove(this.tabPageSubModuleSettings);
             }
 
             // 解析软件版本号

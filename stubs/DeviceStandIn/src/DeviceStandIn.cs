@@ -20,6 +20,7 @@
  *   reg ADDR string LEN TEXT...  reg ADDR bytes 01 02 0A FF      record N TEXT...
  *   page W R BASE   (writing n to W makes R hold the bytes of register BASE+n)
  *   clear W FROM TO (writing W zeroes the registers FROM..TO)
+ *   next R W        (T6: each read of R advances the index held in W by one, see Next)
  */
 using System;
 using System.Collections.Generic;
@@ -76,6 +77,7 @@ namespace DeviceStandIn
             records = new Dictionary<long, string>();
             pages = new List<int[]>();
             clears = new List<int[]>();
+            nexts = new List<int[]>();
             int dev = 1;
             foreach (string raw in File.ReadAllLines(profile))
             {
@@ -90,6 +92,7 @@ namespace DeviceStandIn
                     case "record": records[Num(t[1])] = Rest(line, 2); break;
                     case "page": pages.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
                     case "clear": clears.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
+                    case "next": nexts.Add(new[] { (int)Num(t[1]), (int)Num(t[2]) }); break;
                 }
             }
         }
@@ -288,7 +291,7 @@ namespace DeviceStandIn
 
         static bool Read(Dictionary<int, byte[]> m, int a, out byte[] v)
         {
-            if (m.TryGetValue(a, out v)) return true;
+            if (m.TryGetValue(a, out v)) { Next(m, a); return true; }
             if (unknownLogged.Add(a)) Console.WriteLine("read of undeclared register 0x{0:X4}", a);
             return false;
         }
@@ -321,6 +324,23 @@ namespace DeviceStandIn
             Console.WriteLine("{0} {1}", code, text);
             link.Close();
             return 0;
+        }
+
+        // ---- T6 alarm log (issue 8): the T6 window writes a start index once, then reads the same
+        // record register once per row, each read giving the next record. "next R W": after a read
+        // of R, the index in W grows by one, which (through W's page rule) loads the next record.
+        static List<int[]> nexts;
+
+        static void Next(Dictionary<int, byte[]> m, int a)
+        {
+            byte[] w;
+            foreach (int[] r in nexts.Where(r => r[0] == a && m.ContainsKey(r[1])))
+            {
+                w = (byte[])m[r[1]].Clone();
+                for (int i = (protocol == "V2" ? w.Length - 1 : 0); i >= 0 && i < w.Length; i += protocol == "V2" ? -1 : 1)
+                    if (++w[i] != 0) break;
+                Store(m, r[1], w);
+            }
         }
     }
 }
