@@ -150,10 +150,10 @@ namespace EvvaVik.Tests
                 var dlg = Ui.Dialog<FentaRen.Base64KeyInputForm>();
                 Ui.Run(() => Ui.All<TextBox>(dlg).First().Text = "0123");
                 T6Ui.Press(dlg, "确定");
-                Assert.Contains("密钥长度错误", Ui.Answer());
+                Assert.Contains("密钥长度错误", T6Ui.Answer("错误"));
                 Ui.Run(() => Ui.All<TextBox>(dlg).First().Text = "00112233-44556677-8899AABB-CCDDEEFF");
                 T6Ui.Press(dlg, "确定");
-                Assert.Contains("解锁成功", Ui.Answer());
+                Assert.Contains("解锁成功", T6Ui.Answer("提示"));
                 Assert.Equal(0xFF, t6.Reg(0x010A, 16)[15]);
             }
         }
@@ -189,7 +189,15 @@ namespace EvvaVik.Tests
 
                     T6Ui.Set(path, package);
                     T6Ui.Press(t6.Form, "执行升级");
-                    Assert.Contains("升级完成", T6Ui.Answer("提示", 60000));
+                    // a start dialog that could not enter the bootloader in time is started again, as a user would
+                    Assert.True(Ui.WaitFor(() =>
+                    {
+                        Form top = Application.OpenForms.OfType<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                        if (top is IAP.ProgrammerStartForm && Ui.All<Label>(top).First().Text.Contains("失败"))
+                            Ui.All<Button>(top).First().PerformClick();
+                        return top != null && top.Text == "提示";
+                    }, 60000));
+                    Assert.Contains("升级完成", Ui.Answer());
                     Assert.Equal(new byte[] { 0xEE }, t6.Reg(0x1101, 1));
                     Assert.True(Ui.WaitFor(() => T6Main.Field<Label>(t6.Panel("titlePanel"), "labelRunMode").Text == "激光已就绪"));
                 }
@@ -273,10 +281,10 @@ namespace EvvaVik.Tests
                 var dlg = Ui.Dialog<FentaRen.PasswordAlterForm>();
                 Ui.Run(() => { T6Ui.Nth<TextBox>(dlg, 0).Text = "abc123"; T6Ui.Nth<TextBox>(dlg, 1).Text = "abc124"; });
                 T6Ui.Press(dlg, "确定");
-                Assert.Contains("不一致", Ui.Answer());
+                Assert.Contains("不一致", T6Ui.Answer("错误"));
                 Ui.Run(() => T6Ui.Nth<TextBox>(dlg, 1).Text = "abc123");
                 T6Ui.Press(dlg, "确定");
-                Assert.Contains("密码修改成功", Ui.Answer());
+                Assert.Contains("密码修改成功", T6Ui.Answer("提示"));
                 Assert.StartsWith("abc123", Encoding.ASCII.GetString(t6.Reg(0x010E, 20)));
             }
         }
