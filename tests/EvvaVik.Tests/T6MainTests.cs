@@ -105,5 +105,20 @@ namespace EvvaVik.Tests
                 Assert.True(t6.Form.IsDisposed);
             }
         }
+
+        [Fact]
+        public void ShowsTheDisconnectionAndLoadsAgainWhenTheDeviceReturns()
+        {
+            using (var t6 = new T6Main("127.0.0.60"))
+            {
+                Label runMode = T6Main.Field<Label>(t6.Panel("titlePanel"), "labelRunMode");
+                t6.Device.Dispose();
+                Assert.True(Ui.WaitFor(() => runMode.Text == "断开连接", 20000));
+                using (StandIn.Start("T6", "127.0.0.60"))
+                {
+                    Assert.True(Ui.WaitFor(() => runMode.Text == "激光已就绪", 30000));
+                }
+            }
+        }
     }
 }
