@@ -81,6 +81,14 @@ namespace EvvaVik.Tests
                 Assert.True(Ui.WaitFor(() => t6.Texts(t6.Panel("pdMonitorPanel1")).Contains("152.3 W")));
                 Ui.Run(() =>
                 {
+                    Ui.Find<TextBox>(rec, "textBoxBrowse").Text = Path.Combine(dir, "missing", "folder");
+                    Ui.Find<CheckBox>(rec, "checkBoxEnable").Checked = false;
+                });
+                Ui.Post(() => Ui.Find<CheckBox>(rec, "checkBoxEnable").Checked = true);
+                Assert.Contains("数据记录模块文件打开失败", Ui.Answer());
+                Assert.Equal("未进行记录", Ui.Run(() => Ui.Find<Label>(rec, "labelRecordNum").Text));
+                Ui.Run(() =>
+                {
                     Ui.Find<TextBox>(rec, "textBoxBrowse").Text = dir;
                     Ui.Find<NumericUpDown>(rec, "numericUpDownInterval").Value = 1;
                     Ui.Find<CheckBox>(rec, "checkBoxEnable").Checked = false;
