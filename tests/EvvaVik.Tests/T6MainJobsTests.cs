@@ -61,6 +61,13 @@ namespace EvvaVik.Tests
                 Assert.Contains("报警复位成功", Ui.Answer());
                 Assert.Equal(new byte[] { 1 }, t6.Reg(0x1102, 1));
 
+                Assert.Equal("80", Ui.Run(() => T6Ui.Nth<TextBox>(t6.Panel("basePowerSetPanel1"), 0).Text));
+                Control adjust = t6.Panel("laserPowerAdjustPanel1");
+                Assert.True(Ui.WaitFor(() => T6Ui.Button(adjust, "功率校准").Enabled));
+                T6Ui.Press(adjust, "功率校准");
+                Assert.Contains("确定开始功率校准", Ui.Answer());
+                Assert.True(Ui.WaitFor(() => t6.Reg(0x1B00, 1)[0] == 1));
+
                 T6Ui.Press(t6.Panel("pdUnlockPanel"), "PD解锁");
                 Assert.Contains("未处于PD报警锁机状态", Ui.Answer());
             }
