@@ -15,6 +15,7 @@ using FentaRen;
 
 using CommunicationLibrary;
 using CommunicationLibrary.CommunicationProtocol;
+using ControlUtility_T108.UserControls;
 
 namespace ControlUtility_T6.UserControls
 {

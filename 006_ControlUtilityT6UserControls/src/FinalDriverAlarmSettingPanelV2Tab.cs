@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using FentaRen;
 using CommunicationLibrary;
 using CommunicationLibrary.CommunicationProtocol;
+using ControlUtility_T108.Controls;
 
 namespace ControlUtility_T6.UserControls
 {

@@ -43,7 +43,7 @@ namespace ControlUtility_T6
             this.tabPageLaserEmit = new System.Windows.Forms.TabPage();
             this.tabPageLog = new System.Windows.Forms.TabPage();
             this.timerUIFrensh = new System.Windows.Forms.Timer(this.components);
-            this.basePowerSetPanel = new ControlUtility_T6.UserControls.BasePowerSetPanel();
+            this.basePowerSetPanel = new ControlUtility_T4.UserControls.BasePowerSetPanel();
             this.fianlDriverMonitorPanelTab1 = new ControlUtility_T6.UserControls.FianlDriverMonitorPanelTab();
             this.multiPdMonitorPanel1 = new ControlUtility_T6.UserControls.MultiPdMonitorPanel();
             this.dacMonitorPanel1 = new ControlUtility_T6.UserControls.DacMonitorPanel();
@@ -60,8 +60,8 @@ namespace ControlUtility_T6
             this.multiTempFurnaceMonitorPanel1 = new ControlUtility_T6.UserControls.MultiTempFurnaceMonitorPanel();
             this.multiTecControllerSettingPanel1 = new ControlUtility_T6.UserControls.MultiTecControllerSettingPanel();
             this.multiTempFurnaceSettingPanel1 = new ControlUtility_T6.UserControls.MultiTempFurnaceSettingPanel();
-            this.powerMapSettingPanel1 = new ControlUtility_T6.UserControls.PowerMapSettingPanel();
-            this.powerMapSettingPanel = new ControlUtility_T6.UserControls.PowerMapSettingPanel();
+            this.powerMapSettingPanel1 = new ControlUtility_T4.UserControls.PowerMapSettingPanel();
+            this.powerMapSettingPanel = new ControlUtility_T4.UserControls.PowerMapSettingPanel();
             this.pdCommonSettingsPanel1 = new ControlUtility_T6.UserControls.PdCommonSettingsPanel();
             this.pdSettingPanel2 = new ControlUtility_T6.UserControls.PdSettingPanel();
             this.pdSettingPanel1 = new ControlUtility_T6.UserControls.PdSettingPanel();
@@ -70,6 +70,9 @@ namespace ControlUtility_T6
             this.fpgaDebugPanel = new ControlUtility_T6.UserControls.FPGADebugPanel();
             this.laserEmitRecordPanel1 = new ControlUtility_T6.UserControls.LaserEmitRecordPanel();
             this.logFilePanel1 = new ControlUtility_T6.UserControls.LogFilePanel();
+            this.finalDriverAlarmSettingPanel1 = new ControlUtility_T6.UserControls.FinalDriverAlarmSettingPanel();
+            this.tempFurnaceUserSettingPannel1 = new ControlUtility_T6.UserControls.TempFurnaceUserSettingPannel();
+            this.powPdSettingPanel1 = new ControlUtility_T6.UserControls.PowPdSettingPanel();
             this.tabControlSurface.SuspendLayout();
             this.tabPageMainControl.SuspendLayout();
             this.tabPageFinalDriverSettings.SuspendLayout();
@@ -128,6 +131,9 @@ namespace ControlUtility_T6
             this.tabPageFinalDriverSettings.Controls.Add(this.preDriverAlarmSetting1);
             this.tabPageFinalDriverSettings.Controls.Add(this.driverSettingsPanel1);
             this.tabPageFinalDriverSettings.Controls.Add(this.finalDriverAlarmSettingPanelV2Tab);
+            this.tabPageFinalDriverSettings.Controls.Add(this.finalDriverAlarmSettingPanel1);
+            this.finalDriverAlarmSettingPanel1.Location = new System.Drawing.Point(204, 489);
+            this.tabPageFinalDriverSettings.AutoScroll = true;
             this.tabPageFinalDriverSettings.Location = new System.Drawing.Point(4, 22);
             this.tabPageFinalDriverSettings.Name = "tabPageFinalDriverSettings";
             this.tabPageFinalDriverSettings.Size = new System.Drawing.Size(1108, 493);
@@ -169,6 +175,9 @@ namespace ControlUtility_T6
             this.tabPage1.Controls.Add(this.multiTempFurnaceMonitorPanel1);
             this.tabPage1.Controls.Add(this.multiTecControllerSettingPanel1);
             this.tabPage1.Controls.Add(this.multiTempFurnaceSettingPanel1);
+            this.tabPage1.Controls.Add(this.tempFurnaceUserSettingPannel1);
+            this.tempFurnaceUserSettingPannel1.Location = new System.Drawing.Point(8, 441);
+            this.tabPage1.AutoScroll = true;
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Size = new System.Drawing.Size(1108, 493);
@@ -194,6 +203,9 @@ namespace ControlUtility_T6
             this.tabPagePdSetting.Controls.Add(this.pdCommonSettingsPanel1);
             this.tabPagePdSetting.Controls.Add(this.pdSettingPanel2);
             this.tabPagePdSetting.Controls.Add(this.pdSettingPanel1);
+            this.tabPagePdSetting.Controls.Add(this.powPdSettingPanel1);
+            this.powPdSettingPanel1.Location = new System.Drawing.Point(6, 452);
+            this.tabPagePdSetting.AutoScroll = true;
             this.tabPagePdSetting.Location = new System.Drawing.Point(4, 22);
             this.tabPagePdSetting.Name = "tabPagePdSetting";
             this.tabPagePdSetting.Padding = new System.Windows.Forms.Padding(3);
@@ -710,7 +722,7 @@ namespace ControlUtility_T6
 
         private System.Windows.Forms.TabControl tabControlSurface;
         private System.Windows.Forms.TabPage tabPageMainControl;
-        private BasePowerSetPanel basePowerSetPanel;
+        private ControlUtility_T4.UserControls.BasePowerSetPanel basePowerSetPanel;
         private FianlDriverMonitorPanelTab fianlDriverMonitorPanelTab1;
         private MultiPdMonitorPanel multiPdMonitorPanel1;
         private System.Windows.Forms.TabPage tabPageFinalDriverSettings;
@@ -729,8 +741,8 @@ namespace ControlUtility_T6
         private MultiTecControllerSettingPanel multiTecControllerSettingPanel1;
         private MultiTempFurnaceSettingPanel multiTempFurnaceSettingPanel1;
         private System.Windows.Forms.TabPage tabPage2;
-        private PowerMapSettingPanel powerMapSettingPanel1;
-        private PowerMapSettingPanel powerMapSettingPanel;
+        private ControlUtility_T4.UserControls.PowerMapSettingPanel powerMapSettingPanel1;
+        private ControlUtility_T4.UserControls.PowerMapSettingPanel powerMapSettingPanel;
         private System.Windows.Forms.TabPage tabPagePdSetting;
         private PdCommonSettingsPanel pdCommonSettingsPanel1;
         private PdSettingPanel pdSettingPanel2;
@@ -748,5 +760,8 @@ namespace ControlUtility_T6
         private MultiTecControllerMonitorPanel multiTecControllerMonitorPanel1;
         private MultiTempFurnaceMonitorPanel multiTempFurnaceMonitorPanel1;
         private System.Windows.Forms.Timer timerUIFrensh;
+        private FinalDriverAlarmSettingPanel finalDriverAlarmSettingPanel1;
+        private TempFurnaceUserSettingPannel tempFurnaceUserSettingPannel1;
+        private PowPdSettingPanel powPdSettingPanel1;
     }
 }

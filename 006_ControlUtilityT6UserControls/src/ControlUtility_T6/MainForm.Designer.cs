@@ -63,6 +63,7 @@ namespace ControlUtility_T6
             this.tabPageSubModuleSettings = new System.Windows.Forms.TabPage();
             this.subModuleSettingsPanel1 = new ControlUtility_T6.UserControls.SubModuleSettingsPanel();
             this.buttonKeyAlter = new System.Windows.Forms.Button();
+            this.buttonAdvanced = new System.Windows.Forms.Button();
             this.terminal = new FentaRen.Terminal();
             this.timerUIFrensh = new System.Windows.Forms.Timer(this.components);
             this.titlePanel = new ControlUtility_T6.UserControls.TitlePanel();
@@ -509,6 +510,13 @@ namespace ControlUtility_T6
             this.buttonKeyAlter.Text = "修改密码";
             this.buttonKeyAlter.UseVisualStyleBackColor = true;
             this.buttonKeyAlter.Click += new System.EventHandler(this.buttonKeyAlter_Click);
+            this.tabPage1.Controls.Add(this.buttonAdvanced);
+            this.buttonAdvanced.Location = new System.Drawing.Point(112, 160);
+            this.buttonAdvanced.Name = "buttonAdvanced";
+            this.buttonAdvanced.Size = new System.Drawing.Size(100, 27);
+            this.buttonAdvanced.Text = "高级参数";
+            this.buttonAdvanced.UseVisualStyleBackColor = true;
+            this.buttonAdvanced.Click += new System.EventHandler(this.buttonAdvanced_Click);
             this.tabPage1.Controls.Add(this.laserPowerAdjustUserSettingsPanel1);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
@@ -703,5 +711,6 @@ namespace ControlUtility_T6
         private System.Windows.Forms.TabPage tabPageSubModuleSettings;
         private ControlUtility_T6.UserControls.SubModuleSettingsPanel subModuleSettingsPanel1;
         private System.Windows.Forms.Button buttonKeyAlter;
+        private System.Windows.Forms.Button buttonAdvanced;
     }
 }
