@@ -257,6 +257,14 @@ namespace EvvaVik.Tests
                 Assert.Equal("2024-12-01 08:15:02 水流量低报警", Ui.Run(() => list.Items[0].SubItems[1].Text));
                 Assert.Equal("3", Ui.Run(() => list.Items[2].Text));
             }
+            string empty = Path.GetTempFileName();
+            File.WriteAllLines(empty, File.ReadAllLines(Path.Combine(StandIn.Root, "stubs", "DeviceStandIn", "profiles", "T108.txt")).Where(l => !l.StartsWith("record")));
+            using (var w = new T108Window(Ip, profile: empty))
+            {
+                w.Page("报警记录");
+                Assert.Contains("无报警记录", T108Window.ClickAnswer(w.Get<RecordPannel>("recordPannel"), "读取记录"));
+            }
+            File.Delete(empty);
         }
     
         private static short I16(byte[] b) => BitConverter.ToInt16(b, 0);
