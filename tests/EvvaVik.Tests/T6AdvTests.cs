@@ -11,7 +11,7 @@ namespace EvvaVik.Tests
     public sealed class T6AdvWindow : IDisposable
     {
         public readonly T6Main Main;
-        public readonly ControlUtility_T6.AdvancedForm Form;
+        public ControlUtility_T6.AdvancedForm Form;
 
         public T6AdvWindow()
         {
@@ -20,8 +20,10 @@ namespace EvvaVik.Tests
             {
                 Main.Select("高级");
                 Main.Password("<PASSWORD_1>");
-                Ui.Run(() => T6Main.Field<Button>(Main.Form, "buttonAdvanced").PerformClick());
-                Form = Ui.Run(() => Application.OpenForms.OfType<ControlUtility_T6.AdvancedForm>().Single());
+                Button open = T6Main.Field<Button>(Main.Form, "buttonAdvanced");
+                Assert.True(Ui.WaitFor(() => open.CanSelect), "高级 tab open");
+                Ui.Run(() => open.PerformClick());
+                Assert.True(Ui.WaitFor(() => (Form = Application.OpenForms.OfType<ControlUtility_T6.AdvancedForm>().SingleOrDefault()) != null), "opened");
                 Assert.True(Ui.WaitFor(() => T6Main.Field<bool>(Form, "connectStatus") && !Application.OpenForms.OfType<FentaRen.LoadForm>().Any(f => f.Visible), 30000), "loaded");
             }
             catch
@@ -96,7 +98,7 @@ namespace EvvaVik.Tests
         {
             adv.Select("驱动设置");
             adv.Shows("dacMonitorPanel1", "1024", "4000");
-            adv.Shows("preDriverAlarmSetting1", "12", "60");
+            adv.Shows("preDriverAlarmSetting1", "12", "15.3", "18");
             adv.Shows("driverSettingsPanel1", "8.5", "45", "500");
 
             T6Ui.Set(Box("driverSettingsPanel1", 0), "30");
@@ -120,6 +122,8 @@ namespace EvvaVik.Tests
         {
             adv.Select("其他设置");
             adv.Shows("fmBoradStatusPanel", "12345", "0x00000004");
+            Assert.True(Ui.WaitFor(() => T6Main.Field<TextBox>(adv.Panel("fmBoardSettingsPanel"), "integerInputBoxAddr2").Text == "2"));
+            adv.Shows("miscSettingPanel1", "200", "40");
             adv.Shows("laserPowerAdjustSettingsPanel", "300", "空闲");
 
             T6Ui.Set(Box("laserPowerAdjustSettingsPanel", 0), "5000");
