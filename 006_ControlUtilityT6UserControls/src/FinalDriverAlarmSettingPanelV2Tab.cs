@@ -136,7 +136,7 @@ namespace ControlUtility_T6.UserControls
 
             if (CommInterface.Write(DevAddr, BOARD_NUM_UD, boardNum) != CommProtocolErrorCode.NoError)
             {
-                MessageBoxEx.Show(this.Parent, "添加失败", "错误",
+                MessageBoxEx.Show(this.Parent, "删除失败", "错误",
                    MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

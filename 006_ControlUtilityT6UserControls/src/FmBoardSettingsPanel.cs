@@ -117,7 +117,7 @@ namespace ControlUtility_T6.UserControls
             try { writeBuf[4] = Byte.Parse(this.integerInputBoxAddr1.Text); }
             catch
             {
-                MessageBoxEx.Show(this.ParentForm, "错误", "分控板1地址解析失败，请检查后重试！", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBoxEx.Show(this.ParentForm, "分控板1地址解析失败，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Cursor = Cursors.Arrow;
                 return;
             }
@@ -125,7 +125,7 @@ namespace ControlUtility_T6.UserControls
             try { writeBuf[5] = Byte.Parse(this.integerInputBoxAddr2.Text); }
             catch
             {
-                MessageBoxEx.Show(this.ParentForm, "错误", "分控板2地址解析失败，请检查后重试！", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBoxEx.Show(this.ParentForm, "分控板2地址解析失败，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Cursor = Cursors.Arrow;
                 return;
             }

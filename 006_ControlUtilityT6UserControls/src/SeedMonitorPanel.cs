@@ -58,7 +58,7 @@ namespace ControlUtility_T6.UserControls
             // count requested from the device.
             Byte[] LaserInfo = new Byte[24];
 
-            if (CommInterface.Read(0x1D00, LaserInfo,(ushort) LaserInfo.Length) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError) return false;
+            if (CommInterface.Read(DevAddr, 0x1D00, LaserInfo,(ushort) LaserInfo.Length) != CommunicationLibrary.CommunicationProtocol.CommProtocolErrorCode.NoError) return false;
             // Each value is big-endian, high byte first. For example, bytes 0x01 and 0x2C give 256
             // + 44 = 300. The largest sum is 0xFFFF, so the UInt16 cast loses nothing.
             seedRunnings.ConCommErrCout = (UInt16)((LaserInfo[ 0] << 8) + LaserInfo[ 1]);

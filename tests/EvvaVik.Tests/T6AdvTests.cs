@@ -123,6 +123,9 @@ namespace EvvaVik.Tests
             adv.Select("其他设置");
             adv.Shows("fmBoradStatusPanel", "12345", "0x00000004");
             Assert.True(Ui.WaitFor(() => T6Main.Field<TextBox>(adv.Panel("fmBoardSettingsPanel"), "integerInputBoxAddr2").Text == "2"));
+            T6Ui.Set(T6Main.Field<TextBox>(adv.Panel("fmBoardSettingsPanel"), "integerInputBoxAddr1"), "");
+            T6Ui.Press(adv.Panel("fmBoardSettingsPanel"), "应用");
+            Assert.StartsWith("错误: 分控板1地址解析失败", Ui.Answer());
             adv.Shows("miscSettingPanel1", "200", "40");
             adv.Shows("laserPowerAdjustSettingsPanel", "300", "空闲");
 
