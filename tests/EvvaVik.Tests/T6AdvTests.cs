@@ -82,6 +82,8 @@ namespace EvvaVik.Tests
         {
             adv.Select("主控");
             adv.Shows("multiPdMonitorPanel1", "1523", "1300");
+            adv.SetReg(0x0700, 0x06, 0x40, 0x05, 0xDA, 0x05, 0xE6, 0x05, 0xCF, 0x05, 0xFA, 0x05, 0xDE, 0x01, 0x00);
+            adv.Shows("multiPdMonitorPanel1", "1600");
             adv.Shows("fianlDriverMonitorPanelTab1", "前级", "后级1", "后级2", "8.5", "48.0", "10.1", "15.6");
             adv.Shows("basePowerSetPanel", "80");
             TextBox basePower = Box("basePowerSetPanel", 0);
