@@ -12,6 +12,7 @@ namespace EvvaVik.Tests
     {
         public readonly T6Main Main;
         public ControlUtility_T6.AdvancedForm Form;
+        public bool LoadFormShown;
 
         public T6AdvWindow()
         {
@@ -22,8 +23,13 @@ namespace EvvaVik.Tests
                 Main.Password("<PASSWORD_1>");
                 Button open = T6Main.Field<Button>(Main.Form, "buttonAdvanced");
                 Assert.True(Ui.WaitFor(() => open.CanSelect), "高级 tab open");
-                Ui.Run(() => open.PerformClick());
-                Assert.True(Ui.WaitFor(() => (Form = Application.OpenForms.OfType<ControlUtility_T6.AdvancedForm>().SingleOrDefault()) != null), "opened");
+                Ui.Run(() =>
+                {
+                    open.PerformClick();
+                    // The read thread shows the loading form through BeginInvoke, so it cannot show before this returns.
+                    Form = Application.OpenForms.OfType<ControlUtility_T6.AdvancedForm>().Single();
+                    T6Main.Field<Form>(Form, "loadForm").Shown += (s, e) => LoadFormShown = true;
+                });
                 Assert.True(Ui.WaitFor(() => T6Main.Field<bool>(Form, "connectStatus") && !Application.OpenForms.OfType<FentaRen.LoadForm>().Any(f => f.Visible), 30000), "loaded");
             }
             catch
@@ -81,6 +87,7 @@ namespace EvvaVik.Tests
         public void MainControlTabShowsPdMonitorsAndDriverBoards()
         {
             adv.Select("主控");
+            Assert.True(adv.LoadFormShown);
             adv.Shows("multiPdMonitorPanel1", "1523", "1300");
             adv.SetReg(0x0700, 0x06, 0x40, 0x05, 0xDA, 0x05, 0xE6, 0x05, 0xCF, 0x05, 0xFA, 0x05, 0xDE, 0x01, 0x00);
             adv.Shows("multiPdMonitorPanel1", "1600");
