@@ -11,7 +11,8 @@ namespace EvvaVik.Tests
     public sealed class T6AdvWindow : IDisposable
     {
         public readonly T6Main Main;
-        public readonly ControlUtility_T6.AdvancedForm Form;
+        public ControlUtility_T6.AdvancedForm Form;
+        public bool LoadFormShown;
 
         public T6AdvWindow()
         {
@@ -20,8 +21,15 @@ namespace EvvaVik.Tests
             {
                 Main.Select("高级");
                 Main.Password("<PASSWORD_1>");
-                Ui.Run(() => T6Main.Field<Button>(Main.Form, "buttonAdvanced").PerformClick());
-                Form = Ui.Run(() => Application.OpenForms.OfType<ControlUtility_T6.AdvancedForm>().Single());
+                Button open = T6Main.Field<Button>(Main.Form, "buttonAdvanced");
+                Assert.True(Ui.WaitFor(() => open.CanSelect), "高级 tab open");
+                Ui.Run(() =>
+                {
+                    open.PerformClick();
+                    // The read thread shows the loading form through BeginInvoke, so it cannot show before this returns.
+                    Form = Application.OpenForms.OfType<ControlUtility_T6.AdvancedForm>().Single();
+                    T6Main.Field<Form>(Form, "loadForm").Shown += (s, e) => LoadFormShown = true;
+                });
                 Assert.True(Ui.WaitFor(() => T6Main.Field<bool>(Form, "connectStatus") && !Application.OpenForms.OfType<FentaRen.LoadForm>().Any(f => f.Visible), 30000), "loaded");
             }
             catch
@@ -79,7 +87,10 @@ namespace EvvaVik.Tests
         public void MainControlTabShowsPdMonitorsAndDriverBoards()
         {
             adv.Select("主控");
+            Assert.True(adv.LoadFormShown);
             adv.Shows("multiPdMonitorPanel1", "1523", "1300");
+            adv.SetReg(0x0700, 0x06, 0x40, 0x05, 0xDA, 0x05, 0xE6, 0x05, 0xCF, 0x05, 0xFA, 0x05, 0xDE, 0x01, 0x00);
+            adv.Shows("multiPdMonitorPanel1", "1600");
             adv.Shows("fianlDriverMonitorPanelTab1", "前级", "后级1", "后级2", "8.5", "48.0", "10.1", "15.6");
             adv.Shows("basePowerSetPanel", "80");
             TextBox basePower = Box("basePowerSetPanel", 0);
@@ -96,7 +107,7 @@ namespace EvvaVik.Tests
         {
             adv.Select("驱动设置");
             adv.Shows("dacMonitorPanel1", "1024", "4000");
-            adv.Shows("preDriverAlarmSetting1", "12", "60");
+            adv.Shows("preDriverAlarmSetting1", "12", "15.3", "18");
             adv.Shows("driverSettingsPanel1", "8.5", "45", "500");
 
             T6Ui.Set(Box("driverSettingsPanel1", 0), "30");
@@ -120,6 +131,11 @@ namespace EvvaVik.Tests
         {
             adv.Select("其他设置");
             adv.Shows("fmBoradStatusPanel", "12345", "0x00000004");
+            Assert.True(Ui.WaitFor(() => T6Main.Field<TextBox>(adv.Panel("fmBoardSettingsPanel"), "integerInputBoxAddr2").Text == "2"));
+            T6Ui.Set(T6Main.Field<TextBox>(adv.Panel("fmBoardSettingsPanel"), "integerInputBoxAddr1"), "");
+            T6Ui.Press(adv.Panel("fmBoardSettingsPanel"), "应用");
+            Assert.StartsWith("错误: 分控板1地址解析失败", Ui.Answer());
+            adv.Shows("miscSettingPanel1", "200", "40");
             adv.Shows("laserPowerAdjustSettingsPanel", "300", "空闲");
 
             T6Ui.Set(Box("laserPowerAdjustSettingsPanel", 0), "5000");
