@@ -104,17 +104,16 @@ namespace ControlUtility_T1.UserControls
             retComm = CommInterface.Read(FeedbackStatus, out curStatus);
             // A failed read is tried twice more. If the third attempt also fails, the method
             // returns false and the registers after this one are not read on this call.
-            if (retComm != CommProtocolErrorCode.NO_ERROR)
+            if (retComm != CommProtocolErrorCode.NoError)
             {
                 retComm = CommInterface.Read(FeedbackStatus, out curStatus);
-                if (retComm != CommProtocolErrorCode.NO_ERROR)
+                if (retComm != CommProtocolErrorCode.NoError)
                 {
                     retComm = CommInterface.Read(FeedbackStatus, out curStatus);
-                    if (retComm != CommProtocolErrorCode.NO_ERROR)
+                    if (retComm != CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
-            else
             {
                 // Status bits: bit 0 is MO, bit 1 is PA and bit 2 is the red light. For example,
                 // 0x05 turns MO and red on and leaves PA off.
@@ -125,17 +124,16 @@ namespace ControlUtility_T1.UserControls
 
             //读取当前功率
             retComm = CommInterface.Read(ActualRunPower, out curStatus);
-            if (retComm != CommProtocolErrorCode.NO_ERROR)
+            if (retComm != CommProtocolErrorCode.NoError)
             {
                 retComm = CommInterface.Read(ActualRunPower, out curStatus);
-                if (retComm != CommProtocolErrorCode.NO_ERROR)
+                if (retComm != CommProtocolErrorCode.NoError)
                 {
                     retComm = CommInterface.Read(ActualRunPower, out curStatus);
-                    if (retComm != CommProtocolErrorCode.NO_ERROR)
+                    if (retComm != CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
-            else
             {
                 // Scales the raw byte to percent. For example, 128 / 255 * 100 = 50.196, which
                 // rounds to 50. The largest byte, 255, gives exactly 100, so the cast to Byte
@@ -146,32 +144,31 @@ namespace ControlUtility_T1.UserControls
 
             //读取当前频率
             retComm = CommInterface.Read(ActualFreq, out rt);
-            if (retComm != CommProtocolErrorCode.NO_ERROR)
+            if (retComm != CommProtocolErrorCode.NoError)
             {
                 retComm = CommInterface.Read(ActualFreq, out rt);
-                if (retComm != CommProtocolErrorCode.NO_ERROR)
+                if (retComm != CommProtocolErrorCode.NoError)
                 {
                     retComm = CommInterface.Read(ActualFreq, out rt);
-                    if (retComm != CommProtocolErrorCode.NO_ERROR)
+                    if (retComm != CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
-            else
             {
-                runFreq = (float)(rt / 1000);
+                runFreq = rt / 1000f;
             }
 
             //读取当前脉宽
             retComm = CommInterface.Read(ActualPulse, out runPulseWidth);
             // Pulse width is read straight into its field through the out parameter, so every
             // attempt assigns runPulseWidth.
-            if (retComm != CommProtocolErrorCode.NO_ERROR)
+            if (retComm != CommProtocolErrorCode.NoError)
             {
                 retComm = CommInterface.Read(ActualPulse, out runPulseWidth);
-                if (retComm != CommProtocolErrorCode.NO_ERROR)
+                if (retComm != CommProtocolErrorCode.NoError)
                 {
                     retComm = CommInterface.Read(ActualPulse, out runPulseWidth);
-                    if (retComm != CommProtocolErrorCode.NO_ERROR)
+                    if (retComm != CommProtocolErrorCode.NoError)
                         return false;
                 }
             }
@@ -223,7 +220,7 @@ namespace ControlUtility_T1.UserControls
             roundLamp24MO.Status = runMoSignal;
             roundLamp24PA.Status = runPaSignal;
             roundLamp24Red.Status = runRedSignal;
-            this.labelAvrgPower.Text = "-";
+            this.labelAvrgPower.Text = SupportAvrgPower ? this.avrgPower : "-";
         }
     }
 }

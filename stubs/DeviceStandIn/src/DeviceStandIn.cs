@@ -20,6 +20,7 @@
  *   reg ADDR string LEN TEXT...  reg ADDR bytes 01 02 0A FF      record N TEXT...
  *   page W R BASE   (writing n to W makes R hold the bytes of register BASE+n)
  *   clear W FROM TO (writing W zeroes the registers FROM..TO)
+ *   next R W        (T6: each read of R advances the index held in W by one, see Next)
  */
 using System;
 using System.Collections.Generic;
@@ -56,19 +57,28 @@ namespace DeviceStandIn
             }
             profile = args[0];
             Load();
+            if (Environment.GetEnvironmentVariable("DEVICESTANDIN_EXIT_WITH_STDIN") == "1")   // set by the test fixture:
+                new Thread(() => { Console.In.ReadToEnd(); Environment.Exit(0); }) { IsBackground = true }.Start();   // its end of stdin closes with the test host
             IPAddress ip = IPAddress.Parse(args.Length > 1 ? args[1] : "127.0.0.1");
             var udp = new UdpClient(new IPEndPoint(ip, 10001));
             new Thread(() => ServeUdp(udp)) { IsBackground = true }.Start();
             var listener = new TcpListener(ip, 8899);
-            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            // SO_REUSEADDR alone, so a restart binds past TIME_WAIT; Mono's ReuseAddress adds SO_REUSEPORT,
+            // which would let a second stand-in share the port and take the first one's connections.
+            int one = 1;
+            if (Environment.OSVersion.Platform == PlatformID.Unix) setsockopt(listener.Server.Handle, 1, 2, ref one, 4);
             listener.Start();
             Console.WriteLine("DeviceStandIn {0} ({1}) on {2}: TCP 8899, UDP 10001", Path.GetFileName(profile), protocol, ip);
             while (true)
             {
                 Socket s = listener.AcceptSocket();
+                s.NoDelay = true;
                 new Thread(() => ServeTcp(s)) { IsBackground = true }.Start();
             }
         }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int setsockopt(IntPtr socket, int level, int name, ref int value, int length);
 
         static void Load()
         {
@@ -76,7 +86,7 @@ namespace DeviceStandIn
             records = new Dictionary<long, string>();
             pages = new List<int[]>();
             clears = new List<int[]>();
-            advances = new List<int[]>();
+            nexts = new List<int[]>();
             int dev = 1;
             foreach (string raw in File.ReadAllLines(profile))
             {
@@ -91,7 +101,7 @@ namespace DeviceStandIn
                     case "record": records[Num(t[1])] = Rest(line, 2); break;
                     case "page": pages.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
                     case "clear": clears.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
-                    case "advance": advances.Add(new[] { (int)Num(t[1]), (int)Num(t[2]) }); break;      // T4 addition, see Advance
+                    case "next": nexts.Add(new[] { (int)Num(t[1]), (int)Num(t[2]) }); break;
                 }
             }
         }
@@ -275,7 +285,7 @@ namespace DeviceStandIn
                 return r;
             }
             if (f.Length == 2 && f[0] < 0x80)                                  // read
-                return Read(m, f[0] << 8 | f[1], out v) ? Advance(m, f[0] << 8 | f[1], new[] { f[0], f[1] }.Concat(v).ToArray()) : new byte[] { 0, 0, indexErr };
+                return Read(m, f[0] << 8 | f[1], out v) ? new[] { f[0], f[1] }.Concat(v).ToArray() : new byte[] { 0, 0, indexErr };
             if (f.Length < 2 || f[0] < 0x80) return new byte[] { 0, 0, indexErr };
             int a = (f[0] - 0x80) << 8 | f[1];                                 // write
             if (a == 0x7000 && f.Length == 2)
@@ -290,7 +300,7 @@ namespace DeviceStandIn
 
         static bool Read(Dictionary<int, byte[]> m, int a, out byte[] v)
         {
-            if (m.TryGetValue(a, out v)) return true;
+            if (m.TryGetValue(a, out v)) { Next(m, a); return true; }
             if (unknownLogged.Add(a)) Console.WriteLine("read of undeclared register 0x{0:X4}", a);
             return false;
         }
@@ -310,28 +320,6 @@ namespace DeviceStandIn
                 foreach (int k in m.Keys.Where(k => k >= c[1] && k <= c[2]).ToList()) m[k] = new byte[m[k].Length];
         }
 
-        // ---- T4 addition (005_ControlUtilityT4 alarm records): "advance R W" -- after each read of
-        // register R, the record position held in register W goes up by one (stored as a write, so
-        // W's page rule loads R with the next record), as T4's AlarmRecordPanel reads its records.
-        static List<int[]> advances;
-
-        static byte[] Advance(Dictionary<int, byte[]> m, int a, byte[] reply)
-        {
-            byte[] w;
-            foreach (int[] r in advances.Where(r => r[0] == a && m.ContainsKey(r[1])).ToList())
-            {
-                w = (byte[])m[r[1]].Clone();
-                for (int i = 0; i < w.Length; i++)                           // add one, carrying from the low byte
-                {
-                    int k = protocol == "V2" ? w.Length - 1 - i : i;
-                    if (++w[k] != 0) break;
-                }
-                Store(m, r[1], w);
-            }
-            return reply;
-        }
-        // ---- end of T4 addition
-
         static int SerialProbe(string port, int baud)
         {
             var link = new SerialCommInterface { SerialBaudRate = baud };
@@ -345,6 +333,23 @@ namespace DeviceStandIn
             Console.WriteLine("{0} {1}", code, text);
             link.Close();
             return 0;
+        }
+
+        // ---- T6 alarm log (issue 8): the T6 window writes a start index once, then reads the same
+        // record register once per row, each read giving the next record. "next R W": after a read
+        // of R, the index in W grows by one, which (through W's page rule) loads the next record.
+        static List<int[]> nexts;
+
+        static void Next(Dictionary<int, byte[]> m, int a)
+        {
+            byte[] w;
+            foreach (int[] r in nexts.Where(r => r[0] == a && m.ContainsKey(r[1])))
+            {
+                w = (byte[])m[r[1]].Clone();
+                for (int i = (protocol == "V2" ? w.Length - 1 : 0); i >= 0 && i < w.Length; i += protocol == "V2" ? -1 : 1)
+                    if (++w[i] != 0) break;
+                Store(m, r[1], w);
+            }
         }
     }
 }
