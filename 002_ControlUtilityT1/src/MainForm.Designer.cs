@@ -461,6 +461,7 @@ namespace ControlUtility_T1
             this.tabControlSurface.TabIndex = 0;
             this.tabControlSurface.Tag = "";
             this.tabControlSurface.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabControlSurface_Selected);
+            this.tabControlSurface.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabPageTempCtrl_Selected);
             // 
             // tabPageConfig
             // 
@@ -619,7 +620,6 @@ namespace ControlUtility_T1
             this.tabPageTempCtrl.Size = new System.Drawing.Size(964, 465);
             this.tabPageTempCtrl.Tag = "TempCtrl";
             this.tabPageTempCtrl.Text = "温控设置";
-            this.tabPageTempCtrl.Enter += new System.EventHandler(this.tabPageTempCtrl_Enter);
             this.castechFurnaceSettingTab.Location = new System.Drawing.Point(8, 8);
             this.castechFurnaceSettingTab.Name = "castechFurnaceSettingTab";
             this.tempAdjustSettingsTab.Location = new System.Drawing.Point(270, 8);

@@ -202,10 +202,12 @@ namespace ControlUtility_T1
         }
 
         /// <summary>
-        /// The temperature page's settings are read when the page is entered.
+        /// The temperature page's settings are read when the page is selected (not on Enter:
+        /// rebuilding a panel's tabs moves the focus, which would enter the page again).
         /// </summary>
-        private void tabPageTempCtrl_Enter(object sender, EventArgs e)
+        private void tabPageTempCtrl_Selected(object sender, TabControlEventArgs e)
         {
+            if (e.TabPage != tabPageTempCtrl) return;
             if (castechFurnaceSettingTab.ReadInitData()) castechFurnaceSettingTab.FrenshInitData();
             if (tempAdjustSettingsTab.ReadInitData()) tempAdjustSettingsTab.FrenshInitData();
             if (warmUpSettingPannel.ReadInitData()) warmUpSettingPannel.FrenshInitData();

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using ControlUtility_T1;
 using ControlUtility_T1.Controls;
@@ -281,6 +282,256 @@ namespace EvvaVik.Tests
                 Label status = W.Get<Label>(w.Get<UseTimeLimited>("useTimeLimited"), "labelStatus");
                 Assert.True(Ui.WaitFor(() => status.Text == "限时使用"));
                 Assert.False(Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible), 1000));
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpgradeRestartsTheLaserProgramsTheGdproAndPollsAgain()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "t1-test.gdpro");
+            byte[] file = new byte[512 + 2048];
+            Encoding.ASCII.GetBytes("GD Laser Programmer Comprehensive File").CopyTo(file, 0);
+            Encoding.ASCII.GetBytes("T1").CopyTo(file, 60);
+            file[160] = 1;                                              // one board: id 1, STM32F4, 2048 bytes at 512
+            file[161] = 1;
+            Encoding.ASCII.GetBytes("STM32F4").CopyTo(file, 162);
+            BitConverter.GetBytes(2048).CopyTo(file, 172);
+            BitConverter.GetBytes(512).CopyTo(file, 176);
+            File.WriteAllBytes(path, file);
+            using (var w = new W(Ip))
+            {
+                Unlock(w, "升级与限时", "<SIMMER_PASSWORD>");
+                TextBox box = w.Get<TextBox>("textBoxProgramPath");
+                W.SetText(box, path + ".missing");
+                W.Post(w.Form, "执行升级");
+                Assert.Contains("文件打开失败", Ui.Answer());
+
+                W.SetText(box, path);
+                W.Post(w.Form, "执行升级");
+                Assert.True(Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible && f.Text == "提示"), 60000));
+                Assert.Contains("升级完成", Ui.Answer());
+                Assert.Equal(238, w.Reg(0x0421, 1)[0]);
+                w.SetReg(0x0305, 1);
+                Assert.True(Ui.WaitFor(() => w.Get<Label>("labelRunMode").Text == "正在出光", 20000));
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void AdvancedPageIsPasswordGatedAndWritesSimmerAdvancedAndTempAdjustValues()
+        {
+            using (var w = new W(Ip, "1.2.4.200_1.0.0.0"))
+            {
+                w.Page("高级参数");
+                PasswordForm form = Ui.Dialog<PasswordForm>();
+                Ui.Run(() => Ui.All<TextBox>(form).First().Text = "wrong");
+                Ui.Post(() => Ui.Click(form, "确定"));
+                Assert.Contains("密码错误", Ui.Answer());
+                Assert.True(Ui.WaitFor(() => w.Get<TabControl>("tabControlSurface").SelectedIndex == 0));
+                Unlock(w, "高级参数", "<SIMMER_PASSWORD>");
+
+                var simmer = w.Get<SimmerSetPannel>("simmerSetPannel3");
+                Assert.Equal("100 1000", W.Text(Ui.Find<TextBox>(simmer, "textBoxsimc1")) + " " + W.Text(Ui.Find<TextBox>(simmer, "textBoxsimc10")));
+                W.SetText(Ui.Find<TextBox>(simmer, "textBoxsimc2"), "1600");
+                W.Post(simmer, "应用");
+                Assert.Contains("第2项应为0~1550的整数", Ui.Answer());
+                W.SetText(Ui.Find<TextBox>(simmer, "textBoxsimc2"), "1500");
+                W.Post(simmer, "应用");
+                Assert.Contains("设置成功", Ui.Answer());
+                Assert.Equal(new byte[] { 0xDC, 0x05 }, w.Reg(0x0431, 2));
+
+                var adv = w.Get<AdvancedSettingPannel>("advancedSettingPannel");
+                Assert.Equal("100 20", W.Text(Ui.Find<TextBox>(adv, "textBoxmaxpw")) + " " + W.Text(Ui.Find<TextBox>(adv, "textBoxminfq")));
+                W.SetText(Ui.Find<TextBox>(adv, "textBoxmaxpw"), "90");
+                W.Post(adv, "应用");
+                Assert.Contains("设置成功", Ui.Answer());
+                Assert.Equal(90, w.Reg(0x040A, 1)[0]);
+
+                // the temperature-adjust boards on the status page (shown for this revision)
+                w.Page("状态");
+                var tab = w.Get<TempAdjustTab>("tempAdjustTab");
+                Assert.True(Ui.WaitFor(() => W.Get<TabControl>(tab, "tabControl").TabCount == 2 && W.Text(Ui.Find<Label>(tab, "labelActualTemp")) == "44.8"));
+                TextBox set = Ui.Find<TextBox>(tab, "textBoxSetTemp");
+                Assert.Equal("45.0", W.Text(set));
+                W.SetText(set, "120");
+                W.Post(tab, "应用");
+                Assert.Contains("请输入0~100的设定温度", Ui.Answer());
+                W.SetText(set, "47.5");
+                W.Click(tab, "应用");
+                Assert.Equal(new byte[] { 0xDB, 0x01 }, w.Reg(0x3010, 2));
+                W.Click(tab, "添加");
+                Assert.Equal(3, w.Reg(0x3000, 1)[0]);
+            }
+        }
+
+        private static string EncryptedFile(string text, params string[] sns)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "t1-test-" + sns.Length + ".gdenpara");
+            var file = new EncrypFile();
+            file.Create(path);
+            byte[] snBlock = sns.SelectMany(sn => Encoding.ASCII.GetBytes(sn).Concat(new byte[20]).Take(20)).ToArray();
+            byte[] payload = Encoding.ASCII.GetBytes(text);
+            foreach (byte b in new byte[] { 0x1a, 0xb2, 0x3c, 0xd4, 0 }) file.Append(b);
+            file.Append(21);
+            file.Append(snBlock.Length);
+            file.Append(21 + snBlock.Length);
+            file.Append(payload.Length);
+            file.Append(snBlock, snBlock.Length);
+            file.Append(payload, payload.Length);
+            file.EndWrite();
+            file.Close();
+            return path;
+        }
+
+        [Fact]
+        public void ParameterFileUpdateAppliesAFileMadeForThisLaserOnly()
+        {
+            string other = EncryptedFile(".basepw 55\r\n", "SN-OTHER");
+            string mine = EncryptedFile("# T1\r\n.basepw 55\r\n.SIMC1 700\r\n", "SN-OTHER", "SN20240115001");
+            using (var w = new W(Ip))
+            {
+                Unlock(w, "高级参数", "<SIMMER_PASSWORD>");
+                var update = w.Get<ParameterFileUpdate>("parameterFileUpdate");
+                TextBox path = Ui.Find<TextBox>(update, "textBoxPath");
+                W.SetText(path, other);
+                W.Post(update, "更新");
+                Assert.Contains("不适用于本设备", Ui.Answer());
+                Assert.Equal(30, w.Reg(0x0408, 1)[0]);
+                W.SetText(path, mine);
+                W.Post(update, "更新");
+                Assert.Contains("共写入2个参数", Ui.Answer());
+                Assert.Equal(55, w.Reg(0x0408, 1)[0]);
+                Assert.Equal(new byte[] { 0xBC, 0x02 }, w.Reg(0x0430, 2));
+            }
+            File.Delete(other);
+            File.Delete(mine);
+        }
+
+        [Fact]
+        public void ConsoleReadsAndWritesParametersBehindItsPassword()
+        {
+            using (var w = new W(Ip))
+            {
+                Unlock(w, "控制台", "<MANAGE_PASSWORD>");
+                Terminal term = w.Get<Terminal>("terminal");
+                TextBox cmd = W.Get<TextBox>(term, "textBoxCommand"), display = W.Get<TextBox>(term, "textBoxDisplay");
+                foreach (string line in new[] { ".WF", ".wf 2000", ".pw 55", ".nosuch" })
+                {
+                    W.SetText(cmd, line);
+                    Ui.Run(() => W.Get<Button>(term, "buttonSendCommand").PerformClick());
+                }
+                string text = W.Text(display);
+                Assert.Contains("读参数成功: 120.", text);
+                Assert.Contains("写数据失败: 参数值超上限.", text);
+                Assert.Contains("读参数失败: 未定义的参数.", text);
+                Assert.Equal(55, w.Reg(0x0402, 1)[0]);
+            }
+        }
+
+        [Fact]
+        public void DeviceResetAndRestartAreConfirmedFirst()
+        {
+            using (var w = new W(Ip))
+            {
+                var reset = w.Get<DeviceResetPanel>("deviceResetPanel");
+                W.Post(reset, "设备重启");
+                Ui.Answer("No");
+                Assert.False(Ui.WaitFor(() => w.Reg(0x0421, 1)[0] != 0, 500));
+                W.Post(reset, "报警复位");
+                Ui.Answer("Yes");
+                Assert.Contains("报警复位指令已发送", Ui.Answer());
+                Assert.Equal(1, w.Reg(0x0420, 1)[0]);
+                W.Post(reset, "设备重启");
+                Ui.Answer("Yes");
+                Assert.Contains("设备重启指令已发送", Ui.Answer());
+                Assert.Equal(238, w.Reg(0x0421, 1)[0]);
+            }
+        }
+
+        [Fact]
+        public void EncryptionToolWritesAFileTheReaderReadsBack()
+        {
+            string source = Path.Combine(Path.GetTempPath(), "t1-para.txt"), output = Path.Combine(Path.GetTempPath(), "t1-para.gdenpara");
+            File.WriteAllText(source, ".basepw 40\r\n.simc1 600\r\n");
+            using (var w = new W(Ip))
+            {
+                Ui.Run(() => w.Get<ToolStripMenuItem>("encrypToolToolStripMenuItem").PerformClick());
+                EncrypToolForm tool = Ui.Run(() => Application.OpenForms.OfType<EncrypToolForm>().Single());
+                W.SetText(W.Get<TextBox>(tool, "textBoxSourceFile"), source);
+                Ui.Run(() => W.Get<DataGridView>(tool, "dataGridViewCheckSnList").Rows.Add("SN20240115001"));
+                W.Post(tool, "输出");
+                Assert.Contains("加密文件创建失败", Ui.Answer());                // no output path yet
+                W.SetText(W.Get<TextBox>(tool, "textBoxOutputFile"), output);
+                W.Post(tool, "输出");
+                Assert.Contains("已完成加密参数文件创建", Ui.Answer());
+                Ui.Run(() => tool.Close());
+
+                var reader = new EncrypFileReader(output);
+                Assert.Equal(GDEncrypFileType.GDParaFile, reader.FileType);
+                Assert.Equal(new[] { "SN20240115001" }, reader.SnList);
+                Assert.Equal(".basepw 40\r\n.simc1 600\r\n", Encoding.ASCII.GetString(reader.FileBuffer));
+                Assert.Equal(0, new FileInfo(output).Length % 16);
+            }
+            File.Delete(source);
+            File.Delete(output);
+        }
+
+        [Fact]
+        public void FpgaPageShowsTheRamWindow()
+        {
+            using (var w = new W(Ip))
+            {
+                w.Page("FPGA调试");
+                var fpga = w.Get<FPGADebugPanel>("fpgaDebugPanel");
+                TextBox addr = W.Get<TextBox>(fpga, "textBoxAddr");
+                W.SetText(addr, "zz");
+                W.Post(fpga, "读取");
+                Assert.Contains("请输入正确地址", Ui.Answer());
+                W.SetText(addr, "80");
+                W.Click(fpga, "读取");
+                Assert.Equal("80 81 bf", T(fpga, "textBoxNumber1") + " " + T(fpga, "textBoxNumber2") + " " + T(fpga, "textBoxNumber64"));
+                Assert.Equal(new byte[] { 0, 1 }, w.Reg(0x1800, 2));          // the second half asked for 0x100
+            }
+        }
+
+        [Fact]
+        public void TemperaturePageEditsFurnacesTempAdjustSettingsAndWarmUp()
+        {
+            using (var w = new W(Ip))
+            {
+                w.Page("温控设置");
+                var furnaces = w.Get<CastechFurnaceSettingTab>("castechFurnaceSettingTab");
+                Assert.True(Ui.WaitFor(() => W.Get<TabControl>(furnaces, "tabControl").TabCount == 2));
+                var first = Ui.Run(() => Ui.All<CastechFurnaceSettingPanel>(furnaces).First());
+                Assert.Equal("45 3", T(first, "figureTextBoxTempSet") + " " + T(first, "integerInputBoxAddr"));
+                W.SetText(W.Get<Control>(first, "integerInputBoxAddr"), "");
+                W.Post(first, "应用");
+                Assert.Contains("请输入正确的地址", Ui.Answer());
+                W.SetText(W.Get<Control>(first, "integerInputBoxAddr"), "5");
+                W.SetText(W.Get<Control>(first, "figureTextBoxTempSet"), "46.5");
+                W.Click(first, "应用");
+                Assert.Equal(new byte[] { 1, 1, 0, 5, 10, 0x01, 0xD1 }, w.Reg(0x2D09, 7));
+                W.Click(furnaces, "增加");
+                Assert.True(Ui.WaitFor(() => W.Get<TabControl>(furnaces, "tabControl").TabCount == 3));
+
+                var adjust = w.Get<TempAdjustSettingsTab>("tempAdjustSettingsTab");
+                Assert.Equal(2, Ui.Run(() => W.Get<TabControl>(adjust, "tabControl").TabCount));
+                Assert.Equal("0.5 1.000", W.Text(Ui.Find<TextBox>(adjust, "textBoxOffset")) + " " + W.Text(Ui.Find<TextBox>(adjust, "textBoxGain")));
+                W.Click(adjust, "删除");
+                Assert.Equal(1, w.Reg(0x3000, 1)[0]);
+                Assert.Equal(1, Ui.Run(() => W.Get<TabControl>(adjust, "tabControl").TabCount));
+
+                var warm = w.Get<WarmUpSettingPannel>("warmUpSettingPannel");
+                Control time = W.Get<Control>(warm, "integerInputBoxWarmUpTime");
+                Assert.Equal("300", W.Text(time));
+                Assert.True(Ui.Run(() => W.Get<CheckBox>(warm, "checkBoxWarmUpEn").Checked));
+                W.SetText(time, "");
+                W.Post(warm, "应用");
+                Assert.Contains("应用失败:未输入参数值", Ui.Answer());
+                W.SetText(time, "600");
+                Ui.Run(() => W.Get<CheckBox>(warm, "checkBoxWarmUpEn").Checked = false);
+                W.Click(warm, "应用");
+                Assert.Equal(new byte[] { 0, 0x58, 0x02 }, new[] { w.Reg(0x040F, 1)[0] }.Concat(w.Reg(0x0410, 2)).ToArray());
             }
         }
     }
