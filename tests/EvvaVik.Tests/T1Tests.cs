@@ -256,6 +256,13 @@ namespace EvvaVik.Tests
                 Assert.True(Ui.WaitFor(() => w.Reg(0x0108, 1)[0] == 255));
                 W.Post(lim, "记录");
                 Assert.Contains("出厂模式禁止修改出厂时间", Ui.Answer());
+                W.Post(lim, "切换");                            // ex-factory mode: back with a key
+                Base64KeyInputForm hex = Ui.Dialog<Base64KeyInputForm>();
+                Ui.Run(() => W.Get<TextBox>(hex, "textBoxKey").Text = "00112233445566778899AABBCCDDEEFF");
+                Ui.Click(hex, "确定");
+                Assert.Contains("解锁成功", Ui.Answer());
+                Assert.Equal(new byte[] { 0x00, 0x11, 0x22 }, w.Reg(0x0108, 16).Take(3).ToArray());
+                w.SetReg(0x0108, 0);                           // the device took the key: production mode again
 
                 W.Post(lim, "密钥输入");
                 KeyInputForm key = Ui.Dialog<KeyInputForm>();
