@@ -203,9 +203,11 @@ namespace EvvaVik.Tests
                 W.Click(rec, "刷新");
                 Assert.Equal("18 第 1 页 共 2 页", T(rec, "labelRecordNum") + " " + T(rec, "labelPageNum"));
                 Assert.Equal("1 2024-01-01 00:00:00 PD1报警（PD1）", Row(grid, 0));
+                Assert.Equal("15 2024-01-01 14:00:00 模块报警（PD4）", Row(grid, 14));
                 W.Click(rec, "下一页");
                 Assert.Equal(0x0F, w.Reg(0x1F00, 2)[0]);      // page 2 starts at record 15
-                Assert.EndsWith("PD1报警（water flow 2）", Row(grid, 0));
+                Assert.Equal("16 2024-01-01 15:00:00 PD1报警（water flow 2）", Row(grid, 0));
+                Assert.EndsWith("PD3报警（T5 high）", Row(grid, 2));
                 Assert.Null(Ui.Run(() => grid.Rows[3].Cells[0].Value));
                 W.Click(rec, "上一页");
                 Assert.Equal(0, w.Reg(0x1F00, 2)[0]);

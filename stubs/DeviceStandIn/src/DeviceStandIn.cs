@@ -19,6 +19,7 @@
  *   reg ADDR u8|i8|u16|i16|u32|i32|u64 VALUE   (little-endian, V2 big-endian)
  *   reg ADDR string LEN TEXT...  reg ADDR bytes 01 02 0A FF      record N TEXT...
  *   page W R BASE   (writing n to W makes R hold the bytes of register BASE+n)
+ *   page W R BASE next   (the same, and each read of R then moves on to BASE+n+1, BASE+n+2, ...)
  *   clear W FROM TO (writing W zeroes the registers FROM..TO)
  */
 using System;
@@ -97,7 +98,7 @@ namespace DeviceStandIn
                     case "device": dev = (int)Num(t[1]); break;
                     case "reg": Map(dev)[(int)Num(t[1])] = Value(t, line); break;
                     case "record": records[Num(t[1])] = Rest(line, 2); break;
-                    case "page": pages.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
+                    case "page": pages.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]), t.Length > 4 && t[4] == "next" ? 1 : 0, 0 }); break;
                     case "clear": clears.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
                 }
             }
@@ -297,7 +298,14 @@ namespace DeviceStandIn
 
         static bool Read(Dictionary<int, byte[]> m, int a, out byte[] v)
         {
-            if (m.TryGetValue(a, out v)) return true;
+            if (m.TryGetValue(a, out v))
+            {
+                // page ... next: a log read one record after another (T1 alarm records)
+                byte[] src;
+                foreach (int[] p in pages.Where(p => p[3] == 1 && p[1] == a))
+                    m[a] = m.TryGetValue(p[2] + ++p[4], out src) ? (byte[])src.Clone() : new byte[v.Length];
+                return true;
+            }
             if (unknownLogged.Add(a)) Console.WriteLine("read of undeclared register 0x{0:X4}", a);
             return false;
         }
@@ -311,6 +319,7 @@ namespace DeviceStandIn
             {
                 long n = 0;
                 for (int i = 0; i < data.Length && i < 8; i++) n |= (long)data[protocol == "V2" ? data.Length - 1 - i : i] << (8 * i);
+                p[4] = (int)n;
                 m[p[1]] = m.TryGetValue(p[2] + (int)n, out src) ? (byte[])src.Clone() : new byte[m.TryGetValue(p[1], out src) ? src.Length : 0];
             }
             foreach (int[] c in clears.Where(c => c[0] == a))
