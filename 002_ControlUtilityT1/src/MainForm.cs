@@ -754,7 +754,12 @@ namespace ControlUtility_T1
                     reentryConnectFormFlag = true;
                     commProtocolInterface.CommDevice.Close();
                     ReconnetRequst(this, new EventArgs());
-                    Close();
+                    // This runs inside the wait dialog's modal loop, whose queued close was lost
+                    // under the message box above: the dialog is closed here and this window's
+                    // Close queued until that loop has ended (a Close inside it is ignored).
+                    if (loadForm.Visible)
+                        loadForm.Close();
+                    BeginInvoke(new Action(Close));
                 }));
                 return false;
             }

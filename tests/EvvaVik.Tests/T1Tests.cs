@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using CommunicationLibrary.CommunicationProtocol;
 using ControlUtility_T1;
 using ControlUtility_T1.Controls;
 using ControlUtility_T1.UserControls;
@@ -32,6 +33,13 @@ namespace EvvaVik.Tests
                 Assert.True(Ui.WaitFor(() => mode.Text == "正在暖机"));
                 w.SetReg(0x0900, 0x04, 0x81);                  // PD3 and config failure: config first
                 Assert.True(Ui.WaitFor(() => mode.Text == "配置失败报警"));
+
+                var temps = w.Get<TempStatusPanel>("tempStatusPanel");
+                ICommInterface link = w.Protocol.CommDevice;
+                w.Protocol.CommDevice = new W.Mute();
+                Assert.True(Ui.WaitFor(() => mode.Text == "断开连接" && w.Get<Label>("labelProductModel").Text == "?" && T(temps, "textBoxTemp1") == "?"));
+                w.Protocol.CommDevice = link;
+                Assert.True(Ui.WaitFor(() => mode.Text == "配置失败报警" && T(temps, "textBoxTemp1") == "25.3"));
             }
         }
 
@@ -541,6 +549,42 @@ namespace EvvaVik.Tests
                 Ui.Run(() => W.Get<CheckBox>(warm, "checkBoxWarmUpEn").Checked = false);
                 W.Click(warm, "应用");
                 Assert.Equal(new byte[] { 0, 0x58, 0x02 }, new[] { w.Reg(0x040F, 1)[0] }.Concat(w.Reg(0x0410, 2)).ToArray());
+            }
+        }
+
+        [Fact]
+        public void OnlyRevisions1Point2Point1To8AreSupported()
+        {
+            Assert.True(ControlUtility_T1.MainForm.CheckSupportSoftwareRev("1.2.8.3_1.0.0.0"));
+            Assert.True(ControlUtility_T1.MainForm.CheckSupportSoftwareRev("1.2.1.0_x"));
+            Assert.False(ControlUtility_T1.MainForm.CheckSupportSoftwareRev("1.2.9.0_1.0.0.0"));
+            Assert.False(ControlUtility_T1.MainForm.CheckSupportSoftwareRev("1.2.0.5_1.0.0.0"));
+            Assert.False(ControlUtility_T1.MainForm.CheckSupportSoftwareRev("1.3.1.0_1.0.0.0"));
+            Assert.False(ControlUtility_T1.MainForm.CheckSupportSoftwareRev("1.2.1.0"));
+        }
+
+        [Fact]
+        public void AChangedFirmwareSendsTheUserBackToTheConnectWindow()
+        {
+            using (var w = new W(false, Ip, "1.2.1.18_1.0.0.0", "string 20 1.2.1.18_1.0.0.0", "string 20 1.2.1.18_1.0.0.1"))
+            {
+                Assert.Contains("1.2.1.18_1.0.0.0 -> 1.2.1.18_1.0.0.1", Ui.Answer());
+                Assert.True(Ui.WaitFor(() => w.Reconnect && w.Form.IsDisposed));
+                Assert.False(w.Protocol.CommDevice.ConnectedStatus);
+            }
+        }
+
+        [Fact]
+        public void EarlyFirmwareHidesTheLaterPanelsAndAveragePower()
+        {
+            using (var w = new W(Ip, "1.2.1.7_1.0.0.0"))
+            {
+                var status = w.Get<LaserStatusDisplayPannel>("laserStatusDisplayPannel");
+                Assert.True(Ui.WaitFor(() => T(status, "labelRunPower") == "78"));
+                Assert.Equal("-", T(status, "labelAvrgPower"));
+                Assert.False(Ui.Run(() => w.Get<CommProtocolTypeSelectPanel>("commProtocolTypeSelectPanel").Visible || w.Get<RedCtrlAbnormalStatusPanel>("redCtrlAbnormalStatusPanel").Visible
+                    || w.Get<UserAlarmSetPanel>("userAlarmSetPanel").Visible));
+                Assert.Equal(0, w.Get<AlarmRecordPanelV2>("alarmRecordPanel").RevCode);
             }
         }
     }

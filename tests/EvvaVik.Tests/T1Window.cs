@@ -21,7 +21,12 @@ namespace EvvaVik.Tests
         public bool Reconnect;
         private readonly string profile;
 
-        public T1Window(string ip, string rev = "1.2.1.18_1.0.0.0", params string[] replace)
+        public T1Window(string ip, string rev = "1.2.1.18_1.0.0.0", params string[] replace) : this(true, ip, rev, replace)
+        {
+        }
+
+        /// <summary>load: wait until the window has loaded its panels.</summary>
+        public T1Window(bool load, string ip, string rev, params string[] replace)
         {
             string text = File.ReadAllText(Path.Combine(StandIn.Root, "stubs", "DeviceStandIn", "profiles", "T1.txt"));
             text = text.Replace("1.2.1.18_1.0.0.0", rev);
@@ -41,7 +46,7 @@ namespace EvvaVik.Tests
                 f.ReconnetRequst += (s, e) => Reconnect = true;
                 return f;
             });
-            Assert.True(Ui.WaitFor(() => Get<Label>("labelProductModel").Text == "T1-MOPA-30W" && !Get<bool>("panelNeedFrenshFlag")
+            Assert.True(!load || Ui.WaitFor(() => Get<Label>("labelProductModel").Text == "T1-MOPA-30W" && !Get<bool>("panelNeedFrenshFlag")
                 && !Application.OpenForms.OfType<FentaRen.LoadForm>().Any(f => f.Visible), 20000));
         }
 
@@ -105,6 +110,24 @@ namespace EvvaVik.Tests
         public static string Text(Control c) => Ui.Run(() => c.Text);
 
         public static void SetText(Control c, string text) => Ui.Run(() => { c.Text = text; });
+
+        /// <summary>A link on which the device never answers.</summary>
+        public class Mute : ICommInterface
+        {
+            public string PortName { get; set; }
+            public bool ConnectedStatus => true;
+            public string InterfaceName => "Mute";
+            public int Read(byte[] buffer, int offset, int count) => 0;
+            public int Read(char[] buffer, int offset, int count) => 0;
+            public void Write(byte[] buffer, int offset, int count) { }
+            public void Write(char[] buffer, int offset, int count) { }
+            public void DiscardInBuffer() { }
+            public int BytesToRead() => 0;
+            public void SetReadTimeout(int timeout) { }
+            public bool Connect(string portName) => true;
+            public bool Connect() => true;
+            public void Close() { }
+        }
 
         public void Dispose()
         {
