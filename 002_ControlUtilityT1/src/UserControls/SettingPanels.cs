@@ -120,7 +120,7 @@ namespace ControlUtility_T1.UserControls
                    CommandSystem.ReadParameter(".basepw", out basePower, out err);
         }
 
-        public new void FrenshInitData()
+        public void FrenshInitData()
         {
             textBoxBasePower.Text = basePower;
         }
