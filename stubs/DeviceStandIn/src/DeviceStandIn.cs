@@ -19,8 +19,8 @@
  *   reg ADDR u8|i8|u16|i16|u32|i32|u64 VALUE   (little-endian, V2 big-endian)
  *   reg ADDR string LEN TEXT...  reg ADDR bytes 01 02 0A FF      record N TEXT...
  *   page W R BASE   (writing n to W makes R hold the bytes of register BASE+n)
- *   page W R BASE next   (the same, and each read of R then moves on to BASE+n+1, BASE+n+2, ...)
  *   clear W FROM TO (writing W zeroes the registers FROM..TO)
+ *   next R W        (T6: each read of R advances the index held in W by one, see Next)
  */
 using System;
 using System.Collections.Generic;
@@ -86,6 +86,7 @@ namespace DeviceStandIn
             records = new Dictionary<long, string>();
             pages = new List<int[]>();
             clears = new List<int[]>();
+            nexts = new List<int[]>();
             int dev = 1;
             foreach (string raw in File.ReadAllLines(profile))
             {
@@ -98,8 +99,9 @@ namespace DeviceStandIn
                     case "device": dev = (int)Num(t[1]); break;
                     case "reg": Map(dev)[(int)Num(t[1])] = Value(t, line); break;
                     case "record": records[Num(t[1])] = Rest(line, 2); break;
-                    case "page": pages.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]), t.Length > 4 && t[4] == "next" ? 1 : 0, 0 }); break;
+                    case "page": pages.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
                     case "clear": clears.Add(new[] { (int)Num(t[1]), (int)Num(t[2]), (int)Num(t[3]) }); break;
+                    case "next": nexts.Add(new[] { (int)Num(t[1]), (int)Num(t[2]) }); break;
                 }
             }
         }
@@ -298,14 +300,7 @@ namespace DeviceStandIn
 
         static bool Read(Dictionary<int, byte[]> m, int a, out byte[] v)
         {
-            if (m.TryGetValue(a, out v))
-            {
-                // page ... next: a log read one record after another (T1 alarm records)
-                byte[] src;
-                foreach (int[] p in pages.Where(p => p[3] == 1 && p[1] == a))
-                    m[a] = m.TryGetValue(p[2] + ++p[4], out src) ? (byte[])src.Clone() : new byte[v.Length];
-                return true;
-            }
+            if (m.TryGetValue(a, out v)) { Next(m, a); return true; }
             if (unknownLogged.Add(a)) Console.WriteLine("read of undeclared register 0x{0:X4}", a);
             return false;
         }
@@ -319,7 +314,6 @@ namespace DeviceStandIn
             {
                 long n = 0;
                 for (int i = 0; i < data.Length && i < 8; i++) n |= (long)data[protocol == "V2" ? data.Length - 1 - i : i] << (8 * i);
-                p[4] = (int)n;
                 m[p[1]] = m.TryGetValue(p[2] + (int)n, out src) ? (byte[])src.Clone() : new byte[m.TryGetValue(p[1], out src) ? src.Length : 0];
             }
             foreach (int[] c in clears.Where(c => c[0] == a))
@@ -339,6 +333,23 @@ namespace DeviceStandIn
             Console.WriteLine("{0} {1}", code, text);
             link.Close();
             return 0;
+        }
+
+        // ---- T6 alarm log (issue 8): the T6 window writes a start index once, then reads the same
+        // record register once per row, each read giving the next record. "next R W": after a read
+        // of R, the index in W grows by one, which (through W's page rule) loads the next record.
+        static List<int[]> nexts;
+
+        static void Next(Dictionary<int, byte[]> m, int a)
+        {
+            byte[] w;
+            foreach (int[] r in nexts.Where(r => r[0] == a && m.ContainsKey(r[1])))
+            {
+                w = (byte[])m[r[1]].Clone();
+                for (int i = (protocol == "V2" ? w.Length - 1 : 0); i >= 0 && i < w.Length; i += protocol == "V2" ? -1 : 1)
+                    if (++w[i] != 0) break;
+                Store(m, r[1], w);
+            }
         }
     }
 }
