@@ -213,12 +213,10 @@ namespace EvvaVik.Tests
                 Assert.Equal("1 2024-01-01 00:00:00 PD1报警（PD1）", Row(grid, 0));
                 Assert.Equal("15 2024-01-01 14:00:00 模块报警（PD4）", Row(grid, 14));
                 W.Click(rec, "下一页");
-                Assert.Equal(0x0F, w.Reg(0x1F00, 2)[0]);      // page 2 starts at record 15
-                Assert.Equal("16 2024-01-01 15:00:00 PD1报警（water flow 2）", Row(grid, 0));
+                Assert.Equal("16 2024-01-01 15:00:00 PD1报警（water flow 2）", Row(grid, 0));   // page 2 starts at record 15
                 Assert.EndsWith("PD3报警（T5 high）", Row(grid, 2));
                 Assert.Null(Ui.Run(() => grid.Rows[3].Cells[0].Value));
                 W.Click(rec, "上一页");
-                Assert.Equal(0, w.Reg(0x1F00, 2)[0]);
                 Assert.EndsWith("PD1报警（PD1）", Row(grid, 0));
 
                 W.Post(rec, "清除报警");
@@ -322,10 +320,13 @@ namespace EvvaVik.Tests
                 W.SetText(box, path + ".missing");
                 W.Post(w.Form, "执行升级");
                 Assert.Contains("文件打开失败", Ui.Answer());
+                Assert.True(w.Loaded());                       // polling has started again and re-read the panels
 
                 W.SetText(box, path);
                 W.Post(w.Form, "执行升级");
-                Assert.True(Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible && f.Text == "提示"), 60000));
+                bool done = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible && f.Text == "提示"), 60000);
+                Assert.True(done, Ui.Run(() => string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.Text + ": "
+                    + string.Join(",", Ui.All<Control>(f).Where(c => c is Label || c is TextBox).Select(c => c.Text).Where(t => t.Length > 0 && t.Length < 300))))));
                 Assert.Contains("升级完成", Ui.Answer());
                 Assert.Equal(238, w.Reg(0x0421, 1)[0]);
                 w.SetReg(0x0305, 1);

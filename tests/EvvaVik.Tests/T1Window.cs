@@ -46,9 +46,12 @@ namespace EvvaVik.Tests
                 f.ReconnetRequst += (s, e) => Reconnect = true;
                 return f;
             });
-            Assert.True(!load || Ui.WaitFor(() => Get<Label>("labelProductModel").Text == "T1-MOPA-30W" && !Get<bool>("panelNeedFrenshFlag")
-                && !Application.OpenForms.OfType<FentaRen.LoadForm>().Any(f => f.Visible), 20000));
+            Assert.True(!load || Loaded());
         }
+
+        /// <summary>Waits until the window is connected and has loaded its panels (no wait dialog).</summary>
+        public bool Loaded() => Ui.WaitFor(() => Get<Label>("labelProductModel").Text == "T1-MOPA-30W" && Get<bool>("connectStatus")
+            && !Get<bool>("panelNeedFrenshFlag") && !Application.OpenForms.OfType<FentaRen.LoadForm>().Any(f => f.Visible), 20000);
 
         public T Get<T>(string name) => Get<T>(Form, name);
 
