@@ -319,8 +319,11 @@ namespace EvvaVik.Tests
                 TextBox box = w.Get<TextBox>("textBoxProgramPath");
                 W.SetText(box, path + ".missing");
                 W.Post(w.Form, "执行升级");
+                w.SetReg(0x0401, 201, 0);
                 Assert.Contains("文件打开失败", Ui.Answer());
-                Assert.True(w.Loaded());                       // polling has started again and re-read the panels
+                // polling starts again and re-reads the panels (it reads the new pulse width)
+                var ctrl = w.Get<InnerControlSettingPannel>("innerControlSettingPannel");
+                Assert.True(Ui.WaitFor(() => T(ctrl, "figureTextBoxWidthPulse") == "201", 20000) && w.Loaded());
 
                 W.SetText(box, path);
                 W.Post(w.Form, "执行升级");
