@@ -105,9 +105,9 @@ namespace EvvaVik.Tests
                 Ui.Run(() => Ui.Find<CheckBox>(rec, "checkBoxEnable").Checked = false);
                 Assert.True(Ui.WaitFor(() => Ui.Find<Label>(rec, "labelRecordNum").Text == "未进行记录"));
             }
-            // "{dir}\name.csv": a file inside dir on Windows, a file named "dir\name.csv" beside it elsewhere
+            // "{dir}\name.csv": a file inside dir on Windows and with MONO_IOMAP (both listings then find it)
             string file = Directory.GetFiles(dir).Concat(Directory.GetFiles(Path.GetDirectoryName(dir), Path.GetFileName(dir) + "\\*"))
-                .Single(f => f.EndsWith("运行日志.csv"));
+                .First(f => f.EndsWith("运行日志.csv"));
             string[] lines = File.ReadAllLines(file, Encoding.Default);
             File.Delete(file);
             Assert.Equal("时间,温度1,温度2,温度3,温度14,温度15,水温,水流量,光功率", lines[0]);
@@ -316,6 +316,7 @@ namespace EvvaVik.Tests
                 t6.Select("控制台");
                 t6.Password("<PASSWORD_2>");
                 Control terminal = T6Main.Field<Control>(t6.Form, "terminal");
+                Assert.True(Ui.WaitFor(() => terminal.Visible));
                 TextBox display = Ui.Find<TextBox>(terminal, "textBoxDisplay");
                 foreach (string command in new[] { ".pm", ".sn 1", ".nosuch" })
                 {

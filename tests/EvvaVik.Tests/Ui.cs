@@ -98,7 +98,7 @@ namespace EvvaVik.Tests
         /// <summary>Waits for a message box and returns its text and caption ("caption: text").</summary>
         public static string MessageBox(int timeoutMs = 10000)
         {
-            Form box = Dialog<Form>(timeoutMs);
+            Form box = Box(timeoutMs);
             return Run(() =>
             {
                 FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -116,8 +116,17 @@ namespace EvvaVik.Tests
         public static string Answer(string buttonText = "OK")
         {
             string text = MessageBox();
-            Click(Dialog<Form>(), buttonText);
+            Click(Box(), buttonText);
             return text;
+        }
+
+        /// <summary>The open message box (Mono's MessageBoxForm), not another modal window.</summary>
+        private static Form Box(int timeoutMs = 10000)
+        {
+            Form found = null;
+            WaitFor(() => (found = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, timeoutMs);
+            Assert.True(found != null, "no message box appeared");
+            return found;
         }
 
         public static T Find<T>(Control root, string name) where T : Control
