@@ -208,13 +208,14 @@ namespace EvvaVik.Tests
         public void ClosingTheStartWindowEndsTheProgram()
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EvvaVik.exe");
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            List<IntPtr> others = FindWindows(display, XDefaultRootWindow(display), "设备连接");
             using (Process program = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\"") { UseShellExecute = false }))
             {
                 try
                 {
-                    IntPtr display = XOpenDisplay(IntPtr.Zero);
                     IntPtr window = IntPtr.Zero;
-                    Assert.True(SpinWait.SpinUntil(() => (window = FindWindow(display, XDefaultRootWindow(display), "设备连接")) != IntPtr.Zero, 20000));
+                    Assert.True(SpinWait.SpinUntil(() => (window = FindWindows(display, XDefaultRootWindow(display), "设备连接").Except(others).FirstOrDefault()) != IntPtr.Zero, 20000));
                     XClientMessageEvent close = new XClientMessageEvent
                     {
                         type = 33, window = window, format = 32,
@@ -233,23 +234,22 @@ namespace EvvaVik.Tests
             }
         }
 
-        private static IntPtr FindWindow(IntPtr display, IntPtr parent, string title)
+        private static List<IntPtr> FindWindows(IntPtr display, IntPtr parent, string title)
         {
+            List<IntPtr> found = new List<IntPtr>();
             IntPtr root, up, children, name;
             uint count;
             XQueryTree(display, parent, out root, out up, out children, out count);
             for (int i = 0; i < count; i++)
             {
                 IntPtr child = Marshal.ReadIntPtr(children, i * IntPtr.Size);
-                if (XFetchName(display, child, out name) != 0 && name != IntPtr.Zero
-                    && PtrToUtf8(name) == title)
+                if (XFetchName(display, child, out name) != 0 && name != IntPtr.Zero && PtrToUtf8(name) == title)
                 {
-                    return child;
+                    found.Add(child);
                 }
-                IntPtr inner = FindWindow(display, child, title);
-                if (inner != IntPtr.Zero) return inner;
+                found.AddRange(FindWindows(display, child, title));
             }
-            return IntPtr.Zero;
+            return found;
         }
 
         private static string PtrToUtf8(IntPtr p)

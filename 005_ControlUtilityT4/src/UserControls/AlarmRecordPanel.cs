@@ -269,9 +269,10 @@ namespace ControlUtility_T4.UserControls
             }
             // sdFormat runs on a pool thread while ShowDialog blocks this handler, which keeps the
             // UI responsive. After the dialog closes, the table is cleared and the count reloaded.
-            sdFormatDl.BeginInvoke(this.sdFormatEnd, sdFormatDl);
+            // The waiting form exists before the format starts, so sdFormatEnd always finds it.
             sdFormatWaitingForm = new WaitingForm();
             sdFormatWaitingForm.Tips = "正在格式化SD卡，请稍后！";
+            sdFormatDl.BeginInvoke(this.sdFormatEnd, sdFormatDl);
             sdFormatWaitingForm.ShowDialog();
             dataGridView.Rows.Clear();
             this.CheckNewAlarmRecord();
