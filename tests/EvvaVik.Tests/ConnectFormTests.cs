@@ -205,11 +205,16 @@ namespace EvvaVik.Tests
         }
 
         [Fact]
-        public void ClosingTheStartWindowEndsTheProgram()
+        public void ClosingTheStartWindowEndsTheProgramDuringASerialProbe()
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EvvaVik.exe");
             IntPtr display = XOpenDisplay(IntPtr.Zero);
+            // A window may go between XQueryTree and XFetchName; Xlib's own handler would end this process.
+            IntPtr previous = XSetErrorHandler(IgnoreXErrors);
             List<IntPtr> others = FindWindows(display, XDefaultRootWindow(display), "设备连接");
+            // a port that never answers keeps the serial search reading while the window closes
+            links.Add(Process.Start("socat", "pty,link=/dev/ttyUSB7,raw,echo=0 pty,raw,echo=0"));
+            Assert.True(SpinWait.SpinUntil(() => File.Exists("/dev/ttyUSB7"), 5000));
             using (Process program = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\"") { UseShellExecute = false }))
             {
                 try
@@ -230,6 +235,7 @@ namespace EvvaVik.Tests
                 finally
                 {
                     if (!program.HasExited) program.Kill();
+                    XSetErrorHandler(previous);
                 }
             }
         }
@@ -274,6 +280,10 @@ namespace EvvaVik.Tests
             public IntPtr l0, l1, l2, l3, l4;
         }
 
+        private delegate int XErrorHandler(IntPtr display, IntPtr error);
+        private static readonly XErrorHandler IgnoreXErrors = (d, e) => 0;
+        [DllImport("libX11.so.6")] private static extern IntPtr XSetErrorHandler(XErrorHandler handler);
+        [DllImport("libX11.so.6")] private static extern IntPtr XSetErrorHandler(IntPtr handler);
         [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(IntPtr name);
         [DllImport("libX11.so.6")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
         [DllImport("libX11.so.6")] private static extern int XQueryTree(IntPtr display, IntPtr w, out IntPtr root, out IntPtr parent, out IntPtr children, out uint count);

@@ -4,8 +4,10 @@
  * ReadWriterTimeoutException and a lost port throws InvalidNetworkExcepition.
  */
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
+using System.Threading;
 
 namespace CommunicationLibrary.CommunicationProtocol
 {
@@ -60,6 +62,17 @@ namespace CommunicationLibrary.CommunicationProtocol
         {
             try
             {
+                // Under Mono, Environment.Exit hangs while another thread waits inside SerialPort.Read,
+                // so the wait for data happens here and Read only takes bytes already received.
+                Stopwatch waited = Stopwatch.StartNew();
+                while (serialPort.BytesToRead == 0)
+                {
+                    if (waited.ElapsedMilliseconds >= serialPort.ReadTimeout)
+                    {
+                        throw new TimeoutException();
+                    }
+                    Thread.Sleep(1);
+                }
                 return serialPort.Read(buffer, offset, count);
             }
             catch (TimeoutException)

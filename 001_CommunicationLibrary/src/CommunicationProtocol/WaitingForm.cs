@@ -25,8 +25,11 @@ namespace CommunicationLibrary.CommunicationProtocol
             labelTips.TextAlign = ContentAlignment.MiddleCenter;
             this.Controls.Add(labelTips);
             timer.Interval = 100;
-            timer.Tick += (s, e) => { if (endShow) { timer.Stop(); Close(); } };
+            // A message box above this form disables it and Close does nothing then: the timer
+            // keeps trying until the form has closed.
+            timer.Tick += (s, e) => { if (endShow) Close(); };
             this.Shown += (s, e) => timer.Start();
+            this.FormClosed += (s, e) => timer.Stop();
         }
 
         public string Tips
