@@ -18,7 +18,7 @@ namespace EvvaVik.Tests
     {
         private const string Ip = "127.0.0.20";
 
-        private static string T(object owner, string field) => W.Text(W.Get<Control>(owner, field));
+        private static string T(object owner, string field) => T105Window.Text(T105Window.Get<Control>(owner, field));
 
         [Fact]
         public void TitleShowsModelAndRunModeInPriorityOrder()
@@ -36,7 +36,7 @@ namespace EvvaVik.Tests
 
                 var temps = w.Get<TempStatusPanel>("tempStatusPanel");
                 ICommInterface link = w.Protocol.CommDevice;
-                w.Protocol.CommDevice = new W.Mute();
+                w.Protocol.CommDevice = new T105Window.Mute();
                 Assert.True(Ui.WaitFor(() => mode.Text == "断开连接" && w.Get<Label>("labelProductModel").Text == "?" && T(temps, "textBoxTemp1") == "?"));
                 w.Protocol.CommDevice = link;
                 Assert.True(Ui.WaitFor(() => mode.Text == "配置失败报警" && T(temps, "textBoxTemp1") == "25.3"));
@@ -51,22 +51,22 @@ namespace EvvaVik.Tests
                 var status = w.Get<LaserStatusDisplayPannel>("laserStatusDisplayPannel");
                 Assert.True(Ui.WaitFor(() => T(status, "labelRunPower") == "78" && T(status, "labelRunFreq") == "60.5"
                     && T(status, "labelRunPulseWidth") == "120" && T(status, "labelAvrgPower") == "12.5"));
-                Assert.True(Ui.Run(() => W.Get<RoundLamp>(status, "roundLamp24MO").Status && !W.Get<RoundLamp>(status, "roundLamp24PA").Status));
+                Assert.True(Ui.Run(() => T105Window.Get<RoundLamp>(status, "roundLamp24MO").Status && !T105Window.Get<RoundLamp>(status, "roundLamp24PA").Status));
 
                 var ctrl = w.Get<InnerControlSettingPannel>("innerControlSettingPannel");
                 Assert.Equal("120", T(ctrl, "figureTextBoxWidthPulse"));
-                W.SetText(W.Get<Control>(ctrl, "figureTextBoxWidthPulse"), "1200");
-                W.Post(ctrl, "应用");
+                T105Window.SetText(T105Window.Get<Control>(ctrl, "figureTextBoxWidthPulse"), "1200");
+                T105Window.Post(ctrl, "应用");
                 Assert.Contains("脉宽应用失败：参数值超上限", Ui.Answer());
-                W.SetText(W.Get<Control>(ctrl, "figureTextBoxWidthPulse"), "150");
-                W.SetText(W.Get<Control>(ctrl, "figureTextBoxFreq"), "80");
-                W.Click(ctrl, "应用");
+                T105Window.SetText(T105Window.Get<Control>(ctrl, "figureTextBoxWidthPulse"), "150");
+                T105Window.SetText(T105Window.Get<Control>(ctrl, "figureTextBoxFreq"), "80");
+                T105Window.Click(ctrl, "应用");
                 Assert.Equal(new byte[] { 150, 0 }, w.Reg(0x0401, 2));
                 Assert.Equal(new byte[] { 80, 0, 0, 0 }, w.Reg(0x0403, 4));
 
                 // the switches show the device state (.mo 1, .pa 0) and a click turns it over
-                SwitchButton mo = W.Get<SwitchButton>(ctrl, "switchButtonMo");
-                Assert.True(Ui.Run(() => mo.Status && !W.Get<SwitchButton>(ctrl, "switchButtonPa").Status));
+                SwitchButton mo = T105Window.Get<SwitchButton>(ctrl, "switchButtonMo");
+                Assert.True(Ui.Run(() => mo.Status && !T105Window.Get<SwitchButton>(ctrl, "switchButtonPa").Status));
                 Ui.Run(() => mo.PerformClick());
                 Assert.Equal(0, w.Reg(0x0404, 1)[0]);
                 Assert.False(Ui.Run(() => mo.Status));
@@ -104,27 +104,27 @@ namespace EvvaVik.Tests
             {
                 var temps = w.Get<TempStatusPanel>("tempStatusPanel");
                 Assert.True(Ui.WaitFor(() => T(temps, "textBoxTemp3") == "48.7" && T(temps, "textBoxTemp9") == "-5.0"));
-                Assert.True(Ui.Run(() => W.Get<AlarmLamp>(temps, "alarmLampTemp3Alarm").AlarmStatus && !W.Get<AlarmLamp>(temps, "alarmLampTemp1Alarm").AlarmStatus));
+                Assert.True(Ui.Run(() => T105Window.Get<AlarmLamp>(temps, "alarmLampTemp3Alarm").AlarmStatus && !T105Window.Get<AlarmLamp>(temps, "alarmLampTemp1Alarm").AlarmStatus));
                 Assert.Equal("24.1 V", T(w.Get<MainPowerStatusPanel>("mainPowerStatusPanel"), "labelValue"));
                 Assert.Equal("2024/12/18 10:30:00", T(w.Get<MachineTimePanel>("machineTimePanel"), "labelValue"));
                 Assert.Equal("123小时4分", T(w.Get<ElapsedTimePanel>("elapsedTimePanel"), "labelValue"));
-                AlarmLamp[] pins = W.Get<AlarmLamp[]>(w.Get<PinStatusPanel>("pinStatusPanel"), "lamps");
+                AlarmLamp[] pins = T105Window.Get<AlarmLamp[]>(w.Get<PinStatusPanel>("pinStatusPanel"), "lamps");
                 Assert.Equal(new[] { true, false, true, false }, Ui.Run(() => pins.Take(4).Select(l => l.AlarmStatus).ToArray()));
-                AlarmLamp[] red = W.Get<AlarmLamp[]>(w.Get<RedCtrlAbnormalStatusPanel>("redCtrlAbnormalStatusPanel"), "lamps");
+                AlarmLamp[] red = T105Window.Get<AlarmLamp[]>(w.Get<RedCtrlAbnormalStatusPanel>("redCtrlAbnormalStatusPanel"), "lamps");
                 Assert.True(Ui.Run(() => !red[0].AlarmStatus && red[1].AlarmStatus));
 
-                AlarmLamp[] alarms = W.Get<AlarmLamp[]>(w.Get<AlarmStatusPanel>("alarmStatusPanel"), "lamps");
+                AlarmLamp[] alarms = T105Window.Get<AlarmLamp[]>(w.Get<AlarmStatusPanel>("alarmStatusPanel"), "lamps");
                 w.SetReg(0x0900, 0x20, 0x00);                  // water flow
                 Assert.True(Ui.WaitFor(() => alarms[5].AlarmStatus && !alarms[4].AlarmStatus));
 
                 var basePower = w.Get<BasePowerSetPanel>("basePowerSetPanel");
                 TextBox power = Ui.Find<TextBox>(basePower, "textBoxBasePower");
-                Assert.Equal("30", W.Text(power));
-                W.SetText(power, "");
-                W.Post(basePower, "应用");
+                Assert.Equal("30", T105Window.Text(power));
+                T105Window.SetText(power, "");
+                T105Window.Post(basePower, "应用");
                 Assert.Contains("未输入参数值", Ui.Answer());
-                W.SetText(power, "45");
-                W.Post(basePower, "应用");
+                T105Window.SetText(power, "45");
+                T105Window.Post(basePower, "应用");
                 Assert.Contains("成功", Ui.Answer());
                 Assert.Equal(45, w.Reg(0x0408, 1)[0]);
             }
@@ -147,28 +147,28 @@ namespace EvvaVik.Tests
             {
                 w.Page("配置");
                 var iface = w.Get<InterfaceControlPannel>("interfaceControlPannel");
-                Assert.True(Ui.WaitFor(() => W.Text(Ui.Find<Label>(iface, "labelMode0")) == "串口控制" && !iface.Enabled));   // MO is running
+                Assert.True(Ui.WaitFor(() => T105Window.Text(Ui.Find<Label>(iface, "labelMode0")) == "串口控制" && !iface.Enabled));   // MO is running
                 w.SetReg(0x0303, 0);
                 Assert.True(Ui.WaitFor(() => iface.Enabled));
-                W.Post(iface, "设置");
+                T105Window.Post(iface, "设置");
                 InterfaceSetForm set = Ui.Dialog<InterfaceSetForm>();
-                Ui.Run(() => W.Get<RadioButton>(set, "radioButtonPowerLpt").Checked = true);
+                Ui.Run(() => T105Window.Get<RadioButton>(set, "radioButtonPowerLpt").Checked = true);
                 Ui.Click(set, "确定");
-                Assert.True(Ui.WaitFor(() => W.Text(Ui.Find<Label>(iface, "labelMode2")) == "外部控制"));
+                Assert.True(Ui.WaitFor(() => T105Window.Text(Ui.Find<Label>(iface, "labelMode2")) == "外部控制"));
                 Assert.Equal(0x3B, w.Reg(0x0B00, 1)[0]);
 
                 var proto = w.Get<CommProtocolTypeSelectPanel>("commProtocolTypeSelectPanel");
-                ComboBox baud = W.Get<ComboBox>(proto, "comboBoxSerialBaud");
-                Assert.Equal(new[] { 0, 1, 9 }, Ui.Run(() => new[] { W.Get<ComboBox>(proto, "comboBoxSerialCommProtocol").SelectedIndex, W.Get<ComboBox>(proto, "comboBoxEthCommProtocol").SelectedIndex, baud.SelectedIndex }));
-                Ui.Run(() => { W.Get<ComboBox>(proto, "comboBoxSerialCommProtocol").SelectedIndex = 1; baud.SelectedIndex = 7; });
-                W.Post(proto, "应用");
+                ComboBox baud = T105Window.Get<ComboBox>(proto, "comboBoxSerialBaud");
+                Assert.Equal(new[] { 0, 1, 9 }, Ui.Run(() => new[] { T105Window.Get<ComboBox>(proto, "comboBoxSerialCommProtocol").SelectedIndex, T105Window.Get<ComboBox>(proto, "comboBoxEthCommProtocol").SelectedIndex, baud.SelectedIndex }));
+                Ui.Run(() => { T105Window.Get<ComboBox>(proto, "comboBoxSerialCommProtocol").SelectedIndex = 1; baud.SelectedIndex = 7; });
+                T105Window.Post(proto, "应用");
                 Assert.Contains("请重启设备和上位机软件", Ui.Answer());
                 Assert.Equal(new byte[] { 1, 1, 7 }, new[] { w.Reg(0x0411, 1)[0], w.Reg(0x0412, 1)[0], w.Reg(0x0413, 1)[0] });
 
                 var alarm = w.Get<UserAlarmSetPanel>("userAlarmSetPanel");
                 Assert.Equal(new[] { true, false, true }, Ui.Run(() => Enumerable.Range(0, 3).Select(i => Ui.Find<CheckBox>(alarm, "checkBoxAlarm" + i).Checked).ToArray()));
                 Ui.Run(() => Ui.Find<CheckBox>(alarm, "checkBoxAlarm1").Checked = true);
-                W.Post(alarm, "应用");
+                T105Window.Post(alarm, "应用");
                 Assert.Contains("成功", Ui.Answer());
                 Assert.Equal(7, w.Reg(0x0B01, 1)[0]);
             }
@@ -183,16 +183,16 @@ namespace EvvaVik.Tests
                 var info = w.Get<DeviceInfoPanel>("deviceInfoPanel");
                 Assert.Equal("SN20240115001 PN-T1-0030 1.2.1.18_1.0.0.0", string.Join(" ", new[] { "labelSn", "labelPn", "labelSoftwareRev" }.Select(n => T(info, n))));
                 var laser = w.Get<GD_Laser.UserControls.LaserParameterPanel>("laserParameterPanel");
-                Assert.True(Ui.WaitFor(() => string.Join(" ", Enumerable.Range(0, 7).Select(i => W.Text(Ui.Find<Label>(laser, "labelValue" + i)))) == "120 60.5 78 12.5 30 1064 8.5"));
+                Assert.True(Ui.WaitFor(() => string.Join(" ", Enumerable.Range(0, 7).Select(i => T105Window.Text(Ui.Find<Label>(laser, "labelValue" + i)))) == "120 60.5 78 12.5 30 1064 8.5"));
 
                 var net = w.Get<NetworkSettingsPanel>("networkSettingsPanel");
                 TextBox ip = Ui.Find<TextBox>(net, "textBoxNet0");
-                Assert.Equal("192.168.1.10", W.Text(ip));
-                W.SetText(ip, "192.168.300.2");
-                W.Post(net, "应用");
+                Assert.Equal("192.168.1.10", T105Window.Text(ip));
+                T105Window.SetText(ip, "192.168.300.2");
+                T105Window.Post(net, "应用");
                 Assert.Contains("请输入正确的IP地址", Ui.Answer());
-                W.SetText(ip, "10.0.0.7");
-                W.Post(net, "应用");
+                T105Window.SetText(ip, "10.0.0.7");
+                T105Window.Post(net, "应用");
                 Assert.Contains("网络设置成功", Ui.Answer());
                 Assert.Equal(new byte[] { 10, 0, 0, 7 }, w.Reg(0x0A00, 4));
             }
@@ -207,22 +207,22 @@ namespace EvvaVik.Tests
             using (var w = new W(Ip))
             {
                 var rec = w.Get<AlarmRecordPanelV2>("alarmRecordPanel");
-                DataGridView grid = W.Get<DataGridView>(rec, "dataGridView");
-                W.Click(rec, "刷新");
+                DataGridView grid = T105Window.Get<DataGridView>(rec, "dataGridView");
+                T105Window.Click(rec, "刷新");
                 Assert.Equal("18 第 1 页 共 2 页", T(rec, "labelRecordNum") + " " + T(rec, "labelPageNum"));
                 Assert.Equal("1 2024-01-01 00:00:00 PD1报警（PD1）", Row(grid, 0));
                 Assert.Equal("15 2024-01-01 14:00:00 模块报警（PD4）", Row(grid, 14));
-                W.Click(rec, "下一页");
+                T105Window.Click(rec, "下一页");
                 Assert.Equal("16 2024-01-01 15:00:00 PD1报警（water flow 2）", Row(grid, 0));   // page 2 starts at record 15
                 Assert.EndsWith("PD3报警（T5 high）", Row(grid, 2));
                 Assert.Null(Ui.Run(() => grid.Rows[3].Cells[0].Value));
-                W.Click(rec, "上一页");
+                T105Window.Click(rec, "上一页");
                 Assert.EndsWith("PD1报警（PD1）", Row(grid, 0));
 
-                W.Post(rec, "清除报警");
+                T105Window.Post(rec, "清除报警");
                 Ui.Answer("Cancel");
                 Assert.False(Ui.WaitFor(() => w.Reg(0x1E00, 4)[0] != 18, 500));
-                W.Post(rec, "清除报警");
+                T105Window.Post(rec, "清除报警");
                 Ui.Answer("OK");
                 Assert.Contains("记录已清除", Ui.Answer());
                 Assert.Equal(0, w.Reg(0x1E00, 4)[0]);
@@ -235,10 +235,10 @@ namespace EvvaVik.Tests
             using (var w = new W(Ip, "1.2.1.9_1.0.0.0", "page 0x1F00 0x1E01 0x4000", "page 0x1F00 0x1E01 0x4400"))
             {
                 var rec = w.Get<AlarmRecordPanelV2>("alarmRecordPanel");
-                W.Click(rec, "刷新");
-                Assert.EndsWith("电源电压报警（21.5V）", Row(W.Get<DataGridView>(rec, "dataGridView"), 0));
-                W.Click(rec, "下一页");
-                Assert.EndsWith("温度异常报警（T1：26.5℃ T2：26.6℃ T3：26.7℃ T4：26.8℃ T5：26.9℃ T6：27℃ T7：27.1℃ T8：27.2℃ T9：27.3℃ ）", Row(W.Get<DataGridView>(rec, "dataGridView"), 0));
+                T105Window.Click(rec, "刷新");
+                Assert.EndsWith("电源电压报警（21.5V）", Row(T105Window.Get<DataGridView>(rec, "dataGridView"), 0));
+                T105Window.Click(rec, "下一页");
+                Assert.EndsWith("温度异常报警（T1：26.5℃ T2：26.6℃ T3：26.7℃ T4：26.8℃ T5：26.9℃ T6：27℃ T7：27.1℃ T8：27.2℃ T9：27.3℃ ）", Row(T105Window.Get<DataGridView>(rec, "dataGridView"), 0));
             }
         }
 
@@ -251,35 +251,35 @@ namespace EvvaVik.Tests
                 var lim = w.Get<UseTimeLimited>("useTimeLimited");
                 Assert.True(Ui.WaitFor(() => T(lim, "labelModel") == "生产模式" && T(lim, "labelStatus") == "限时使用" && T(lim, "labelDeadlineTime") == "2026/06/30 00:00:00"));
 
-                W.Post(lim, "同步");
+                T105Window.Post(lim, "同步");
                 Assert.Contains("时间同步成功", Ui.Answer());
                 Assert.Equal(DateTime.Now.Year - 2000, w.Reg(0x0100, 6)[0]);
 
-                W.Post(lim, "记录");
+                T105Window.Post(lim, "记录");
                 Assert.Contains("已记录当前机器时间为出厂时间", Ui.Answer());
                 Assert.Equal(255, w.Reg(0x0106, 1)[0]);
 
-                W.Post(lim, "切换");
+                T105Window.Post(lim, "切换");
                 Ui.Answer("Yes");
                 Assert.True(Ui.WaitFor(() => w.Reg(0x0108, 1)[0] == 255));
-                W.Post(lim, "记录");
+                T105Window.Post(lim, "记录");
                 Assert.Contains("出厂模式禁止修改出厂时间", Ui.Answer());
-                W.Post(lim, "切换");                            // ex-factory mode: back with a key
+                T105Window.Post(lim, "切换");                            // ex-factory mode: back with a key
                 Base64KeyInputForm hex = Ui.Dialog<Base64KeyInputForm>();
-                Ui.Run(() => W.Get<TextBox>(hex, "textBoxKey").Text = "00112233445566778899AABBCCDDEEFF");
+                Ui.Run(() => T105Window.Get<TextBox>(hex, "textBoxKey").Text = "00112233445566778899AABBCCDDEEFF");
                 Ui.Click(hex, "确定");
                 Assert.Contains("解锁成功", Ui.Answer());
                 Assert.Equal(new byte[] { 0x00, 0x11, 0x22 }, w.Reg(0x0108, 16).Take(3).ToArray());
                 w.SetReg(0x0108, 0);                           // the device took the key: production mode again
 
-                W.Post(lim, "密钥输入");
+                T105Window.Post(lim, "密钥输入");
                 KeyInputForm key = Ui.Dialog<KeyInputForm>();
                 Ui.Run(() => Ui.All<TextBox>(key).First().Text = "AAECAwQFBgcICQoLDA0ODw");
                 Ui.Click(key, "确定");
                 Assert.Contains("解锁成功", Ui.Answer());
                 Assert.Equal(Enumerable.Range(0, 16).Select(i => (byte)i).ToArray(), w.Reg(0x010A, 16));
 
-                W.Post(lim, "复制");
+                T105Window.Post(lim, "复制");
                 Assert.Contains("已复制", Ui.Answer());
                 Assert.Contains("SN码:SN20240115001", Ui.Run(() => Clipboard.GetText()));
 
@@ -294,7 +294,7 @@ namespace EvvaVik.Tests
             using (var w = new W(Ip, "1.2.1.18_1.0.0.0", "2026/06/30 00:00:00", "2024/12/20 12:30:00"))
             {
                 Assert.Contains("剩余可使用时间为：2天2小时", Ui.Answer());
-                Label status = W.Get<Label>(w.Get<UseTimeLimited>("useTimeLimited"), "labelStatus");
+                Label status = T105Window.Get<Label>(w.Get<UseTimeLimited>("useTimeLimited"), "labelStatus");
                 Assert.True(Ui.WaitFor(() => status.Text == "限时使用"));
                 Assert.False(Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible), 1000));
             }
@@ -317,16 +317,16 @@ namespace EvvaVik.Tests
             {
                 Unlock(w, "升级与限时", "<SIMMER_PASSWORD>");
                 TextBox box = w.Get<TextBox>("textBoxProgramPath");
-                W.SetText(box, path + ".missing");
-                W.Post(w.Form, "执行升级");
+                T105Window.SetText(box, path + ".missing");
+                T105Window.Post(w.Form, "执行升级");
                 w.SetReg(0x0401, 201, 0);
                 Assert.Contains("文件打开失败", Ui.Answer());
                 // polling starts again and re-reads the panels (it reads the new pulse width)
                 var ctrl = w.Get<InnerControlSettingPannel>("innerControlSettingPannel");
                 Assert.True(Ui.WaitFor(() => T(ctrl, "figureTextBoxWidthPulse") == "201", 20000) && w.Loaded());
 
-                W.SetText(box, path);
-                W.Post(w.Form, "执行升级");
+                T105Window.SetText(box, path);
+                T105Window.Post(w.Form, "执行升级");
                 bool done = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible && f.Text == "提示"), 60000);
                 Assert.True(done, Ui.Run(() => string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.Text + ": "
                     + string.Join(",", Ui.All<Control>(f).Where(c => c is Label || c is TextBox).Select(c => c.Text).Where(t => t.Length > 0 && t.Length < 300))))));
@@ -352,35 +352,35 @@ namespace EvvaVik.Tests
                 Unlock(w, "高级参数", "<SIMMER_PASSWORD>");
 
                 var simmer = w.Get<SimmerSetPannel>("simmerSetPannel3");
-                Assert.Equal("100 1000", W.Text(Ui.Find<TextBox>(simmer, "textBoxsimc1")) + " " + W.Text(Ui.Find<TextBox>(simmer, "textBoxsimc10")));
-                W.SetText(Ui.Find<TextBox>(simmer, "textBoxsimc2"), "1600");
-                W.Post(simmer, "应用");
+                Assert.Equal("100 1000", T105Window.Text(Ui.Find<TextBox>(simmer, "textBoxsimc1")) + " " + T105Window.Text(Ui.Find<TextBox>(simmer, "textBoxsimc10")));
+                T105Window.SetText(Ui.Find<TextBox>(simmer, "textBoxsimc2"), "1600");
+                T105Window.Post(simmer, "应用");
                 Assert.Contains("第2项应为0~1550的整数", Ui.Answer());
-                W.SetText(Ui.Find<TextBox>(simmer, "textBoxsimc2"), "1500");
-                W.Post(simmer, "应用");
+                T105Window.SetText(Ui.Find<TextBox>(simmer, "textBoxsimc2"), "1500");
+                T105Window.Post(simmer, "应用");
                 Assert.Contains("设置成功", Ui.Answer());
                 Assert.Equal(new byte[] { 0xDC, 0x05 }, w.Reg(0x0431, 2));
 
                 var adv = w.Get<AdvancedSettingPannel>("advancedSettingPannel");
-                Assert.Equal("100 20", W.Text(Ui.Find<TextBox>(adv, "textBoxmaxpw")) + " " + W.Text(Ui.Find<TextBox>(adv, "textBoxminfq")));
-                W.SetText(Ui.Find<TextBox>(adv, "textBoxmaxpw"), "90");
-                W.Post(adv, "应用");
+                Assert.Equal("100 20", T105Window.Text(Ui.Find<TextBox>(adv, "textBoxmaxpw")) + " " + T105Window.Text(Ui.Find<TextBox>(adv, "textBoxminfq")));
+                T105Window.SetText(Ui.Find<TextBox>(adv, "textBoxmaxpw"), "90");
+                T105Window.Post(adv, "应用");
                 Assert.Contains("设置成功", Ui.Answer());
                 Assert.Equal(90, w.Reg(0x040A, 1)[0]);
 
                 // the temperature-adjust boards on the status page (shown for this revision)
                 w.Page("状态");
                 var tab = w.Get<TempAdjustTab>("tempAdjustTab");
-                Assert.True(Ui.WaitFor(() => W.Get<TabControl>(tab, "tabControl").TabCount == 2 && W.Text(Ui.Find<Label>(tab, "labelActualTemp")) == "44.8"));
+                Assert.True(Ui.WaitFor(() => T105Window.Get<TabControl>(tab, "tabControl").TabCount == 2 && T105Window.Text(Ui.Find<Label>(tab, "labelActualTemp")) == "44.8"));
                 TextBox set = Ui.Find<TextBox>(tab, "textBoxSetTemp");
-                Assert.Equal("45.0", W.Text(set));
-                W.SetText(set, "120");
-                W.Post(tab, "应用");
+                Assert.Equal("45.0", T105Window.Text(set));
+                T105Window.SetText(set, "120");
+                T105Window.Post(tab, "应用");
                 Assert.Contains("请输入0~100的设定温度", Ui.Answer());
-                W.SetText(set, "47.5");
-                W.Click(tab, "应用");
+                T105Window.SetText(set, "47.5");
+                T105Window.Click(tab, "应用");
                 Assert.Equal(new byte[] { 0xDB, 0x01 }, w.Reg(0x3010, 2));
-                W.Click(tab, "添加");
+                T105Window.Click(tab, "添加");
                 Assert.Equal(3, w.Reg(0x3000, 1)[0]);
             }
         }
@@ -414,12 +414,12 @@ namespace EvvaVik.Tests
                 Unlock(w, "高级参数", "<SIMMER_PASSWORD>");
                 var update = w.Get<ParameterFileUpdate>("parameterFileUpdate");
                 TextBox path = Ui.Find<TextBox>(update, "textBoxPath");
-                W.SetText(path, other);
-                W.Post(update, "更新");
+                T105Window.SetText(path, other);
+                T105Window.Post(update, "更新");
                 Assert.Contains("不适用于本设备", Ui.Answer());
                 Assert.Equal(30, w.Reg(0x0408, 1)[0]);
-                W.SetText(path, mine);
-                W.Post(update, "更新");
+                T105Window.SetText(path, mine);
+                T105Window.Post(update, "更新");
                 Assert.Contains("共写入2个参数", Ui.Answer());
                 Assert.Equal(55, w.Reg(0x0408, 1)[0]);
                 Assert.Equal(new byte[] { 0xBC, 0x02 }, w.Reg(0x0430, 2));
@@ -435,13 +435,13 @@ namespace EvvaVik.Tests
             {
                 Unlock(w, "控制台", "<MANAGE_PASSWORD>");
                 Terminal term = w.Get<Terminal>("terminal");
-                TextBox cmd = W.Get<TextBox>(term, "textBoxCommand"), display = W.Get<TextBox>(term, "textBoxDisplay");
+                TextBox cmd = T105Window.Get<TextBox>(term, "textBoxCommand"), display = T105Window.Get<TextBox>(term, "textBoxDisplay");
                 foreach (string line in new[] { ".WF", ".wf 2000", ".pw 55", ".nosuch" })
                 {
-                    W.SetText(cmd, line);
-                    Ui.Run(() => W.Get<Button>(term, "buttonSendCommand").PerformClick());
+                    T105Window.SetText(cmd, line);
+                    Ui.Run(() => T105Window.Get<Button>(term, "buttonSendCommand").PerformClick());
                 }
-                string text = W.Text(display);
+                string text = T105Window.Text(display);
                 Assert.Contains("读参数成功: 120.", text);
                 Assert.Contains("写数据失败: 参数值超上限.", text);
                 Assert.Contains("读参数失败: 未定义的参数.", text);
@@ -455,14 +455,14 @@ namespace EvvaVik.Tests
             using (var w = new W(Ip))
             {
                 var reset = w.Get<DeviceResetPanel>("deviceResetPanel");
-                W.Post(reset, "设备重启");
+                T105Window.Post(reset, "设备重启");
                 Ui.Answer("No");
                 Assert.False(Ui.WaitFor(() => w.Reg(0x0421, 1)[0] != 0, 500));
-                W.Post(reset, "报警复位");
+                T105Window.Post(reset, "报警复位");
                 Ui.Answer("Yes");
                 Assert.Contains("报警复位指令已发送", Ui.Answer());
                 Assert.Equal(1, w.Reg(0x0420, 1)[0]);
-                W.Post(reset, "设备重启");
+                T105Window.Post(reset, "设备重启");
                 Ui.Answer("Yes");
                 Assert.Contains("设备重启指令已发送", Ui.Answer());
                 Assert.Equal(238, w.Reg(0x0421, 1)[0]);
@@ -478,12 +478,12 @@ namespace EvvaVik.Tests
             {
                 Ui.Run(() => w.Get<ToolStripMenuItem>("encrypToolToolStripMenuItem").PerformClick());
                 EncrypToolForm tool = Ui.Run(() => Application.OpenForms.OfType<EncrypToolForm>().Single());
-                W.SetText(W.Get<TextBox>(tool, "textBoxSourceFile"), source);
-                Ui.Run(() => W.Get<DataGridView>(tool, "dataGridViewCheckSnList").Rows.Add("SN20240115001"));
-                W.Post(tool, "输出");
+                T105Window.SetText(T105Window.Get<TextBox>(tool, "textBoxSourceFile"), source);
+                Ui.Run(() => T105Window.Get<DataGridView>(tool, "dataGridViewCheckSnList").Rows.Add("SN20240115001"));
+                T105Window.Post(tool, "输出");
                 Assert.Contains("加密文件创建失败", Ui.Answer());                // no output path yet
-                W.SetText(W.Get<TextBox>(tool, "textBoxOutputFile"), output);
-                W.Post(tool, "输出");
+                T105Window.SetText(T105Window.Get<TextBox>(tool, "textBoxOutputFile"), output);
+                T105Window.Post(tool, "输出");
                 Assert.Contains("已完成加密参数文件创建", Ui.Answer());
                 Ui.Run(() => tool.Close());
 
@@ -504,12 +504,12 @@ namespace EvvaVik.Tests
             {
                 w.Page("FPGA调试");
                 var fpga = w.Get<FPGADebugPanel>("fpgaDebugPanel");
-                TextBox addr = W.Get<TextBox>(fpga, "textBoxAddr");
-                W.SetText(addr, "zz");
-                W.Post(fpga, "读取");
+                TextBox addr = T105Window.Get<TextBox>(fpga, "textBoxAddr");
+                T105Window.SetText(addr, "zz");
+                T105Window.Post(fpga, "读取");
                 Assert.Contains("请输入正确地址", Ui.Answer());
-                W.SetText(addr, "80");
-                W.Click(fpga, "读取");
+                T105Window.SetText(addr, "80");
+                T105Window.Click(fpga, "读取");
                 Assert.Equal("80 81 bf", T(fpga, "textBoxNumber1") + " " + T(fpga, "textBoxNumber2") + " " + T(fpga, "textBoxNumber64"));
                 Assert.Equal(new byte[] { 0, 1 }, w.Reg(0x1800, 2));          // the second half asked for 0x100
             }
@@ -522,36 +522,36 @@ namespace EvvaVik.Tests
             {
                 w.Page("温控设置");
                 var furnaces = w.Get<CastechFurnaceSettingTab>("castechFurnaceSettingTab");
-                Assert.True(Ui.WaitFor(() => W.Get<TabControl>(furnaces, "tabControl").TabCount == 2));
+                Assert.True(Ui.WaitFor(() => T105Window.Get<TabControl>(furnaces, "tabControl").TabCount == 2));
                 var first = Ui.Run(() => Ui.All<CastechFurnaceSettingPanel>(furnaces).First());
                 Assert.Equal("45 3", T(first, "figureTextBoxTempSet") + " " + T(first, "integerInputBoxAddr"));
-                W.SetText(W.Get<Control>(first, "integerInputBoxAddr"), "");
-                W.Post(first, "应用");
+                T105Window.SetText(T105Window.Get<Control>(first, "integerInputBoxAddr"), "");
+                T105Window.Post(first, "应用");
                 Assert.Contains("请输入正确的地址", Ui.Answer());
-                W.SetText(W.Get<Control>(first, "integerInputBoxAddr"), "5");
-                W.SetText(W.Get<Control>(first, "figureTextBoxTempSet"), "46.5");
-                W.Click(first, "应用");
+                T105Window.SetText(T105Window.Get<Control>(first, "integerInputBoxAddr"), "5");
+                T105Window.SetText(T105Window.Get<Control>(first, "figureTextBoxTempSet"), "46.5");
+                T105Window.Click(first, "应用");
                 Assert.Equal(new byte[] { 1, 1, 0, 5, 10, 0x01, 0xD1 }, w.Reg(0x2D09, 7));
-                W.Click(furnaces, "增加");
-                Assert.True(Ui.WaitFor(() => W.Get<TabControl>(furnaces, "tabControl").TabCount == 3));
+                T105Window.Click(furnaces, "增加");
+                Assert.True(Ui.WaitFor(() => T105Window.Get<TabControl>(furnaces, "tabControl").TabCount == 3));
 
                 var adjust = w.Get<TempAdjustSettingsTab>("tempAdjustSettingsTab");
-                Assert.Equal(2, Ui.Run(() => W.Get<TabControl>(adjust, "tabControl").TabCount));
-                Assert.Equal("0.5 1.000", W.Text(Ui.Find<TextBox>(adjust, "textBoxOffset")) + " " + W.Text(Ui.Find<TextBox>(adjust, "textBoxGain")));
-                W.Click(adjust, "删除");
+                Assert.Equal(2, Ui.Run(() => T105Window.Get<TabControl>(adjust, "tabControl").TabCount));
+                Assert.Equal("0.5 1.000", T105Window.Text(Ui.Find<TextBox>(adjust, "textBoxOffset")) + " " + T105Window.Text(Ui.Find<TextBox>(adjust, "textBoxGain")));
+                T105Window.Click(adjust, "删除");
                 Assert.Equal(1, w.Reg(0x3000, 1)[0]);
-                Assert.Equal(1, Ui.Run(() => W.Get<TabControl>(adjust, "tabControl").TabCount));
+                Assert.Equal(1, Ui.Run(() => T105Window.Get<TabControl>(adjust, "tabControl").TabCount));
 
                 var warm = w.Get<WarmUpSettingPannel>("warmUpSettingPannel");
-                Control time = W.Get<Control>(warm, "integerInputBoxWarmUpTime");
-                Assert.Equal("300", W.Text(time));
-                Assert.True(Ui.Run(() => W.Get<CheckBox>(warm, "checkBoxWarmUpEn").Checked));
-                W.SetText(time, "");
-                W.Post(warm, "应用");
+                Control time = T105Window.Get<Control>(warm, "integerInputBoxWarmUpTime");
+                Assert.Equal("300", T105Window.Text(time));
+                Assert.True(Ui.Run(() => T105Window.Get<CheckBox>(warm, "checkBoxWarmUpEn").Checked));
+                T105Window.SetText(time, "");
+                T105Window.Post(warm, "应用");
                 Assert.Contains("应用失败:未输入参数值", Ui.Answer());
-                W.SetText(time, "600");
-                Ui.Run(() => W.Get<CheckBox>(warm, "checkBoxWarmUpEn").Checked = false);
-                W.Click(warm, "应用");
+                T105Window.SetText(time, "600");
+                Ui.Run(() => T105Window.Get<CheckBox>(warm, "checkBoxWarmUpEn").Checked = false);
+                T105Window.Click(warm, "应用");
                 Assert.Equal(new byte[] { 0, 0x58, 0x02 }, new[] { w.Reg(0x040F, 1)[0] }.Concat(w.Reg(0x0410, 2)).ToArray());
             }
         }

@@ -53,18 +53,7 @@ namespace EvvaVik.Tests
         public bool Loaded() => Ui.WaitFor(() => Get<Label>("labelProductModel").Text == "T1-MOPA-30W" && Get<bool>("connectStatus")
             && !Get<bool>("panelNeedFrenshFlag") && !Application.OpenForms.OfType<FentaRen.LoadForm>().Any(f => f.Visible), 20000);
 
-        public T Get<T>(string name) => Get<T>(Form, name);
-
-        /// <summary>A private field of owner (the window or one of its panels).</summary>
-        public static T Get<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
+        public T Get<T>(string name) => T105Window.Get<T>(Form, name);
 
         public byte[] Reg(ushort addr, int length)
         {
@@ -86,50 +75,6 @@ namespace EvvaVik.Tests
                 TabControl tabs = Get<TabControl>("tabControlSurface");
                 tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Text == text);
             });
-        }
-
-        /// <summary>The button with that text under root, its tab page brought to front.</summary>
-        public static Button Button(Control root, string text) => Ui.Run(() =>
-        {
-            Button b = Ui.All<Button>(root).First(x => x.Text == text);
-            for (Control c = b; c != null; c = c.Parent)
-                if (c is TabPage && ((TabControl)c.Parent).SelectedTab != c) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            return b;
-        });
-
-        /// <summary>Clicks without waiting (the click opens a message box or dialog).</summary>
-        public static void Post(Control root, string text)
-        {
-            Button b = Button(root, text);
-            Ui.Post(() => b.PerformClick());
-        }
-
-        public static void Click(Control root, string text)
-        {
-            Button b = Button(root, text);
-            Ui.Run(() => b.PerformClick());
-        }
-
-        public static string Text(Control c) => Ui.Run(() => c.Text);
-
-        public static void SetText(Control c, string text) => Ui.Run(() => { c.Text = text; });
-
-        /// <summary>A link on which the device never answers.</summary>
-        public class Mute : ICommInterface
-        {
-            public string PortName { get; set; }
-            public bool ConnectedStatus => true;
-            public string InterfaceName => "Mute";
-            public int Read(byte[] buffer, int offset, int count) => 0;
-            public int Read(char[] buffer, int offset, int count) => 0;
-            public void Write(byte[] buffer, int offset, int count) { }
-            public void Write(char[] buffer, int offset, int count) { }
-            public void DiscardInBuffer() { }
-            public int BytesToRead() => 0;
-            public void SetReadTimeout(int timeout) { }
-            public bool Connect(string portName) => true;
-            public bool Connect() => true;
-            public void Close() { }
         }
 
         public void Dispose()
