@@ -195,7 +195,8 @@ namespace IAP
             try
             {
                 file.Seek(0, System.IO.SeekOrigin.Begin);
-                file.Read(fileBuff, 0, 512);
+                if (file.Read(fileBuff, 0, 512) < 512)
+                    throw new EndOfStreamException();
             }
             catch
             {

@@ -245,6 +245,23 @@ namespace EvvaVik.Tests
         }
 
         [Fact]
+        public void FirmwareUpgradeRefusesAShortFileWithoutRestartingTheDevice()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "hello\n");
+            using (var w = new T108Window(Ip))
+            {
+                w.Page("密钥与升级");
+                Ui.Run(() => w.Get<TextBox>("textBoxProgramPath").Text = path);
+                Button exec = w.Get<Button>("buttonProgrammerExec");
+                Ui.Post(() => exec.PerformClick());
+                Assert.Contains("文件解析失败", T108Window.AnswerMessageBox());
+                Assert.Equal(new byte[1], w.Reg(0x2D01, 1));
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
         public void AlarmRecordsAreReadFromTheDevice()
         {
             using (var w = new T108Window(Ip))
