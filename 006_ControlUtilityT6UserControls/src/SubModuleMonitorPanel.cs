@@ -268,7 +268,7 @@ namespace ControlUtility_T6.UserControls
             // The detail window gets this panel's communication interface, the version just read
             // and the same +128 address. Show is non-modal, so this handler returns at once.
             mainForm = new MainForm(this.CommInterface, swVersion, (byte)(devaddr + 128), true);
-            mainForm.Show();
+            mainForm.Show(this.FindForm());
         }
 
 

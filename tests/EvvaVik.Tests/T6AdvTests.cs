@@ -2,6 +2,7 @@
 // one window for the class, against the T6 profile of the stand-in.
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CommunicationLibrary.CommunicationProtocol;
 using Xunit;
@@ -68,6 +69,23 @@ namespace EvvaVik.Tests
             if (Form != null)
                 Ui.Run(() => Form.Close());
             Main.Dispose();
+        }
+    }
+
+    [Collection("UI")]
+    public class T6AdvReconnectTests
+    {
+        [Fact]
+        public void ReconnectClosesTheAdvancedWindowFirstAndTheProgramKeepsRunning()
+        {
+            using (var adv = new T6AdvWindow())
+            {
+                Ui.Run(() => T6Main.Field<Button>(adv.Main.Form, "buttonConnect").PerformClick());
+                Assert.True(adv.Main.Reconnected);
+                Assert.True(adv.Form.IsDisposed);
+                Thread.Sleep(1500);   // three of the advanced window's poll cycles
+                Assert.False(T6Main.Field<Thread>(adv.Form, "readThread").IsAlive);
+            }
         }
     }
 

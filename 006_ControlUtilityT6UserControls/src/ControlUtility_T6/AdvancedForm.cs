@@ -290,6 +290,7 @@ namespace ControlUtility_T6
         {
             // Closing the form ends polling by aborting the read thread.
             readThread.Abort();
+            readThread.Join();
         }
 
         private void timerUIFrensh_Tick(object sender, EventArgs e)
