@@ -2,6 +2,7 @@
  * Asks for a password. OK closes with DialogResult.OK and the typed text in Password; the caller
  * compares it.
  */
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -60,6 +61,12 @@ namespace FentaRen
                 if (Key.Length != 22)
                 {
                     MessageBoxEx.Show(this, "密钥应为22个字符", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                try { Convert.FromBase64String(Key + "=="); }
+                catch (FormatException)
+                {
+                    MessageBoxEx.Show(this, "密钥应为Base64字符", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 this.DialogResult = DialogResult.OK;

@@ -20,7 +20,7 @@ namespace IAP
             // Both forms share the one Programmer, so the state that parsing loads is the state
             // the progress form works on.
             ProgrammerStartForm programmerStartForm = new ProgrammerStartForm(programmer);
-            ProgrammerProgressForm programmerProgressForm = new ProgrammerProgressForm(programmer);
+            using ProgrammerProgressForm programmerProgressForm = new ProgrammerProgressForm(programmer);
             programmerStartForm.Restart = restartDelegate;
 
             if (programmer.OpenFile(filePath) == false)

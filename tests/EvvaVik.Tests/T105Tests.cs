@@ -204,6 +204,25 @@ namespace EvvaVik.Tests
             }
         }
 
+        [Fact]
+        public void ACancelledKeyDialogAfterARefusedKeyIsFreedWithoutEndingTheProgram()
+        {
+            using (var w = new W("T105", Ip))
+            {
+                var key = w.Get<UseTimeLimited>("useTimeLimitedSetPannel");
+                W.Post(key, "");        // buttonBase64KeyInput (image only)
+                EnterKey("1234");
+                Assert.Contains("密钥长度错误", Ui.Answer());
+                Base64KeyInputForm dialog = Ui.Dialog<Base64KeyInputForm>();
+                W.Post(dialog, "取消");
+                Assert.True(Ui.WaitFor(() => dialog.IsDisposed));
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                W.Post(key, "");
+                W.Post(Ui.Dialog<Base64KeyInputForm>(), "取消");
+            }
+        }
+
         private static void EnterKey(string text)
         {
             Base64KeyInputForm form = Ui.Dialog<Base64KeyInputForm>();

@@ -147,6 +147,19 @@ namespace EvvaVik.Tests
             }
         }
         [Fact]
+        public void OldCodeKeyThatIsNotBase64IsRefusedByTheKeyDialog()
+        {
+            using (V1Window w = Open())
+            {
+                w.Post("buttonKeyInput");
+                KeyInputForm dialog = V1Window.Type<KeyInputForm>("AAECAwQFBgcICQoLDA0O*w");
+                Assert.Contains("Base64", Answer("错误"));
+                Ui.Click(dialog, "取消");
+                Assert.True(Ui.WaitFor(() => !dialog.Visible && w.Form.Visible));
+            }
+        }
+
+        [Fact]
         public void AlarmRecordsListAndRedLightSwitches()
         {
             using (V1Window w = Open())

@@ -251,7 +251,7 @@ namespace ControlUtility_T1.Controls
         private void buttonSwitchMode_Click(object sender, EventArgs e)
         {
             byte[] dat = new byte[16];
-            Base64KeyInputForm keyDlg = new Base64KeyInputForm();
+            using Base64KeyInputForm keyDlg = new Base64KeyInputForm();
 
             if (CommInterface.Read(0x0108, dat, 1) != CommProtocolErrorCode.NoError)
             {
@@ -304,7 +304,7 @@ namespace ControlUtility_T1.Controls
         /// </summary>
         private void buttonBase16KeyInput_Click(object sender, EventArgs e)
         {
-            KeyInputForm keyDlg = new KeyInputForm();
+            using KeyInputForm keyDlg = new KeyInputForm();
             keyDlg.ShowDialog();
             if (keyDlg.DialogResult == DialogResult.OK)
             {
@@ -378,7 +378,7 @@ namespace ControlUtility_T1.Controls
         /// </summary>
         private void buttonBase64KeyInput_Click(object sender, EventArgs e)
         {
-            Base64KeyInputForm keyDlg = new Base64KeyInputForm();
+            using Base64KeyInputForm keyDlg = new Base64KeyInputForm();
             keyDlg.ShowDialog();
             if (keyDlg.DialogResult == DialogResult.OK)
             {

@@ -176,7 +176,7 @@ namespace ControlUtility_T105_T106.Controls
         {
             // Sixteen bytes are allocated, but the mode path reads and writes only the first.
             byte[] ardata = new byte[16];
-            Base64KeyInputForm keyForm = new Base64KeyInputForm();
+            using Base64KeyInputForm keyForm = new Base64KeyInputForm();
 
             // The mode byte is read fresh from the device rather than taken from labelModel, so a
             // stale display cannot pick the wrong branch.
@@ -345,7 +345,7 @@ namespace ControlUtility_T105_T106.Controls
         /// </summary>
         private void buttonBase64KeyInput_Click(object sender, EventArgs e)
         {
-            Base64KeyInputForm keyForm = new Base64KeyInputForm();
+            using Base64KeyInputForm keyForm = new Base64KeyInputForm();
             keyForm.ShowDialog();
             if (keyForm.DialogResult == DialogResult.OK)
             {

@@ -100,7 +100,7 @@ namespace ControlUtility_T108.Controls
 
         private void buttonKey_Click(object sender, EventArgs e)
         {
-            Base64KeyInputForm keyForm = new Base64KeyInputForm();
+            using Base64KeyInputForm keyForm = new Base64KeyInputForm();
             if (keyForm.ShowDialog() != DialogResult.OK)
             {
                 return;

@@ -735,7 +735,7 @@ namespace ControlUtility_T6
         /// <param name="e"></param>
         private void buttonKeyAlter_Click(object sender, EventArgs e)
         {
-            PasswordAlterForm form = new PasswordAlterForm();
+            using PasswordAlterForm form = new PasswordAlterForm();
             form.CommandSystem = this.commandSystem;
             form.ShowDialog();
         }

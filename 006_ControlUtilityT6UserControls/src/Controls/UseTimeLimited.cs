@@ -169,7 +169,7 @@ namespace ControlUtility_T6.Controls
 
         private void buttonKeyInput_Click(object sender, EventArgs e)
         {
-            Base64KeyInputForm keyDlg = new Base64KeyInputForm();
+            using Base64KeyInputForm keyDlg = new Base64KeyInputForm();
             if (keyDlg.ShowDialog() != DialogResult.OK)
                 return;
 

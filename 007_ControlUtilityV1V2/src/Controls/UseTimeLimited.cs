@@ -282,7 +282,7 @@ namespace ControlUtility_V1_V2.Controls
         private void buttonSwitchMode_Click(object sender, EventArgs e)
         {
             byte[] readBuffer = new byte[62];
-            Base64KeyInputForm base64KeyInputForm = new Base64KeyInputForm();
+            using Base64KeyInputForm base64KeyInputForm = new Base64KeyInputForm();
 
             if (ReadByteArrayDelegate(0x5200, readBuffer, 62) != CommProtocolErrorCode.NoError)
             {
@@ -332,14 +332,14 @@ namespace ControlUtility_V1_V2.Controls
         private void buttonKeyInput_Click(object sender, EventArgs e)
         {
             byte[] key = new byte[16];
-            KeyInputForm keyInputForm = new KeyInputForm();
+            using KeyInputForm keyInputForm = new KeyInputForm();
 
             keyInputForm.ShowDialog();
             if (keyInputForm.DialogResult == DialogResult.OK)
             {
                 // Two padding characters are appended before decoding, so 22 characters of text
-                // become 24 base64 characters, which decode to 16 bytes. Text that is not valid
-                // base64 makes Convert.FromBase64String throw FormatException.
+                // become 24 base64 characters, which decode to 16 bytes; KeyInputForm accepts
+                // only text that decodes.
                 string base64KeyStr = keyInputForm.Key + "==";
                 key = Convert.FromBase64String(base64KeyStr);
 
@@ -472,7 +472,7 @@ namespace ControlUtility_V1_V2.Controls
         /// </summary>
         private void buttonBase64KeyInput_Click(object sender, EventArgs e)
         {
-            Base64KeyInputForm base64KeyInputForm = new Base64KeyInputForm();
+            using Base64KeyInputForm base64KeyInputForm = new Base64KeyInputForm();
             base64KeyInputForm.ShowDialog();
             if (base64KeyInputForm.DialogResult != DialogResult.OK)
                 return;
