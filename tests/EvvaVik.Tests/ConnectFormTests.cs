@@ -17,7 +17,7 @@ namespace EvvaVik.Tests
     public class ConnectFormTests : IDisposable
     {
         private readonly List<IDisposable> devices = new List<IDisposable>();
-        private readonly List<Process> links = new List<Process>();
+        private readonly List<(Process socat, string tty)> links = new List<(Process, string)>();
         private ConnectForm form;
 
         private DataGridView Grid => Ui.Find<DataGridView>(form, "dataGridViewSerial");
@@ -33,7 +33,7 @@ namespace EvvaVik.Tests
         {
             Device(profile, ip);
             string tty = "/dev/ttyUSB" + n;
-            links.Add(Process.Start("socat", $"pty,link={tty},raw,echo=0 tcp:{ip}:8899"));
+            links.Add((Process.Start("socat", $"pty,link={tty},raw,echo=0 tcp:{ip}:8899"), tty));
             Assert.True(SpinWait.SpinUntil(() => File.Exists(tty), 5000));
             return tty;
         }
@@ -79,9 +79,10 @@ namespace EvvaVik.Tests
                     form.Dispose();
                 });
             }
-            foreach (Process link in links)
+            foreach ((Process socat, string tty) in links)
             {
-                if (!link.HasExited) link.Kill();
+                if (!socat.HasExited) socat.Kill();
+                File.Delete(tty);   // a killed socat leaves its link behind
             }
             devices.ForEach(d => d.Dispose());
         }
@@ -139,8 +140,11 @@ namespace EvvaVik.Tests
             Assert.False(Ui.Run(() => form.Visible));
             Assert.Equal("EvvaVik", Ui.Run(() => ((FentaRen.AlbeLioMainForm)window).Title));
 
-            // the window's own reconnect, once it has loaded
-            Assert.True(Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Any(f => f.Modal), 30000));
+            // the window's own reconnect, once it has loaded: T1 and T6 show their load form only after a first read,
+            // so their connect flag tells when it has come and gone; a click while it shows does nothing
+            FieldInfo loaded = window.GetType().GetField("connectStatus", BindingFlags.NonPublic | BindingFlags.Instance)
+                ?? window.GetType().GetField("networkStatus", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.True(Ui.WaitFor(() => (loaded == null || (bool)loaded.GetValue(window)) && !Application.OpenForms.Cast<Form>().Any(f => f.Modal), 30000));
             Ui.Run(() => Grid.Rows.Clear());
             Ui.Post(() => Ui.Find<Button>(window, "buttonConnect").PerformClick());
             Assert.True(Ui.WaitFor(() => form.Visible && !window.Visible, 30000));
@@ -213,7 +217,7 @@ namespace EvvaVik.Tests
             IntPtr previous = XSetErrorHandler(IgnoreXErrors);
             List<IntPtr> others = FindWindows(display, XDefaultRootWindow(display), "设备连接");
             // a port that never answers keeps the serial search reading while the window closes
-            links.Add(Process.Start("socat", "pty,link=/dev/ttyUSB7,raw,echo=0 pty,raw,echo=0"));
+            links.Add((Process.Start("socat", "pty,link=/dev/ttyUSB7,raw,echo=0 pty,raw,echo=0"), "/dev/ttyUSB7"));
             Assert.True(SpinWait.SpinUntil(() => File.Exists("/dev/ttyUSB7"), 5000));
             using (Process program = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\"") { UseShellExecute = false }))
             {

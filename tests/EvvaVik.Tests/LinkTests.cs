@@ -69,6 +69,7 @@ namespace EvvaVik.Tests
                 finally
                 {
                     if (!socat.HasExited) socat.Kill();
+                    File.Delete(tty);
                 }
             }
         }
