@@ -108,6 +108,7 @@ namespace ControlUtility_T4
         /// 运行状态
         /// </summary>
         private RunningStatus runningStatus;
+        private TabPage tabPageSettings;
 
         /// <summary>
         /// SD卡状态
@@ -374,7 +375,7 @@ namespace ControlUtility_T4
             interfaceControlPannel.CommInterface = iProt;
             innerControlSettingPannel.CommandSystem = commandSystem;
             tempFurnaceUserSettingPannel.CommInterface = iProt;
-            SettingsTab.Add(tabControlSurface, iProt, commandSystem, false);
+            tabPageSettings = SettingsTab.Add(tabControlSurface, iProt, commandSystem, false);
         }
 
         /// <summary>
@@ -1230,6 +1231,9 @@ namespace ControlUtility_T4
                     (runningStatus.FpgaStatus.MiscStatus & 0x01) != 0,
                     (runningStatus.FpgaStatus.MiscStatus & 0x02) != 0,
                     runningStatus.FpgaStatus.LaserEmitting == 0x01);
+                SettingsTab.InputStatus(tabPageSettings, new[] { runningStatus.Pd1Volt, runningStatus.Pd2Volt, runningStatus.Pd3Volt, runningStatus.Pd4Volt },
+                    runningStatus.AlarmFlag, runningStatus.PowPdVolt, runningStatus.LaserPdPower, runningStatus.TempStatus,
+                    runningStatus.FinalDriverStatus, runningStatus.PreAmpDriverStatus, runningStatus.FpgaStatus);
 
                 // The refresh is queued after all reads, so one refresh shows a single poll's
                 // values, unless the next poll starts writing before the UI thread runs it.

@@ -32,6 +32,7 @@ namespace ControlUtility_T4
 
         //变量
         RunningStatus runningStatus;
+        TabPage tabPageSettings;
 
         //扩展内存卡状态
         ushort sdStatus;
@@ -183,7 +184,7 @@ namespace ControlUtility_T4
                 panel.MainSoftwareVersion = mcuSoftwareVersion[2];
                 panel.SubSoftwareVersion = mcuSoftwareVersion[3];
             }
-            SettingsTab.Add(tabControlSurface, iProt, commandSystem, true);
+            tabPageSettings = SettingsTab.Add(tabControlSurface, iProt, commandSystem, true);
         }
 
         //函数
@@ -971,6 +972,9 @@ namespace ControlUtility_T4
                     ((runningStatus.FpgaStatus.MiscStatus & (byte)MiscStatusMask.EX_POW_MODE_MASK)) != 0,
                    ((runningStatus.FpgaStatus.MiscStatus & (byte)MiscStatusMask.EX_POL_MODE_MASK)) != 0,
                     runningStatus.FpgaStatus.LaserEmitting == 1);
+                SettingsTab.InputStatus(tabPageSettings, new[] { runningStatus.Pd1Volt, runningStatus.Pd2Volt, runningStatus.Pd3Volt, runningStatus.Pd4Volt },
+                    runningStatus.AlarmFlag, runningStatus.PowPdVolt, runningStatus.LaserPdPower, runningStatus.TempStatus,
+                    runningStatus.FinalDriverStatus1, runningStatus.PreAmpDriverStatus, runningStatus.FpgaStatus);
                 // The status panel is fed directly from this thread on every pass, while the full
                 // refresh is posted here; posting does not wait, so the loop carries on without
                 // waiting for the redraw.

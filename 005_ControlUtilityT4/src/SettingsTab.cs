@@ -2,7 +2,8 @@
  * Joins the alarm and settings panels of this folder, which no window placed, to the T4 windows:
  * one "设置" tab of panels wired to the window's protocol and command system. Each panel reads its
  * block when the tab is selected. MainFormV1 (one final driver) gets the single-board final-driver
- * and pre-driver panels, MainFormV2 the per-board tab.
+ * and pre-driver panels, MainFormV2 the per-board tab. InputStatus hands each poll's values to the
+ * panels' live fields once the tab has been shown.
  */
 using System;
 using System.Collections.Generic;
@@ -66,6 +67,35 @@ namespace ControlUtility_T4
             };
             tabControl.TabPages.Add(page);
             return page;
+        }
+
+        /// <summary>
+        /// Called from the window's poll thread after its reads; a panel whose handle does not exist
+        /// yet (the tab never shown) is skipped. The PD lock counts are read nowhere else, so each
+        /// PD panel reads its own here.
+        /// </summary>
+        public static void InputStatus(TabPage page, ushort[] pdVolts, ulong alarmFlag, ushort powPdVolt, ushort laserPdPower,
+            TempStatus temp, FinalDriverStatus finalDriver, PreAmpDriverStatus preDriver, FpagStatus fpga)
+        {
+            foreach (Control control in page.Controls[0].Controls)
+            {
+                if (!control.IsHandleCreated)
+                    continue;
+                if (control is PdSettingPanel pd)
+                {
+                    pd.ReadParameterDelegate(string.Format(".pd{0}locknum", pd.PdNum), out string lockNum, out string info);
+                    byte.TryParse(lockNum, out byte lockCount);
+                    pd.InputPdStatus(pdVolts[pd.PdNum - 1], lockCount, (alarmFlag & ((ulong)AlarmMask.PD1_ERROR_MASK << (pd.PdNum - 1))) != 0);
+                }
+                else if (control is PowPdSettingPanel powPd)
+                    powPd.InputPowPdStatus(powPdVolt, laserPdPower);
+                else if (control is TempAlarmSettingPanel tempPanel)
+                    tempPanel.InputStatus(temp);
+                else if (control is FinalDriverAlarmSettingPanel finalDriverPanel)
+                    finalDriverPanel.InputStatus(finalDriver, fpga.FinalAmpDac);
+                else if (control is PreDriverAlarmSetting preDriverPanel)
+                    preDriverPanel.InputStatus(preDriver, fpga.PreAmpDac);
+            }
         }
     }
 }

@@ -253,6 +253,37 @@ namespace EvvaVik.Tests
         }
     }
 
+    /// <summary>The settings tab's live fields, fed by each window's poll (V1 for 4.4.0, V2 otherwise).</summary>
+    [Collection("UI")]
+    public class T4SettingsLiveTests
+    {
+        [Theory]
+        [InlineData("T4-440")]
+        [InlineData("T4")]
+        public void SettingsTabShowsThePollsLiveReadings(string profile)
+        {
+            using (var w = new T4Window(profile, "127.0.0.52"))
+            {
+                TabControl tabs = w.Get<TabControl>("tabControlSurface");
+                T4V1Tests.Tab(w, "tabPageSettings");
+                string Live(Control panel, params string[] labels) => Ui.Run(() => string.Join("|", labels.Select(l => T105Window.Get<Label>(panel, l).Text)));
+                Control Panel(Type type) => Ui.Run(() => Ui.All<Control>(tabs).Last(c => c.GetType() == type));
+                Control temp = Panel(typeof(TempAlarmSettingPanel));
+                Assert.True(Ui.WaitFor(() => Live(temp, "labelTemp1", "labelTemp5") == "25|-5"));
+                PdSettingPanel pd2 = Ui.Run(() => Ui.All<PdSettingPanel>(tabs).First(p => p.PdNum == 2));
+                Assert.True(Ui.WaitFor(() => Live(pd2, "labelPdVolt", "labelPdLockNum") == "1200|2"));
+                Assert.Equal("3000|1500", Live(Panel(typeof(PowPdSettingPanel)), "labelPdVolt", "labelLaserPower"));
+                if (profile == "T4-440")
+                {
+                    Assert.Equal("30.2|10.2|1000", Live(Panel(typeof(FinalDriverAlarmSettingPanel)), "labelPw2Volt", "labelCst3Current", "labelDac"));
+                    Assert.Equal("13|500", Live(Panel(typeof(PreDriverAlarmSetting)), "labelCst2Current", "labelPreDac"));
+                }
+                w.SetReg(0x09FF, 0x00, 0x04, 0x01, 0x2C, 0x01, 0x09, 0x01, 0x38, 0x00, 0xF8, 0xFF, 0xCE, 0x01, 0x19, 0x01, 0x2C, 0x00, 0xE3, 0x01, 0x12, 0x01, 0x2B);
+                Assert.True(Ui.WaitFor(() => Live(temp, "labelTemp1") == "30"));
+            }
+        }
+    }
+
     /// <summary>MainFormV2 (other 4.x firmware).</summary>
     [Collection("UI")]
     public class T4V2Tests
