@@ -277,6 +277,7 @@ namespace EvvaVik.Tests
                 Control adjust = t6.Panel("laserPowerAdjustUserSettingsPanel1");
                 Assert.True(Ui.WaitFor(() => T6Ui.Nth<TextBox>(adjust, 0).Text == "24" && T6Ui.Nth<TextBox>(adjust, 1).Text == "150.0"));
                 T6Ui.Set(T6Ui.Nth<TextBox>(adjust, 0), "0");
+                Assert.True(Ui.WaitFor(() => T6Ui.Button(adjust, "应用").CanSelect));   // the tab shows once the password dialog has gone
                 T6Ui.Press(adjust, "应用");
                 Assert.Contains("校准周期", Ui.Answer());
                 T6Ui.Set(T6Ui.Nth<TextBox>(adjust, 0), "48");

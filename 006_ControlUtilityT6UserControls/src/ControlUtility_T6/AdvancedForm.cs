@@ -288,7 +288,8 @@ namespace ControlUtility_T6
 
         private void AdvancedForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Closing the form ends polling by aborting the read thread.
+            // Closing the form ends polling by aborting the read thread and waiting for it, so the
+            // main window may close the shared link right after.
             readThread.Abort();
             readThread.Join();
         }
