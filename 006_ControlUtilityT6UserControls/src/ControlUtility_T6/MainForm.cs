@@ -508,7 +508,7 @@ namespace ControlUtility_T6
         /// </summary>
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            foreach (Form form in this.OwnedForms) form.Close();
+            foreach (Form form in this.OwnedForms.Where(f => f is AdvancedForm || f is MainForm)) form.Close();
 
             if(this.isSubmodule)
             {
@@ -539,7 +539,7 @@ namespace ControlUtility_T6
             reconnectFlag = true;
 
             // 先关闭共用本连接的窗口（高级参数、子模块），使其停止各自的读取线程
-            foreach (Form form in this.OwnedForms) form.Close();
+            foreach (Form form in this.OwnedForms.Where(f => f is AdvancedForm || f is MainForm)) form.Close();
             commProtocolInterface.CommDevice.Close();
 
             // 调用重连事件
