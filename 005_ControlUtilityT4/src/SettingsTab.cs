@@ -70,13 +70,15 @@ namespace ControlUtility_T4
         }
 
         /// <summary>
-        /// Called from the window's poll thread after its reads; a panel whose handle does not exist
-        /// yet (the tab never shown) is skipped. The PD lock counts are read nowhere else, so each
-        /// PD panel reads its own here.
+        /// Called from the window's poll thread after its reads, and does nothing while the tab is not
+        /// shown; a panel whose handle does not exist yet is skipped. The PD lock counts are read
+        /// nowhere else, so each PD panel reads its own here.
         /// </summary>
         public static void InputStatus(TabPage page, ushort[] pdVolts, ulong alarmFlag, ushort powPdVolt, ushort laserPdPower,
             TempStatus temp, FinalDriverStatus finalDriver, PreAmpDriverStatus preDriver, FpagStatus fpga)
         {
+            if (!page.Visible)
+                return;
             foreach (Control control in page.Controls[0].Controls)
             {
                 if (!control.IsHandleCreated)
