@@ -267,6 +267,7 @@ namespace EvvaVik.Tests
                 W.SetText(box, path + ".missing");
                 W.Post(w.Form, "执行升级");
                 Assert.Contains("文件打开失败", Ui.Answer());
+                Assert.True(Ui.WaitFor(() => w.Get<bool>("readThreadLoopFlag")));   // the restarted poll runs before the next click
 
                 W.SetText(box, path);
                 W.Post(w.Form, "执行升级");

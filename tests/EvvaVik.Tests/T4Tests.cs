@@ -115,6 +115,7 @@ namespace EvvaVik.Tests
                 Ui.Run(() => box.Text = path + ".missing");
                 Press(w.Form, "执行升级");
                 Assert.Contains("文件打开失败", Ui.Answer());
+                Assert.True(Ui.WaitFor(() => w.Get<bool>("readThreadLoopFlag")));   // the restarted poll runs before the next click
 
                 Ui.Run(() => box.Text = path);
                 Press(w.Form, "执行升级");

@@ -201,6 +201,9 @@ namespace EvvaVik.Tests
                     T6Ui.Set(path, package + ".missing");
                     T6Ui.Press(t6.Form, "执行升级");
                     Assert.Contains("文件打开失败", Ui.Answer());
+                    // the restarted poll has loaded again (its load form, shown after a first read, has come and gone) before the next click
+                    Assert.True(Ui.WaitFor(() => T6Main.Field<bool>(t6.Form, "readThreadLoopFlag") && T6Main.Field<bool>(t6.Form, "connectStatus")
+                        && !Application.OpenForms.Cast<Form>().Any(f => f.Modal), 30000));
 
                     T6Ui.Set(path, package);
                     T6Ui.Press(t6.Form, "执行升级");
