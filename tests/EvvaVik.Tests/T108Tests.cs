@@ -257,6 +257,7 @@ namespace EvvaVik.Tests
                 Ui.Post(() => exec.PerformClick());
                 Assert.Contains("文件解析失败", T108Window.AnswerMessageBox());
                 Assert.Equal(new byte[1], w.Reg(0x2D01, 1));
+                Assert.True(Ui.WaitFor(() => w.Get<bool>("readThreadLoopFlag")));   // the restarted poll runs before the window closes
             }
             File.Delete(path);
         }
