@@ -90,6 +90,15 @@ namespace EvvaVik.Tests
                 Assert.Equal(CommProtocolErrorCode.DataLengthErr, v1.Read(0x0101, out ushort _));
                 Assert.Equal(CommProtocolErrorCode.NoError, v2.Read(1, 0x0101, out string t, 20));
                 Assert.Equal("T", t);
+
+                // silence still ends in a timeout while garbage collections keep interrupting the wait
+                var silent = System.Threading.Tasks.Task.Run(() => v0.Read(0x0999, out ushort _));
+                for (int i = 0; i < 50 && !silent.IsCompleted; i++)
+                {
+                    GC.Collect();
+                    System.Threading.Thread.Sleep(100);
+                }
+                Assert.True(silent.IsCompleted && silent.Result == CommProtocolErrorCode.RespondTimeout);
             }
         }
 

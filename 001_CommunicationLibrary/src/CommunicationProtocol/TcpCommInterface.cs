@@ -6,6 +6,7 @@
  * callers can query.
  */
 using System;
+using System.Diagnostics;
 using System.Net.Sockets;
 using System.Net;
 
@@ -100,12 +101,30 @@ namespace CommunicationLibrary.CommunicationProtocol
             return Connect();
         }
 
+        /// <summary>
+        /// Under Mono, a signal (the garbage collector's) that interrupts a blocking Receive starts its
+        /// ReceiveTimeout again, so a silent device could hold Receive for good; the wait for data or
+        /// the peer's close happens here, and a wait past ReceiveTimeout fails as a Receive timeout does.
+        /// </summary>
+        private void waitReadable()
+        {
+            Stopwatch waited = Stopwatch.StartNew();
+            while (!this.tcpClient.Client.Poll(1000, SelectMode.SelectRead))
+            {
+                if (waited.ElapsedMilliseconds >= this.tcpClient.ReceiveTimeout)
+                {
+                    throw new SocketException((int)SocketError.TimedOut);
+                }
+            }
+        }
+
         public int Read(byte[] buffer, int offset, int count)
         {
             try
             {
                 // Receive returns as soon as any data is present, so the result can be smaller
                 // than count. It returns 0 when the peer has closed the connection.
+                waitReadable();
                 return this.tcpClient.Client.Receive(buffer, offset, count, SocketFlags.None);
             }
             catch (ObjectDisposedException)
@@ -132,6 +151,7 @@ namespace CommunicationLibrary.CommunicationProtocol
             byte[] tmpbuf = new byte[count];
             try
             {
+                waitReadable();
                 ret = this.tcpClient.Client.Receive(tmpbuf, 0, count, SocketFlags.None);
             }
             catch (ObjectDisposedException)

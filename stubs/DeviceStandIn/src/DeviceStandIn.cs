@@ -150,7 +150,7 @@ namespace DeviceStandIn
             {
                 while (true)
                 {
-                    if (!s.Poll(300000, SelectMode.SelectRead)) { buf.Clear(); continue; }   // a pause drops a broken frame
+                    if (!s.Poll(100000, SelectMode.SelectRead)) { buf.Clear(); continue; }   // a pause drops a broken frame
                     int n = s.Receive(rx);
                     if (n == 0) break;
                     buf.AddRange(rx.Take(n));
