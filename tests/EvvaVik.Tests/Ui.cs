@@ -66,8 +66,12 @@ namespace EvvaVik.Tests
             marshal.BeginInvoke(a);
         }
 
+        /// <summary>The fonts of windows closed before are finalized first, not while this one creates its own
+        /// (a font finalized under load crashed libgdiplus: a double free in GdipDeleteFontFamily).</summary>
         public static T Show<T>(Func<T> create) where T : Form
         {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             return Run(() => { T form = create(); form.Show(); return form; });
         }
 
