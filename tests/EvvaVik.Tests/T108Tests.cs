@@ -317,7 +317,7 @@ namespace EvvaVik.Tests
 
                 Ui.Run(() => w.Get<TextBox>("textBoxSendFilePath").Text = upload);
                 Ui.Run(() => w.Get<Button>("buttonSendFile").PerformClick());
-                Assert.Contains("参数文件执行结束: 成功(2), 失败(2)", T108Window.Text(terminal, "textBoxDisplay"));
+                Assert.Contains("参数文件执行结束: 成功(1), 失败(3)", T108Window.Text(terminal, "textBoxDisplay"));
                 Assert.Equal(660, I16(w.Reg(0x4500, 2)));
                 Assert.Equal(450, I16(w.Reg(0x4301, 2)));
 

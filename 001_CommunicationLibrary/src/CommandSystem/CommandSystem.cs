@@ -64,12 +64,12 @@ namespace CommunicationLibrary.CommandSystem
       string[] cmdParas;
       List<string> tempStr1 = new List<string>();
       respondStr = "";
-      // A null or empty command returns true here, while a command made only of spaces reaches the
-      // later check and returns false.
+      // A null or empty command returns false here, and a command made only of spaces reaches the
+      // later check and also returns false.
       if (commandStr == null || commandStr.Length == 0)
       {
         respondStr = "指令字符串为空.";
-        return true;
+        return false;
       }
       // Splitting on single spaces leaves empty entries wherever spaces repeat, so only non-empty
       // tokens are kept.
