@@ -100,6 +100,24 @@ namespace EvvaVik.Tests
                 }
                 Assert.True(silent.IsCompleted && silent.Result == CommProtocolErrorCode.RespondTimeout);
             }
+
+            // a well-formed V0 reply too short to hold its address
+            var device = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Parse("127.0.0.21"), 8899);
+            device.Start();
+            var answer = System.Threading.Tasks.Task.Run(() =>
+            {
+                using (var s = device.AcceptSocket())
+                {
+                    s.Receive(new byte[64]);
+                    s.Send(System.Text.Encoding.ASCII.GetBytes(":12\r\n"));
+                    s.Receive(new byte[64]);
+                }
+            });
+            ICommProtocol shortReply = Open("V0", "127.0.0.21");
+            Assert.Equal(CommProtocolErrorCode.RespondError, shortReply.Read(0x0101, out ushort _));
+            shortReply.CommDevice.Close();
+            answer.Wait(2000);
+            device.Stop();
         }
 
         [Fact]

@@ -569,6 +569,10 @@ namespace CommunicationLibrary.CommunicationProtocol
       }
 
       byte[] res1 = charArrayToByteArray(tempCharList.ToArray(), 0, tempCharList.Count / 2);
+      if (res1.Length < 2)
+      {
+        return CommProtocolErrorCode.RespondError;
+      }
       // The address in the reply is big-endian: bytes 0x80 0x12 give 0x8012.
       if ((UInt16)((UInt16)res1[0] << 8) + res1[1] != addr)
       {
