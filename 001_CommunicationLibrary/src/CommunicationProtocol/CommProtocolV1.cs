@@ -170,8 +170,8 @@ namespace CommunicationLibrary.CommunicationProtocol
                 {
                     return RstCode;
                 }
-                // Decodes the whole buffer as UTF-8, including the zero bytes after the payload.
-                record = Encoding.GetEncoding("UTF-8").GetString(RecBuf);
+                // Decodes only the 0xFF payload bytes as UTF-8, not the zero bytes after them.
+                record = Encoding.GetEncoding("UTF-8").GetString(RecBuf, 0, 0xff);
 
                 return CommProtocolErrorCode.NoError;
             }
@@ -392,6 +392,8 @@ namespace CommunicationLibrary.CommunicationProtocol
             Offset = bitAddr / 8;
             BitAddr = bitAddr % 8;
 
+            lock (lockObject)
+            {
             //必须读取，确保数据的完整性
             RstCode = Read(addr, TmpBuf, len);
             if (RstCode != CommProtocolErrorCode.NoError)
@@ -412,6 +414,7 @@ namespace CommunicationLibrary.CommunicationProtocol
             // 写入
             RstCode = Write(addr, TmpBuf, len);
             return RstCode;
+            }
         }
         /// <summary>
         /// 读取单字节
