@@ -65,6 +65,10 @@ namespace CommunicationLibrary.CommunicationProtocol
         {
             // A new TcpClient is built on every call, so Connect can be repeated after Close or a
             // failed attempt.
+            if (tcpClient != null)
+            {
+                tcpClient.Close();
+            }
             tcpClient = new TcpClient();
             try
             {
