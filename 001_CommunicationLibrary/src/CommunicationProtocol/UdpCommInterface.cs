@@ -57,13 +57,16 @@ namespace CommunicationLibrary.CommunicationProtocol
 
         public bool Connect()
         {
+            if (this.udpClient != null) this.Close();
             udpClient = new UdpClient();
             try
             {
                 IPEndPoint localPoint = new System.Net.IPEndPoint(IPAddress.Parse("0.0.0.0"), SocketHelper.GetFirstAvailablePort());
                 // Binds on all local interfaces at the port returned by
                 // SocketHelper.GetFirstAvailablePort. A bind failure makes Connect return false.
-                udpClient = new UdpClient(localPoint);
+                UdpClient boundClient = new UdpClient(localPoint);
+                udpClient.Close();
+                udpClient = boundClient;
             }
             catch { return false; }
             udpClient.Client.SendTimeout = 1000;
@@ -177,7 +180,7 @@ namespace CommunicationLibrary.CommunicationProtocol
         {
             byte[] buffer;
             int num;
-            if ((num = this.BytesToRead()) > 0)
+            while ((num = this.BytesToRead()) > 0)
             {
                 buffer = new byte[num];
                 try
@@ -185,7 +188,7 @@ namespace CommunicationLibrary.CommunicationProtocol
                     // A single Receive of at most num bytes; errors are ignored.
                     this.udpClient.Client.Receive(buffer, 0, num, SocketFlags.None);
                 }
-                catch { }
+                catch { break; }
             }
         }
 
