@@ -685,7 +685,10 @@ namespace ControlUtility_T1
 
             // Every entry's Name must be unique: Dictionary.Add throws ArgumentException on a
             // duplicate, leaving parameterDict partly filled.
-            buf = (List<ParameterInfo>)xmlSerializer.Deserialize(stream);
+            using (stream)
+            {
+                buf = (List<ParameterInfo>)xmlSerializer.Deserialize(stream);
+            }
             foreach (ParameterInfo paramInfo in buf)
             {
                 parameterDict.Add(paramInfo.Name, paramInfo);
