@@ -98,7 +98,16 @@ namespace ControlUtility_T1.UserControls
             }
             // All pages are removed and re-added in list order. Num is reset to the list position
             // so that the tab caption, the group title and the device block all agree.
+            List<TabPage> oldPages = new List<TabPage>();
+            foreach (TabPage old in tabControl.TabPages)
+                oldPages.Add(old);
             tabControl.TabPages.Clear();
+            foreach (TabPage old in oldPages)
+            {
+                foreach (CastechFurnaceSettingPanel p in castechFurnaceSettingPanelList)
+                    old.Controls.Remove(p);
+                old.Dispose();
+            }
             for (int i = 0; i < castechFurnaceSettingPanelList.Count; i++)
             {
                 TabPage tp = new TabPage();
@@ -135,7 +144,11 @@ namespace ControlUtility_T1.UserControls
                 MessageBoxEx.Show(Parent, "添加失败");
                 return;
             }
-            ReadInitData();
+            if (!ReadInitData())
+            {
+                MessageBoxEx.Show(Parent, "读取失败");
+                return;
+            }
             FrenshInitData();
         }
 
@@ -168,7 +181,11 @@ namespace ControlUtility_T1.UserControls
             }
             // Re-reading drops the last tab, because panels are built only for indexes below the
             // new count.
-            ReadInitData();
+            if (!ReadInitData())
+            {
+                MessageBoxEx.Show(Parent, "读取失败");
+                return;
+            }
             FrenshInitData();
         }
         #endregion
