@@ -121,6 +121,7 @@ namespace ControlUtility_T1.UserControls
                     {
                         MessageBox.Show(string.Format( "SN列表第{0}行输入长度大于{1}字符，请修正后重试。", i + 1,GlobalParas.Default.SNMaxLen),
                             "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        encrypFile.Close();
                         return;
                     }
                     for (int j = 0; j < snBuf.Length; j++) encrypFileHeadSn[j] = snBuf[j];
@@ -136,6 +137,7 @@ namespace ControlUtility_T1.UserControls
             catch (Exception ex)
             {
                 MessageBox.Show("参数文件打开失败：" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
                 return ;
             }
 
@@ -144,11 +146,15 @@ namespace ControlUtility_T1.UserControls
             if (paraFileStream.Length <= 0)
             {
                 MessageBox.Show("源参数文件为空文件。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
+                paraFileStream.Close();
                 return;
             }
             else if (paraFileStream.Length > GlobalParas.Default.EnSourceParaFileMaxSize)
             {
                 MessageBox.Show(string.Format("源参数文件不得大于{0}kB。", GlobalParas.Default.EnSourceParaFileMaxSize / 1000f), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
+                paraFileStream.Close();
                 return;
             }
 
@@ -176,6 +182,8 @@ namespace ControlUtility_T1.UserControls
             catch (Exception ex)
             {
                 MessageBox.Show("加密文件写入过程中发生错误：" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
+                paraFileStream.Close();
                 return;
             }
             
@@ -188,6 +196,8 @@ namespace ControlUtility_T1.UserControls
             catch (Exception ex)
             {
                 MessageBox.Show("参数文件读取过程中发生错误：" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
+                paraFileStream.Close();
                 return;
             }
 
@@ -200,12 +210,14 @@ namespace ControlUtility_T1.UserControls
             catch (Exception ex)
             {
                 MessageBox.Show("加密文件写入过程中发生错误：" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
+                paraFileStream.Close();
                 return;
             }
 
 
 
-            // Both files are closed only on this success path, after EndWrite.
+            // Both files are closed here after EndWrite, and on each error path above.
             encrypFile.Close();
             paraFileStream.Close();
             MessageBox.Show("已完成加密参数文件创建", "成功", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -241,6 +253,7 @@ namespace ControlUtility_T1.UserControls
                     {
                         MessageBox.Show(string.Format("SN列表第{0}行输入长度大于{1}字符，请修正后重试。", i + 1, GlobalParas.Default.SNMaxLen),
                             "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        encrypFile.Close();
                         return;
                     }
                     for (int j = 0; j < snBuf.Length; j++) encrypFileHeadSn[j] = snBuf[j];
@@ -266,6 +279,7 @@ namespace ControlUtility_T1.UserControls
             catch (Exception ex)
             {
                 MessageBox.Show("加密文件写入过程中发生错误：" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
                 return;
             }
 
@@ -279,6 +293,7 @@ namespace ControlUtility_T1.UserControls
             catch(Exception ex)
             {
                 MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
                 return;
             }
 
@@ -295,6 +310,7 @@ namespace ControlUtility_T1.UserControls
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                encrypFile.Close();
                 return;
             }
 
@@ -399,9 +415,9 @@ namespace ControlUtility_T1.UserControls
                 throw new Exception("文件不存在");
             }
 
-            string fileType = fileinfo.Extension;
+            string fileType = fileinfo.Extension.ToLowerInvariant();
 
-            // The extension match is case-sensitive, so ".XLSX" is rejected. Jet opens .xls and
+            // The extension is matched without regard to case. Jet opens .xls and
             // ACE opens .xlsx. HDR=no makes the columns F1, F2 and so on, and IMEX=1 returns mixed
             // columns as text.
             switch (fileType)
