@@ -66,6 +66,10 @@ namespace ControlUtility_T1.UserControls
             }
             boardNum = data;
 
+            foreach (TempAdjustSettingsPanel oldPanel in tempAdjustSettingsPanelList)
+            {
+                oldPanel.Dispose();
+            }
             tempAdjustSettingsPanelList.Clear();
             for (int i = 0; i < boardNum; i++)
             {
@@ -87,6 +91,12 @@ namespace ControlUtility_T1.UserControls
         public void FrenshInitData()
         {
             // Pages are cleared first, so with communication disabled the control shows no tabs.
+            for (int i = tabControl.TabPages.Count - 1; i >= 0; i--)
+            {
+                TabPage oldPage = tabControl.TabPages[i];
+                oldPage.Controls.Clear();
+                oldPage.Dispose();
+            }
             tabControl.TabPages.Clear();
 
             if (!CommEnable)
