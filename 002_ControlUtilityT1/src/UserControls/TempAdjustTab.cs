@@ -94,7 +94,17 @@ namespace ControlUtility_T1.UserControls
         /// </summary>
         public void FrenshInitData()
         {
+            TabPage[] oldPages = new TabPage[tabControl.TabPages.Count];
+            ((System.Collections.ICollection)tabControl.TabPages).CopyTo(oldPages, 0);
             tabControl.TabPages.Clear();
+            foreach (TabPage oldPage in oldPages)
+            {
+                foreach (TempAdjustPanel panel in tempAdjustPanelList)
+                {
+                    oldPage.Controls.Remove(panel);
+                }
+                oldPage.Dispose();
+            }
 
             if (!CommEnable)
             {
