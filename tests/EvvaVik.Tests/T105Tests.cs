@@ -45,8 +45,8 @@ namespace EvvaVik.Tests
             {
                 Label line = L(w.Get<AlarmInfoPanel>("alarmInfoPanel"), "labelRunMode");
                 Assert.True(Ui.WaitFor(() => line.Text == "内控模式"));
-                w.SetReg(1029, 0x00, 0x00, 0x02, 0x01);       // bits 0 and 9: the second chain wins
-                Assert.True(Ui.WaitFor(() => line.Text == "电源异常报警"));
+                w.SetReg(1029, 0x00, 0x00, 0x02, 0x01);       // bits 0 and 9: bit 0 comes first
+                Assert.True(Ui.WaitFor(() => line.Text == "控制板初始化失败"));
                 w.SetReg(1029, 0, 0, 0, 0);
                 w.SetReg(768, 1);
                 Assert.True(Ui.WaitFor(() => line.Text == "外控模式"));

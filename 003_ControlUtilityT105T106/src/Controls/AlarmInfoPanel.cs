@@ -74,9 +74,8 @@ namespace ControlUtility_T105_T106.Controls
                 {
                     labelRunMode.ForeColor = Color.Red;
 
-                    // Bit 0 and bit 20 are tested in a chain of their own, and the chain below
-                    // runs afterwards, so any bit it matches replaces this text. Example:
-                    // 0x00000201 (bits 0 and 9) shows 电源异常报警, not 控制板初始化失败.
+                    // Bit 0 and bit 20 are tested first and take precedence over the bits below.
+                    // Example: 0x00000201 (bits 0 and 9) shows 控制板初始化失败.
                     if((alarmFlag & ((uint)1 << 0)) != 0)
                         labelRunMode.Text = "控制板初始化失败";
                     else if ((alarmFlag & (1 << 20)) != 0)
@@ -85,7 +84,7 @@ namespace ControlUtility_T105_T106.Controls
                     // Only the first matching bit in this order is shown. When a nonzero word sets
                     // none of the listed bits, the text from an earlier call stays while the color
                     // turns red.
-                    if ((alarmFlag & (1 << 18)) != 0)
+                    else if ((alarmFlag & (1 << 18)) != 0)
                         labelRunMode.Text = "时钟系统故障";
                     else if ((alarmFlag & (1 << 19)) != 0)
                         labelRunMode.Text = "限时锁定";
