@@ -183,6 +183,24 @@ namespace ControlUtility_T105_T106.T105
                     }
                     catch (InvalidNetworkExcepition)
                     {
+                        networkStatus = false;
+                        pdMonitorPanel.ConnetedStatus = networkStatus;
+                        tempMonitorPanel.ConnetedStatus = networkStatus;
+                        machineTimePanel.ConnetedStatus = networkStatus;
+                        pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
+                        alarmInfoPanel.ConnectStatus = networkStatus;
+                        laserPowerMonitorPanel.ConnetedStatus = networkStatus;
+                        compressorMonitorPanel.ConnetedStatus = networkStatus;
+                        Invoke(new Action(() => { labelPm.Text = "?"; }));
+                        tempMonitorPanel.ShowData();
+                        pdMonitorPanel.ShowData();
+                        machineTimePanel.ShowData();
+                        pwM_EN_MonitorPanel.ShowData();
+                        alarmInfoPanel.ShowData();
+                        laserControlPannel.ShowData();
+                        laserPowerMonitorPanel.ShowData();
+                        compressorMonitorPanel.ShowData();
+                        useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
                         // Returning ends the thread for good; only a reconnect or an upgrade
                         // starts a new one.
                         return;
