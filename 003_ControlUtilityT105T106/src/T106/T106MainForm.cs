@@ -43,8 +43,11 @@ namespace ControlUtility_T105_T106.T106
 
             // The resource name must match the XML file's namespace-qualified embedded name, or no
             // table is loaded.
-            Stream xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T105_T106.T106.T106ParameterInfo.xml");
-            List<ParameterInfo> prmTable = (List<ParameterInfo>)s.Deserialize(xmlStream);
+            List<ParameterInfo> prmTable;
+            using (Stream xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T105_T106.T106.T106ParameterInfo.xml"))
+            {
+                prmTable = (List<ParameterInfo>)s.Deserialize(xmlStream);
+            }
 
             //生成参数表
             foreach (ParameterInfo p in prmTable)
@@ -138,6 +141,22 @@ namespace ControlUtility_T105_T106.T106
                     {
                         // Ends the polling thread for good; polling resumes only when a new thread
                         // is started, as in MainForm_Load or buttonProgrammerExec_Click.
+                        networkStatus = false;
+                        pdMonitorPanel.ConnetedStatus = networkStatus;
+                        tempMonitorPanel.ConnetedStatus = networkStatus;
+                        machineTimePanel.ConnetedStatus = networkStatus;
+                        pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
+                        alarmInfoPanel.ConnectStatus = networkStatus;
+                        compressorMonitorPanel.ConnetedStatus = networkStatus;
+                        this.Invoke(new Action(showUnknownProductModel));
+                        tempMonitorPanel.ShowData();
+                        pdMonitorPanel.ShowData();
+                        machineTimePanel.ShowData();
+                        pwM_EN_MonitorPanel.ShowData();
+                        alarmInfoPanel.ShowData();
+                        laserControlPannel.ShowData();
+                        compressorMonitorPanel.ShowData();
+                        useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
                         return;
                     }
                     
