@@ -69,7 +69,20 @@ namespace ControlUtility_T108.Controls
         protected override void _FrenshInitUI()
         {
             // Old pages are dropped first so the tab count always matches the panel list.
+            List<TabPage> oldPages = new List<TabPage>();
+            foreach (TabPage oldPage in tabControl.TabPages)
+            {
+                oldPages.Add(oldPage);
+            }
             tabControl.TabPages.Clear();
+            foreach (TabPage oldPage in oldPages)
+            {
+                foreach (FinalDriverAlarmSettingPanelV2 pannel in finalDriverAlarmSettingPanelV2List)
+                {
+                    oldPage.Controls.Remove(pannel);
+                }
+                oldPage.Dispose();
+            }
             for (int i = 0; i < finalDriverAlarmSettingPanelV2List.Count; i++)
             {
                 TabPage tabPage = new TabPage();
