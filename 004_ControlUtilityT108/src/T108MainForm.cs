@@ -460,6 +460,8 @@ namespace ControlUtility_T108
             }
 
             //读取& 执行每一行
+            try
+            {
             while (true)
             {
                 string readLineStr = sr.ReadLine();
@@ -493,6 +495,11 @@ namespace ControlUtility_T108
 				this.terminal1.Printf(result);
 
 			}
+            }
+            finally
+            {
+                sr.Close();
+            }
         }
 
         private void buttonSaveFileBrowse_Click(object sender, System.EventArgs e)
@@ -539,6 +546,8 @@ namespace ControlUtility_T108
             }
 
             //读取各个参数值
+            try
+            {
             foreach (ParameterInfo paraInfo in this.parameterDict.Values)
             {
                 if (paraInfo.NeedDownload)
@@ -564,9 +573,12 @@ namespace ControlUtility_T108
                 }
             }
             this.terminal1.Printf(string.Format("参数文件下载结束: 成功({0}), 警告({1}), 失败({2})", successCount, warningCount, failCount));
-
+            }
+            finally
+            {
             //关闭文件
             sw.Close();
+            }
         }
 
 		private void buttonProgramBrowse_Click(object sender, System.EventArgs e)
