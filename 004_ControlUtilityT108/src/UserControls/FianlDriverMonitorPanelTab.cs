@@ -97,7 +97,18 @@ namespace ControlUtility_T108.UserControls
 
                 // Both collections are emptied before rebuilding, so a count of zero leaves an
                 // empty tab control with no panels.
+                List<TabPage> oldTabPages = new List<TabPage>();
+                foreach (TabPage oldTabPage in tabControl.TabPages)
+                {
+                    oldTabPages.Add(oldTabPage);
+                }
+
                 tabControl.TabPages.Clear();
+
+                foreach (TabPage oldTabPage in oldTabPages)
+                {
+                    oldTabPage.Dispose();
+                }
 
                 fianlDriverMonitorPanelList.Clear();
 
