@@ -99,7 +99,11 @@ namespace ControlUtility_T108.UserControls
                 return;
             }
             // Reads the value back from the device and redraws the buttons from it.
-            ReadInitData();
+            if (!ReadInitData())
+            {
+                MessageBoxEx.Show(this.Parent, "读取接口设置失败!", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             FrenshInitData();
 
         }
