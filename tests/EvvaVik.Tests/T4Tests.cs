@@ -250,6 +250,10 @@ namespace EvvaVik.Tests
                 var finalDriver = Ui.Run(() => Ui.All<FinalDriverAlarmSettingPanel>(tabs).First());
                 T105Window.Click(finalDriver, "应用");
                 Assert.Equal(new byte[] { 0x00, 0xFF, 0x01, 0x5E, 0x00, 0xC8, 0x00, 0x96, 0x00, 0x3F }, w.Reg(0x08FF, 10));
+                Ui.Run(() => T105Window.Get<TextBox>(finalDriver, "figureTextBoxVoltOverThre").Text = "7000");
+                T4V1Tests.Press(finalDriver, "应用");
+                Assert.Contains("请输入正确的过压报警阈值", Ui.Answer());
+                Assert.Equal(new byte[] { 0x01, 0x5E }, w.Reg(0x08FF, 10).Skip(2).Take(2));
             }
         }
     }

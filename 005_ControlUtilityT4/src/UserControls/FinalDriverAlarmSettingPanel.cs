@@ -162,7 +162,7 @@ namespace ControlUtility_T4.UserControls
                 val = float.Parse(figureTextBoxVoltOverThre.Text);
                 // Converts to tenths and truncates by casting to UInt16. Example: 24.57 becomes
                 // 245.7 and is stored as 245, which reads back as 24.5.
-                temp =  (UInt16)(val * 10); 
+                temp =  checked((UInt16)(val * 10)); 
             }
             catch
             {
@@ -176,7 +176,7 @@ namespace ControlUtility_T4.UserControls
             try
             {
                 val = float.Parse(figureTextBoxVoltLowerThre.Text);
-                temp = (UInt16)(val * 10); 
+                temp = checked((UInt16)(val * 10)); 
 
             }
             catch
@@ -191,7 +191,7 @@ namespace ControlUtility_T4.UserControls
             try
             {
                 val = float.Parse(figureTextBoxCurrentOverThre.Text);
-                temp = (UInt16)(val * 10); 
+                temp = checked((UInt16)(val * 10)); 
             }
             catch
             {
