@@ -154,7 +154,7 @@ namespace ControlUtility_T4.UserControls
                 FTemp = float.Parse(figureTextBoxVoltOverThre.Text);
                 // Input is scaled to tenths and the cast truncates: 24.57 becomes 245.7, then 245,
                 // which is read back as 24.5.
-                Temp = (ushort)(FTemp * 10.0f);
+                Temp = checked((ushort)(FTemp * 10.0f));
             }
             catch
             {
@@ -168,7 +168,7 @@ namespace ControlUtility_T4.UserControls
             try
             {
                 FTemp = float.Parse(figureTextBoxVoltLowerThre.Text);
-                Temp = (ushort)(FTemp * 10.0f);
+                Temp = checked((ushort)(FTemp * 10.0f));
             }
             catch
             {
@@ -180,7 +180,7 @@ namespace ControlUtility_T4.UserControls
             try
             {
                 FTemp = float.Parse(figureTextBoxCurrentOverThre.Text);
-                Temp = (ushort)(FTemp * 10.0f);
+                Temp = checked((ushort)(FTemp * 10.0f));
             }
             catch
             {
