@@ -22,12 +22,23 @@ namespace ControlUtility_T4.UserControls
         public void Init()
         {
             byte[] boardNumArray = new byte[1];
-            readBytesDelegate(0x1600, boardNumArray, 1);
+            CommProtocolErrorCode readResult = readBytesDelegate(0x1600, boardNumArray, 1);
+            if (readResult != CommProtocolErrorCode.NoError)
+            {
+                MessageBoxEx.Show(this.Parent, "读取失败");
+                return;
+            }
             // boardNum caches the count that the add and remove handlers step from.
             this.boardNum = boardNumArray[0];
             // Clearing first lets Init run again after add or remove without leaving the old tabs
             // in place.
+            TabPage[] oldPages = new TabPage[tabControl.TabPages.Count];
+            ((System.Collections.ICollection)tabControl.TabPages).CopyTo(oldPages, 0);
             tabControl.TabPages.Clear();
+            foreach (TabPage oldPage in oldPages)
+            {
+                oldPage.Dispose();
+            }
             for (int i = 0; i < boardNumArray[0]; i++)
             {
                 TabPage ipgTabPage = new TabPage();
