@@ -21,7 +21,11 @@ namespace ControlUtility_T4.UserControls
         public void Init()
         {
             byte[] data = new byte[2];
-            ReadBytesDelegate(0xc01, data, 2);
+            if (ReadBytesDelegate(0xc01, data, 2) != CommProtocolErrorCode.NoError)
+            {
+                System.Windows.Forms.MessageBox.Show("读取报警使能参数失败！", "错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
             // Bit map: data[1] 0x80 is emergency stop, 0x40 QBH and 0x20 water flow; data[0] 0x10
             // and 0x20 are interlocks 1 and 2.
             checkBoxStop.Checked = ((data[1] & 0x80) == 0) ? false : true;
