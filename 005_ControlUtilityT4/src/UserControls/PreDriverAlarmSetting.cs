@@ -24,7 +24,11 @@ namespace ControlUtility_T4.UserControls
         public void Init()
         {
             byte[] data = new byte[3];
-            this.ReadBytesDelegate(1790, data, 3);
+            if (0 != this.ReadBytesDelegate(1790, data, 3))
+            {
+                MessageBox.Show("读取报警参数失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             this.checkBoxCst1AlarmEn.Checked = (data[0] & 0x01) != 0;
             this.checkBoxCst2AlarmEn.Checked = (data[0] & 0x02) != 0;
 
@@ -35,7 +39,11 @@ namespace ControlUtility_T4.UserControls
             this.figureTextBoxCurrentOverThre.Text = string.Format("{0}", cstOverThreshold);
 
             // Reuses the same buffer; only the second byte is tested.
-            this.ReadBytesDelegate(3073, data, 2);
+            if (0 != this.ReadBytesDelegate(3073, data, 2))
+            {
+                MessageBox.Show("读取报警使能参数失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             this.checkBoxVoltAlarm.Checked = (data[1] & 0x10) != 0;
         }
 
