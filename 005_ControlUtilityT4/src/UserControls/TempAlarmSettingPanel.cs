@@ -75,9 +75,12 @@ namespace ControlUtility_T4.UserControls
             // and the 26-byte length must match the write in the Apply handler.
             UInt16 addr = 0x0AFF;
             Byte[] rx = new Byte[26];
-            // The returned error code is not checked, so the rest of the method decodes whatever
-            // bytes are in rx after the call.
-            this.ReadBytesDelegate(addr, rx, 26);
+            // A failed read leaves the controls as they are instead of decoding the buffer.
+            if (this.ReadBytesDelegate(addr, rx, 26) != CommunicationProtocol.CommProtocolErrorCode.NoError)
+            {
+                MessageBox.Show("参数读取失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             float value;
 
             // The high byte comes first: rx[0]=0x02 and rx[1]=0x01 give x=0x0201, which ticks
@@ -99,12 +102,11 @@ namespace ControlUtility_T4.UserControls
 
             // Each value is a 16-bit count of tenths of a degree: bytes 0x02,0x58 give 600, and
             // 600 × 0.1 displays as 60.
-            value = (UInt16)(rx[3] + (rx[2] << 8));
+            value = (Int16)(rx[3] + (rx[2] << 8));
             value *= 0.1f;
             this.figureTextBoxTemp1UpperLimit.Text = string.Format("{0}", value);//温度报警上限
             // Casting to Int16 makes a high bit mean a negative value: bytes 0xFF,0xCE give -50,
-            // shown as -5. The first limit above goes through UInt16 instead, so the same bytes
-            // would show 6553.4 there.
+            // shown as -5; the first limit above is decoded the same way.
             value = (Int16)(rx[5] + (rx[4] << 8));
             value *= 0.1f;
             this.figureTextBoxTemp2UpperLimit.Text = string.Format("{0}", value);
