@@ -149,6 +149,8 @@ namespace ControlUtility_T6.UserControls
             {
                 totalPageNum = 0;
                 currentPageNum = 0;
+                dataGridView.Rows.Clear();
+                labelPageNum.Text = String.Format("第 {0} 页  共 {1} 页", currentPageNum, totalPageNum);
                 return;
             }
 
@@ -274,6 +276,8 @@ namespace ControlUtility_T6.UserControls
             // one record per read.
             if (CommInterface.Write(DevAddr, (ushort)4610, tempDataAry, 2) != CommProtocolErrorCode.NoError)
             {
+                currentPageNum--;
+                labelPageNum.Text = String.Format("第 {0} 页  共 {1} 页", currentPageNum, totalPageNum);
                 return;
             }
 
@@ -296,9 +300,12 @@ namespace ControlUtility_T6.UserControls
                 string[] infoAry = readStr.Split(new char[] { ' ' }, 3);
 
                 // index + i + 1 keeps numbering across pages, so page 3 shows 31 to 37.
-                dataGridView.Rows[i].Cells[0].Value = index + i + 1;
-                dataGridView.Rows[i].Cells[1].Value = infoAry[0] + " " + infoAry[1];
-                dataGridView.Rows[i].Cells[2].Value = alarmInfo_Replace(infoAry[2]);
+                if (infoAry.Length == 3)
+                {
+                    dataGridView.Rows[i].Cells[0].Value = index + i + 1;
+                    dataGridView.Rows[i].Cells[1].Value = infoAry[0] + " " + infoAry[1];
+                    dataGridView.Rows[i].Cells[2].Value = alarmInfo_Replace(infoAry[2]);
+                }
             }
         }
 
@@ -364,9 +371,12 @@ namespace ControlUtility_T6.UserControls
                 string[] infoAry = readStr.Split(new char[] { ' ' }, 3);
 
                 // Same cross-page numbering as buttonNextPage_Click, so page 2 shows 16 to 30.
-                dataGridView.Rows[i].Cells[0].Value = index + i + 1;
-                dataGridView.Rows[i].Cells[1].Value = infoAry[0] + " " + infoAry[1];
-                dataGridView.Rows[i].Cells[2].Value = alarmInfo_Replace(infoAry[2]);
+                if (infoAry.Length == 3)
+                {
+                    dataGridView.Rows[i].Cells[0].Value = index + i + 1;
+                    dataGridView.Rows[i].Cells[1].Value = infoAry[0] + " " + infoAry[1];
+                    dataGridView.Rows[i].Cells[2].Value = alarmInfo_Replace(infoAry[2]);
+                }
             }
         }
 

@@ -254,6 +254,15 @@ namespace EvvaVik.Tests
                 Assert.Equal("16|限时锁机", Ui.Run(() => grid.Rows[0].Cells[0].Value + "|" + grid.Rows[0].Cells[2].Value));
                 Assert.Null(Ui.Run(() => grid.Rows[5].Cells[0].Value));
 
+                // a blank record on the next page is left blank
+                Ui.Run(() => T6Ui.Button(alarm, "上一页").PerformClick());
+                var link = new CommunicationLibrary.CommunicationProtocol.TcpCommInterface();
+                Assert.True(link.Connect("127.0.0.66"));
+                new CommunicationLibrary.CommunicationProtocol.CommProtocolV2 { CommDevice = link, Timeout = 1000 }.Write(1, 0x400F, Encoding.ASCII.GetBytes(new string(' ', 256)), 256);
+                link.Close();
+                Ui.Run(() => T6Ui.Button(alarm, "下一页").PerformClick());
+                Assert.Equal("|17", Ui.Run(() => grid.Rows[0].Cells[0].Value + "|" + grid.Rows[1].Cells[0].Value));
+
                 T6Ui.Press(alarm, "清除报警");
                 Assert.Contains("确定清除全部报警记录", Ui.Answer());
                 Assert.Contains("记录已清除", Ui.Answer());
