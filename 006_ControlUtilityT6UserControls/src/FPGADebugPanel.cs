@@ -174,10 +174,18 @@ namespace ControlUtility_T6.UserControls
             addr[1] = (byte)(addrUInt16 & 0xFF);
             addr[0] = (byte)((addrUInt16 >> 8) & 0xFF);
 
-            CommInterface.Write(DevAddr, (UInt16)CommProtocol.RegAddr.SET_RAM_ADDR,
-                    addr, 2);
-            CommInterface.Read(DevAddr, (UInt16)CommProtocol.RegAddr.READ_RAM_DATA,
-                    UseData, 128);
+            if (CommInterface.Write(DevAddr, (UInt16)CommProtocol.RegAddr.SET_RAM_ADDR,
+                    addr, 2) != Comm.CommProtocolErrorCode.NoError)
+            {
+                MessageBoxEx.Show(this.Parent, "读取地址设置失败，请重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (CommInterface.Read(DevAddr, (UInt16)CommProtocol.RegAddr.READ_RAM_DATA,
+                    UseData, 128) != Comm.CommProtocolErrorCode.NoError)
+            {
+                MessageBoxEx.Show(this.Parent, "数据读取失败，请重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // Joins the two blocks so that ReadData[k] holds the byte at the entered address plus
             // k, for k from 0 to 255.
             for (int i = 0; i < 128; i++)
