@@ -105,7 +105,16 @@ namespace ControlUtility_T6.UserControls
                 this.finalDriverBoardCountChange = false;
                 // The old pages and the list are cleared together, so the list matches the tabs
                 // built below.
+                List<TabPage> oldPages = new List<TabPage>();
+                foreach (TabPage oldPage in this.tabControl.TabPages)
+                {
+                    oldPages.Add(oldPage);
+                }
                 this.tabControl.TabPages.Clear();
+                foreach (TabPage oldPage in oldPages)
+                {
+                    oldPage.Dispose();
+                }
                 this.fianlDriverMonitorPanelList.Clear();
 
                 this.preDriverMonitorPanel = new PreDriverMonitorPanel();
