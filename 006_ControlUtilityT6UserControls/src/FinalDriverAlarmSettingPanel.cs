@@ -229,7 +229,7 @@ namespace ControlUtility_T6.UserControls
                 voltthre = Single.Parse(figureTextBoxVoltOverThre.Text);
                 // enFlags is reused here to hold the raw threshold. The cast truncates: "12.34"
                 // gives 123.4, which becomes 123, and the device then reports 12.3.
-                enFlags = (ushort)(voltthre * 10);
+                enFlags = checked((ushort)(voltthre * 10));
             }
             catch
             {
@@ -242,7 +242,7 @@ namespace ControlUtility_T6.UserControls
             try
             {
                 voltthre = Single.Parse(figureTextBoxVoltLowerThre.Text);
-                enFlags = (ushort)(voltthre * 10);
+                enFlags = checked((ushort)(voltthre * 10));
             }
             catch
             {
@@ -255,7 +255,7 @@ namespace ControlUtility_T6.UserControls
             try
             {
                 voltthre = Single.Parse(figureTextBoxCurrentOverThre.Text);
-                enFlags = (ushort)(voltthre * 10);
+                enFlags = checked((ushort)(voltthre * 10));
             }
             catch
             {

@@ -135,6 +135,12 @@ namespace EvvaVik.Tests
             Ui.Run(() => T6Ui.Button(adv.Panel("driverSettingsPanel1"), "应用").PerformClick());
             Assert.Equal(new byte[] { 0, 3, 0, 91, 0, 86 }, adv.Main.Reg(0x0D01, 14).Take(6));
 
+            Control finalDriver = adv.Panel("finalDriverAlarmSettingPanel1");
+            T6Ui.Set(T6Main.Field<TextBox>(finalDriver, "figureTextBoxVoltOverThre"), "7000");
+            T6Ui.Press(finalDriver, "应用");
+            Assert.Contains("请输入正确的过压报警阈值", Ui.Answer());
+            Assert.Equal(new byte[] { 0x00, 0xFF, 0x02, 0x08 }, adv.Main.Reg(0x08FF, 10).Take(4));
+
             Control boards = adv.Panel("finalDriverAlarmSettingPanelV2Tab");
             Ui.Run(() => T6Ui.Button(boards, "增加").PerformClick());
             Assert.Equal(3, adv.Main.Reg(0x1600, 1)[0]);
