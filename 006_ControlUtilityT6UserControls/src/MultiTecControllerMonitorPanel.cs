@@ -33,9 +33,9 @@ namespace ControlUtility_T6.UserControls
             switch (addr)
             {
                 case 0: return ch == 0 ? this.tecControllerMonitorPanel1.PV1 : this.tecControllerMonitorPanel1.PV2; 
-                case 1: return ch == 0 ? this.tecControllerMonitorPanel1.PV1 : this.tecControllerMonitorPanel1.PV2; 
-                case 2: return ch == 0 ? this.tecControllerMonitorPanel1.PV1 : this.tecControllerMonitorPanel1.PV2; 
-                case 3: return ch == 0 ? this.tecControllerMonitorPanel1.PV1 : this.tecControllerMonitorPanel1.PV2;
+                case 1: return ch == 0 ? this.tecControllerMonitorPanel2.PV1 : this.tecControllerMonitorPanel2.PV2; 
+                case 2: return ch == 0 ? this.tecControllerMonitorPanel3.PV1 : this.tecControllerMonitorPanel3.PV2; 
+                case 3: return ch == 0 ? this.tecControllerMonitorPanel4.PV1 : this.tecControllerMonitorPanel4.PV2;
                 case 4: return ch == 0 ? this.tecControllerMonitorPanel1.PV1 : this.tecControllerMonitorPanel1.PV2;
                 case 5: return ch == 0 ? this.tecControllerMonitorPanel1.PV1 : this.tecControllerMonitorPanel1.PV2;
                 default:
