@@ -141,9 +141,9 @@ namespace ControlUtility_T6.UserControls
                 // 读取功率PD K系数
                 try
                 {
-                    // K is parsed as a byte although its field is ushort, so any K above 255 is
-                    // rejected here.
-                    pdKCoe = byte.Parse(integerInputBoxKCoe.Text);
+                    // K is parsed as ushort to match its field, so values from 0 to 65535 pass
+                    // this step.
+                    pdKCoe = ushort.Parse(integerInputBoxKCoe.Text);
                 }
                 catch
                 {
