@@ -135,9 +135,9 @@ namespace ControlUtility_T6.UserControls
             {
                 float tecControllerSV = float.Parse(this.figureTextBoxTempSet1.Text);
                 // For example, 25.5 becomes 2550, giving a high byte of 2550 >> 8 = 9 and a low
-                // byte of 2550 - 2304 = 246; the Int16 cast drops any fraction finer than a
-                // hundredth.
-                tecControllerSV *= 100.0f;
+                // byte of 2550 - 2304 = 246; rounding to the nearest hundredth drops any finer
+                // fraction.
+                tecControllerSV = (float)Math.Round(tecControllerSV * 100.0f);
                 buffer[4] = (byte)(((Int16)tecControllerSV) >> 8);
                 buffer[5] = (byte)((Int16)tecControllerSV);
             }
@@ -149,7 +149,7 @@ namespace ControlUtility_T6.UserControls
             try
             {
                 float tecControllerSV = float.Parse(this.figureTextBoxTempSet2.Text);
-                tecControllerSV *= 100.0f;
+                tecControllerSV = (float)Math.Round(tecControllerSV * 100.0f);
                 buffer[6] = (byte)(((Int16)tecControllerSV) >> 8);
                 buffer[7] = (byte)((Int16)tecControllerSV);
             }
@@ -161,13 +161,13 @@ namespace ControlUtility_T6.UserControls
             try
             {
                 float TecControllerDev = float.Parse(this.figureTextBoxDevTemp1.Text);
-                TecControllerDev *= 100.0f;
+                TecControllerDev = (float)Math.Round(TecControllerDev * 100.0f);
                 buffer[8] = (byte)(((Int16)TecControllerDev) >> 8);
                 buffer[9] = (byte)((Int16)TecControllerDev);
                 // Both limits share one try block, so a bad second value also stops the write
                 // after the first one parsed.
                 TecControllerDev = float.Parse(this.figureTextBoxDevTemp2.Text);
-                TecControllerDev *= 100.0f;
+                TecControllerDev = (float)Math.Round(TecControllerDev * 100.0f);
                 buffer[10] = (byte)(((Int16)TecControllerDev) >> 8);
                 buffer[11] = (byte)((Int16)TecControllerDev);
             }

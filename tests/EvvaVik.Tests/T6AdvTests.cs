@@ -210,6 +210,11 @@ namespace EvvaVik.Tests
             Assert.Equal(2, Ui.Run(() => T6Ui.Nth<TabControl>(adv.Panel("multiTempFurnaceSettingPanel1"), 0).SelectedIndex));
             Ui.Run(() => T6Ui.Nth<TabControl>(adv.Panel("multiTecControllerSettingPanel1"), 0).SelectedIndex = 3);
             Assert.Equal(3, Ui.Run(() => T6Ui.Nth<TabControl>(adv.Panel("multiTecControllerMonitorPanel1"), 0).SelectedIndex));
+
+            Control tec = T6Main.Field<Control>(adv.Panel("multiTecControllerSettingPanel1"), "tecControllerSettingPanel4");
+            T6Ui.Set(T6Main.Field<TextBox>(tec, "figureTextBoxTempSet1"), "20.3");
+            Ui.Run(() => T6Ui.Button(tec, "应用").PerformClick());
+            Assert.Equal(new byte[] { 0x07, 0xEE }, adv.Main.Reg(0x2303, 16).Skip(4).Take(2));
         }
 
         [Fact]
