@@ -88,8 +88,9 @@ namespace ControlUtility_T6.UserControls
         {
             // The time part ends with milliseconds after a colon, such as 14:05:09:042, and every
             // field, the last included, is followed by a comma.
+            DateTime now = DateTime.Now;
             string str = string.Format("{0:D4}/{1:D2}/{2:D2} {3:D2}:{4:D2}:{5:D2}:{6:D3},",
-                    DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond);
+                    now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second, now.Millisecond);
             // Readings are taken before the lock, so a slow panel read never holds up endRecord.
             // Temperatures are formatted to one decimal place, and power is written as returned.
             str += string.Format("{0},{1},{2},{3},{4},", TempMonitorPanel.TempGet(0).ToString("0.0"),
@@ -109,12 +110,11 @@ namespace ControlUtility_T6.UserControls
                 {
                     streamWriter.WriteLine(str);
                     streamWriter.Flush();
+                    recordNum++;
                 }
                 catch
                 {
                 }
-
-                recordNum++;
             }
         }
 
