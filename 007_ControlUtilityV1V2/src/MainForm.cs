@@ -82,11 +82,14 @@ namespace ControlUtility_V1_V2
             XmlSerializer paraInfoXmlSerializer
                     = new XmlSerializer(typeof(List<ParameterInfo>));
             parameterDict = new Dictionary<string, ParameterInfo>();
-            Stream paraInfoReadStream = System.Reflection.Assembly.GetExecutingAssembly()
-                .GetManifestResourceStream("ControlUtility_V1_V2.ParameterInfoXml.ParaInfo.xml");
-            List<ParameterInfo> parameterInfoList
-                = (List<ParameterInfo>)paraInfoXmlSerializer
-                                            .Deserialize(paraInfoReadStream);
+            List<ParameterInfo> parameterInfoList;
+            using (Stream paraInfoReadStream = System.Reflection.Assembly.GetExecutingAssembly()
+                .GetManifestResourceStream("ControlUtility_V1_V2.ParameterInfoXml.ParaInfo.xml"))
+            {
+                parameterInfoList
+                    = (List<ParameterInfo>)paraInfoXmlSerializer
+                                                .Deserialize(paraInfoReadStream);
+            }
             foreach (var item in parameterInfoList)
             {
                 // Dictionary.Add throws ArgumentException on a repeated key, so two XML entries
