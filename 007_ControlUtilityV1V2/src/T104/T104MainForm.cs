@@ -914,6 +914,7 @@ namespace ControlUtility_V1_V2.T104
             // the port is closed.
             this.readThread.Abort();
             readThread.Join();
+            this.serialDetectionTimer.Stop();
             // The flag must be set before `Close`, because `MainForm_FormClosed` checks it to
             // decide whether to end the process.
             this.reconnectFlag = true;
