@@ -22,8 +22,11 @@ namespace ControlUtility_V1_V2.T107
                 = new System.Xml.Serialization.XmlSerializer(typeof(List<ParameterInfo>));
             parameterDict = new Dictionary<string, ParameterInfo>();
 
-            Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_V1_V2.ParameterInfoXml.ParaInfo.xml");
-            List<ParameterInfo> paraInfoList = (List<ParameterInfo>)serializer.Deserialize(stream);
+            List<ParameterInfo> paraInfoList;
+            using (Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_V1_V2.ParameterInfoXml.ParaInfo.xml"))
+            {
+                paraInfoList = (List<ParameterInfo>)serializer.Deserialize(stream);
+            }
             foreach (ParameterInfo paraInfo in paraInfoList)
             {
                 parameterDict.Add(paraInfo.Name, paraInfo);
@@ -196,7 +199,7 @@ namespace ControlUtility_V1_V2.T107
                         labelRunMode.Text = "CPUID非法";
                     }
                     
-                    if ((alarmFlag & (1 << 18)) != 0)
+                    else if ((alarmFlag & (1 << 18)) != 0)
                     {
                         labelRunMode.Text = "时钟系统故障";
                     }
