@@ -24,6 +24,13 @@ namespace FentaRen
         {
             InitializeComponent();
             freshenTimer.Elapsed += new System.Timers.ElapsedEventHandler(freshenTimer_Elapsed);
+            this.Disposed += new EventHandler(AlarmLamp_Disposed);
+        }
+
+        private void AlarmLamp_Disposed(object sender, EventArgs e)
+        {
+            freshenTimer.Stop();
+            freshenTimer.Dispose();
         }
 
         private bool alarmStatus = false;
