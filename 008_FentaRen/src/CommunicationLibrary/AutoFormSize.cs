@@ -16,6 +16,7 @@ namespace CommunicationLibrary
         private float _WidthScale = 1f;
         private float _HeigthScale = 1f;
         private int ctrlNo;
+        private readonly Dictionary<Control, System.Drawing.Font> scaledFonts = new Dictionary<Control, System.Drawing.Font>();
         public List<controlRect> oldCtrl = new List<controlRect>();
         public struct controlRect
         {
@@ -115,7 +116,13 @@ namespace CommunicationLibrary
                 c.Height = (int)Math.Round(((float)height * hScale), 0);//new height
                 // Font size follows only the height ratio, damped by 0.95. A 9 pt baseline with
                 // hScale 1.2 gives 9 × 1.14 = 10.26 pt.
-                c.Font = new System.Drawing.Font(c.Font.Name, ((float)(fontsize * (hScale*0.95))), fontbold);
+                System.Drawing.Font oldFont;
+                scaledFonts.TryGetValue(c, out oldFont);
+                System.Drawing.Font newFont = new System.Drawing.Font(c.Font.Name, ((float)(fontsize * (hScale*0.95))), fontbold);
+                c.Font = newFont;
+                scaledFonts[c] = c.Font;
+                if (oldFont != null && !ReferenceEquals(oldFont, c.Font))
+                    oldFont.Dispose();
                 ctrlNo += 1;
                 if (c.Controls.Count > 0)
                     AutoScaleControl(c, wScale, hScale, hFont);
