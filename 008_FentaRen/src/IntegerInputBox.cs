@@ -103,9 +103,9 @@ namespace FentaRen
                         Text = String.Format("{0}", tmp);
                         this.Select(Text.Length, 0);
                     }
-                    // Values below the minimum snap to it. With MinValue 10, typing 5 as the first
-                    // digit gives "10".
-                    if (tmp < minValue)
+                    // Values below the minimum snap to it once the box is not being edited. With
+                    // MinValue 10, typing 5 and then leaving the box gives "10".
+                    if (tmp < minValue && !Focused)
                     {
                         Text = String.Format("{0}", minValue);
                         this.Select(Text.Length, 0);
@@ -122,6 +122,16 @@ namespace FentaRen
             // if the text is still empty.
             labelWaterText.Visible = false;
             base.OnMouseDown(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            int tmp;
+            if (int.TryParse(Text, out tmp) && tmp < minValue)
+            {
+                Text = String.Format("{0}", minValue);
+            }
+            base.OnLeave(e);
         }
 
         protected override void OnMouseLeave(EventArgs e)
