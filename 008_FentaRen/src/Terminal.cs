@@ -92,7 +92,7 @@ namespace FentaRen
             // Empty input is ignored: nothing is echoed and no event is raised.
             if (this.textBoxCommand.Text.Length == 0)
             { return; }
-            this.textBoxDisplay.Text += ">" + str + "\r\n";
+            this.textBoxDisplay.AppendText(">" + str + "\r\n");
             this.textBoxCommand.Text = "";
 
             // .clear wipes the output, including the echo just added, and subscribers never
