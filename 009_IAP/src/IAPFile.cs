@@ -115,6 +115,8 @@ namespace IAP
             // any read is tried.
             if ((this.fileLength = this.file.Length) < 512)
             {
+                    file.Close();
+                    file = null;
                     errorInfo = "文件";
                     return false;
             }
@@ -125,6 +127,8 @@ namespace IAP
             }
             catch
             {
+                file.Close();
+                file = null;
                 errorInfo = "文件头读取失败";
                 return false;
             }
@@ -133,6 +137,8 @@ namespace IAP
             this.fileIdentifier = this.byteArrayToString(fileBuff, 0, 50);
             if (String.Compare(this.fileIdentifier, "GD Laser Programmer Comprehensive File") != 0)
             {
+                file.Close();
+                file = null;
                 errorInfo = "目标文件非有效烧录文件。";
                 return false;
             }
@@ -244,7 +250,7 @@ namespace IAP
                 {
                     
                     programFileInfo.needEraseSector = (byte)(programFileInfo.Size / 1024);
-                    if (programFileInfo.Size % 2048 != 0)      //存在不足一个扇区的时候，需要擦除的扇区需要加+1
+                    if (programFileInfo.Size % 1024 != 0)      //存在不足一个扇区的时候，需要擦除的扇区需要加+1
                         programFileInfo.needEraseSector += 1;
                     programFileInfo.needEraseSector = (byte)(programFileInfo.needEraseSector - 1);      //擦除操作参数是需要擦除的扇区个数减1
                 }
