@@ -19,7 +19,7 @@ namespace IAP
             IAP.Programmer programmer = new IAP.Programmer(commInterface);
             // Both forms share the one Programmer, so the state that parsing loads is the state
             // the progress form works on.
-            ProgrammerStartForm programmerStartForm = new ProgrammerStartForm(programmer);
+            using ProgrammerStartForm programmerStartForm = new ProgrammerStartForm(programmer);
             using ProgrammerProgressForm programmerProgressForm = new ProgrammerProgressForm(programmer);
             programmerStartForm.Restart = restartDelegate;
 
