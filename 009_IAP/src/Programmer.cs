@@ -23,7 +23,7 @@ namespace IAP
         #region private Member Variables
 
         /// <summary>
-        /// ParseFile fills this list and never clears it, and EnterBootLoader and Exec go through
+        /// ParseFile clears and refills this list, and EnterBootLoader and Exec go through
         /// it in the order the package header lists the boards.
         /// </summary>
         private List<ProgramFileInfo> programFileInfos = new List<ProgramFileInfo>();           //待烧录文件信息
@@ -107,7 +107,10 @@ namespace IAP
             {
                 // The stream is opened read-only and kept for ParseFile, WriteFlash and
                 // CheckFlash; any exception while opening gives false.
-                this.file = new FileStream(filePath, System.IO.FileMode.Open, FileAccess.Read);
+                FileStream newFile = new FileStream(filePath, System.IO.FileMode.Open, FileAccess.Read);
+                if (this.file != null)
+                    this.file.Dispose();
+                this.file = newFile;
                 return true;
             }
             catch
@@ -208,6 +211,7 @@ namespace IAP
             this.fileFormatRev = this.byteArrayToString(fileBuff, 50, 10);            //解析文件格式版本
             this.supportProjuctModel = this.byteArrayToString(fileBuff, 60, 100);     //解析支持产品
             programNum = fileBuff[160];                                     //解析板卡数量
+            this.programFileInfos.Clear();
       
             for (int i = 0; i < programNum; i++)
             {
@@ -280,9 +284,8 @@ namespace IAP
                         return ProgrammerExecStatus.Error;
                 }
             }
-            // The result uses integer arithmetic: with two boards, the board with ID 1 adds 10 / 2
-            // × (1 + 1) = 10.
-            this.progress += 10/this.programFileInfos.Count*(fileInfo.ProgramID + 1);
+            // The result uses integer arithmetic: with two boards, each board adds 10 / 2 = 5.
+            this.progress += 10/this.programFileInfos.Count;
             return ProgrammerExecStatus.Complete;
         }
 

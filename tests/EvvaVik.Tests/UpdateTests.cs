@@ -63,6 +63,15 @@ namespace EvvaVik.Tests
                 Assert.Equal(BootLoaderCommunicationExecStatus.Success, boot.ReadFlash(2, 0, flash, 1536));
                 Assert.Equal(driver, flash.Take(1536));
                 boot.AppStart();
+
+                // a second package parsed by the same programmer updates only its own board
+                string second = Package((2, "STM32F1_M", main.Take(1024).ToArray()));
+                Assert.True(programmer.OpenFile(second));
+                Assert.Equal(ProgrammerExecStatus.Complete, programmer.ParseFile());
+                Assert.True(programmer.EnterBootLoader());
+                Assert.Equal(ProgrammerExecStatus.Complete, programmer.Exec());
+                Assert.DoesNotContain("板卡1", programmer.ExecRecordInfo);
+                File.Delete(second);
             }
             File.Delete(path);
         }
