@@ -231,6 +231,8 @@ namespace CommunicationLibrary.CommunicationProtocol
       int byteIndex = bitAddr / 8;
       int bitIndex = bitAddr % 8;
 
+      lock (lockObject)
+      {
       err = Read(addr, temp1, len);
       if (err != CommProtocolErrorCode.NoError)
       {
@@ -247,6 +249,7 @@ namespace CommunicationLibrary.CommunicationProtocol
       err = Write(addr, temp1, len);
 
       return err;
+      }
     }
 
     public CommProtocolErrorCode Read(byte devAddr, UInt16 addr, byte[] data, int lenght)

@@ -141,6 +141,8 @@ namespace CommunicationLibrary.CommunicationProtocol
             {
                 return CommProtocolErrorCode.UndefinedError;
             }
+            lock (lockObject)
+            {
             CommProtocolErrorCode RstCode = Read(devAddr, addr, TmpBuf, len);
             if (RstCode != CommProtocolErrorCode.NoError)
             {
@@ -155,6 +157,7 @@ namespace CommunicationLibrary.CommunicationProtocol
                 TmpBuf[bitAddr / 8] &= (byte)~(1 << (bitAddr % 8));
             }
             return Write(devAddr, addr, TmpBuf, len);
+            }
         }
 
         public CommProtocolErrorCode Write(ushort addr, byte[] data, int length) { return Write(defaultDevAddr, addr, data, length); }
