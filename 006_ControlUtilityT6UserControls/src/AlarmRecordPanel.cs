@@ -350,6 +350,8 @@ namespace ControlUtility_T6.UserControls
             // write leaves the grid unchanged.
             if (CommInterface.Write(DevAddr, (ushort)4610, tempDataAry, 2) != CommProtocolErrorCode.NoError)
             {
+                currentPageNum++;
+                labelPageNum.Text = String.Format("第 {0} 页  共 {1} 页", currentPageNum, totalPageNum);
                 return;
             }
 
