@@ -60,12 +60,13 @@ namespace ControlUtility_T4.UserControls
             alarmRecordNum = data[1];
             alarmRecordNum += data[0] << 8;
             labelRecordNum.Text = string.Format("{0}", alarmRecordNum);
-            // With no records the method stops here, leaving the grid and the page label as they
-            // were.
+            // With no records the method clears the grid and the page label and stops here.
             if (alarmRecordNum == 0)
             {
                 totalPageNum = 0;
                 currentPageNum = 0;
+                dataGridView.Rows.Clear();
+                labelPageNum.Text = string.Format("第 {0} 页  共 {1} 页", currentPageNum, totalPageNum);
                 return;
             }
             // Pages round up: 37 records give 37/15=2 with remainder 7, so 3 pages.
@@ -105,9 +106,12 @@ namespace ControlUtility_T4.UserControls
                 // Splitting into at most three parts keeps spaces inside the message: the first
                 // two tokens form the time column and the remainder is the alarm text.
                 string[] strs = str.Split(new char[] {' '}, 3);
-                dataGridView.Rows[i].Cells[0].Value = i + 1;
-                dataGridView.Rows[i].Cells[1].Value = strs[0] + " " + strs[1];
-                dataGridView.Rows[i].Cells[2].Value = strs[2];
+                if (strs.Length == 3)
+                {
+                    dataGridView.Rows[i].Cells[0].Value = i + 1;
+                    dataGridView.Rows[i].Cells[1].Value = strs[0] + " " + strs[1];
+                    dataGridView.Rows[i].Cells[2].Value = strs[2];
+                }
             }
         }
 
@@ -138,7 +142,12 @@ namespace ControlUtility_T4.UserControls
             data[1] = (byte)realNum;
             data[0] = (byte)(realNum >> 8);
             CommProtocolErrorCode commRes = WriteBytesDelegate(0x1202, data, 2);
-            if (commRes != CommProtocolErrorCode.NoError) return;
+            if (commRes != CommProtocolErrorCode.NoError)
+            {
+                currentPageNum -= 1;
+                labelPageNum.Text = string.Format("第 {0} 页  共 {1} 页", currentPageNum, totalPageNum);
+                return;
+            }
 
             dataGridView.Rows.Clear();
             dataGridView.Rows.Add(15);
@@ -153,9 +162,12 @@ namespace ControlUtility_T4.UserControls
                 string str = Encoding.UTF8.GetString(data, 0, 256);
                 str = str.TrimEnd(' ', '\r', '\n');
                 string[] strs = str.Split(new char[] { ' ' }, 3);
-                dataGridView.Rows[i].Cells[0].Value = realNum + i + 1;
-                dataGridView.Rows[i].Cells[1].Value = strs[0] + " " + strs[1];
-                dataGridView.Rows[i].Cells[2].Value = strs[2];
+                if (strs.Length == 3)
+                {
+                    dataGridView.Rows[i].Cells[0].Value = realNum + i + 1;
+                    dataGridView.Rows[i].Cells[1].Value = strs[0] + " " + strs[1];
+                    dataGridView.Rows[i].Cells[2].Value = strs[2];
+                }
             }
         }
 
@@ -177,7 +189,12 @@ namespace ControlUtility_T4.UserControls
             data[1] = (byte)realNum;
             data[0] = (byte)(realNum >> 8);
             CommProtocolErrorCode commRes = WriteBytesDelegate(0x1202, data, 2);
-            if (commRes != CommProtocolErrorCode.NoError) return;
+            if (commRes != CommProtocolErrorCode.NoError)
+            {
+                currentPageNum += 1;
+                labelPageNum.Text = string.Format("第 {0} 页  共 {1} 页", currentPageNum, totalPageNum);
+                return;
+            }
 
             dataGridView.Rows.Clear();
             dataGridView.Rows.Add(15);
@@ -192,9 +209,12 @@ namespace ControlUtility_T4.UserControls
                 string str = Encoding.UTF8.GetString(data, 0, 256);
                 str = str.TrimEnd(' ', '\r', '\n');
                 string[] strs = str.Split(new char[] { ' ' }, 3);
-                dataGridView.Rows[i].Cells[0].Value = realNum + i + 1;
-                dataGridView.Rows[i].Cells[1].Value = strs[0] + " " + strs[1];
-                dataGridView.Rows[i].Cells[2].Value = strs[2];
+                if (strs.Length == 3)
+                {
+                    dataGridView.Rows[i].Cells[0].Value = realNum + i + 1;
+                    dataGridView.Rows[i].Cells[1].Value = strs[0] + " " + strs[1];
+                    dataGridView.Rows[i].Cells[2].Value = strs[2];
+                }
             }
         }
 
