@@ -150,8 +150,12 @@ namespace ControlUtility_T1.UserControls
             }
             // Each 128-byte read from 0x1900 comes after writing its start address to 0x1800. This
             // first pair fills data[0..127].
-            WriteBytesDelegate(0x1800, cmdPara, 2);
-            ReadBytesDelegate(0x1900, data, 128);
+            if (WriteBytesDelegate(0x1800, cmdPara, 2) != CommunicationProtocol.CommProtocolErrorCode.NoError
+                || ReadBytesDelegate(0x1900, data, 128) != CommunicationProtocol.CommProtocolErrorCode.NoError)
+            {
+                MessageBox.Show("数据读取失败，请重试！");
+                return;
+            }
             // Advances to the second block. The largest accepted address, 0x800, becomes 0x880, so
             // the UInt16 cannot overflow.
             AddrHeight += 128;
@@ -168,8 +172,12 @@ namespace ControlUtility_T1.UserControls
                 cmdPara[1] = (byte)(AddrHeight & 0xff);
             }
 
-            WriteBytesDelegate(0x1800, cmdPara, 2);
-            ReadBytesDelegate(0x1900, data2, 128);
+            if (WriteBytesDelegate(0x1800, cmdPara, 2) != CommunicationProtocol.CommProtocolErrorCode.NoError
+                || ReadBytesDelegate(0x1900, data2, 128) != CommunicationProtocol.CommProtocolErrorCode.NoError)
+            {
+                MessageBox.Show("数据读取失败，请重试！");
+                return;
+            }
             // The second block fills data[128..255], so data holds both reads back to back.
             for (int i = 0; i < 128; i++)
             {
