@@ -36,7 +36,9 @@ namespace ControlUtility_T4.UserControls
             }
             while (tabControl.TabPages.Count > boardNum)
             {
-                tabControl.TabPages.RemoveAt(tabControl.TabPages.Count - 1);
+                TabPage last = tabControl.TabPages[tabControl.TabPages.Count - 1];
+                tabControl.TabPages.Remove(last);
+                last.Dispose();
             }
             while (tabControl.TabPages.Count < boardNum)
             {
