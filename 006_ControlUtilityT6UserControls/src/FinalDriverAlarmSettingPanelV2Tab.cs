@@ -88,7 +88,20 @@ namespace ControlUtility_T6.UserControls
 
         protected override void _FrenshInitUI()
         {
+            List<TabPage> oldPages = new List<TabPage>();
+            foreach (TabPage oldPage in tabControl.TabPages)
+            {
+                oldPages.Add(oldPage);
+            }
             tabControl.TabPages.Clear();
+            foreach (TabPage oldPage in oldPages)
+            {
+                foreach (FinalDriverAlarmSettingPanelV2 pannel in finalDriverAlarmSettingPanelV2List)
+                {
+                    oldPage.Controls.Remove(pannel);
+                }
+                oldPage.Dispose();
+            }
 
 
             for (int i = 0; i < finalDriverAlarmSettingPanelV2List.Count; i++)
