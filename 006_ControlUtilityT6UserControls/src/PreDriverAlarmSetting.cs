@@ -154,7 +154,7 @@ namespace ControlUtility_T6.UserControls
                     // Multiplying by 10 and casting truncates: "12.34" becomes 123.4, then 123,
                     // which reads back as 12.3.
                     val *= 10;
-                    v = (ushort)val;
+                    v = checked((ushort)val);
                     // Split into high byte then low byte, the same order _ReadInitData recombines.
                     buf[1 + i * 2] = (byte)(v >> 8);
                     buf[2 + i * 2] = (byte)(v & 0xFF);
@@ -168,7 +168,7 @@ namespace ControlUtility_T6.UserControls
                 {
                     val = float.Parse(fullAdcCurrentFigureTextBoxs[i].Text);
                     val *= 10;
-                    v = (ushort)val;
+                    v = checked((ushort)val);
                     buf[9 + i * 2] = (byte)(v >> 8);
                     buf[10 + i * 2] = (byte)(v & 0xFF);
                 }
@@ -197,7 +197,7 @@ namespace ControlUtility_T6.UserControls
             {
                 val = float.Parse(figureTextBoxFullAdcVolt.Text);
                 val *= 10;
-                v = (ushort)val;
+                v = checked((ushort)val);
                 buf[22] = (byte)(v >> 8);
                 buf[23] = (byte)(v & 0xFF);
             }
@@ -212,7 +212,7 @@ namespace ControlUtility_T6.UserControls
                 // positions _ReadInitData decodes them from.
                 val = float.Parse(figureTextBoxVoltHr.Text);
                 val *= 10;
-                v = (ushort)val;
+                v = checked((ushort)val);
                 buf[24] = (byte)(v >> 8);
                 buf[25] = (byte)(v & 0xFF);
             }
@@ -225,7 +225,7 @@ namespace ControlUtility_T6.UserControls
             {
                 val = float.Parse(figureTextBoxVoltLr.Text);
                 val *= 10;
-                v = (ushort)val;
+                v = checked((ushort)val);
                 buf[26] = (byte)(v >> 8);
                 buf[27] = (byte)(v & 0xFF);
             }

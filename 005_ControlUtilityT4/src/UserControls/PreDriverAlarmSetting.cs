@@ -79,7 +79,7 @@ namespace ControlUtility_T4.UserControls
                 // high byte first as 0x00, 0x7B; a parse error exits before anything is written.
                 float cstOverThreshold = float.Parse(this.figureTextBoxCurrentOverThre.Text);
                 cstOverThreshold *= 10f;
-                ushort cstOver = (ushort)cstOverThreshold;
+                ushort cstOver = checked((ushort)cstOverThreshold);
                 data[2] = (byte)(cstOver & 0x00ff);
                 data[1] = (byte)((cstOver & 0xff00) >> 8);
             }
