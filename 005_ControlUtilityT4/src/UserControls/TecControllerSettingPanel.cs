@@ -100,7 +100,7 @@ namespace ControlUtility_T4.UserControls
             try
             {
                 float sv1 = float.Parse(figureTextBoxTempSet1.Text);
-                sv1 *= 100;
+                sv1 = (float)Math.Round(sv1 * 100);
                 // Example: 25.5 becomes 2550, which is 0x09F6, so byte 4 is 0x09 and byte 5 is
                 // 0xF6.
                 data[4] = (byte)((Int16)sv1 >> 8);
@@ -115,7 +115,7 @@ namespace ControlUtility_T4.UserControls
             try
             {
                 float sv2 = float.Parse(figureTextBoxTempSet2.Text);
-                sv2 *= 100;
+                sv2 = (float)Math.Round(sv2 * 100);
                 data[6] = (byte)((Int16)sv2 >> 8);
                 data[7] = (byte)(Int16)sv2;
             }
