@@ -153,8 +153,9 @@ namespace ControlUtility_T6.UserControls
         {
             // The time in the file name uses hyphens rather than colons, which Windows file names
             // cannot contain; if the folder text is empty, the name starts with a backslash.
+            DateTime now = DateTime.Now;
             string fileName = string.Format("{0}\\{1:D4}-{2:D2}-{3:D2} {4:D2}-{5:D2}-{6:D2} 运行日志.csv",
-                            textBoxBrowse.Text, DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+                            textBoxBrowse.Text, now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second);
             lock (lockObj)
             {
                 try
