@@ -134,7 +134,11 @@ namespace ControlUtility_T1.UserControls
 
             // Re-reading the count, rather than adding to boardNum, makes the panels match what
             // the device now reports.
-            this.ReadInitData();
+            if (!this.ReadInitData())
+            {
+                MessageBoxEx.Show(this.Parent, "读取失败");
+                return;
+            }
 
             this.FrenshInitData();
             return;
@@ -167,7 +171,11 @@ namespace ControlUtility_T1.UserControls
 
             // The list is rebuilt before the tabs because FrenshInitData places the panels held in
             // that list.
-            this.ReadInitData();
+            if (!this.ReadInitData())
+            {
+                MessageBoxEx.Show(this.Parent, "读取失败");
+                return;
+            }
 
             this.FrenshInitData();
             return;
