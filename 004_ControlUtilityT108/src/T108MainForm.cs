@@ -242,7 +242,7 @@ namespace ControlUtility_T108
             // The resource name must match the embedded file's full manifest name (default
             // namespace, folder, file name); a mismatch gives a null stream and Deserialize then
             // fails.
-            Stream streamXmlFile = assembly.GetManifestResourceStream("ControlUtility_T108.ParameterInfoXml.ParaInfo.xml");
+            using Stream streamXmlFile = assembly.GetManifestResourceStream("ControlUtility_T108.ParameterInfoXml.ParaInfo.xml");
             List<ParameterInfo> paraInfoList = (List<ParameterInfo>)xs.Deserialize(streamXmlFile);
 
             foreach (ParameterInfo paraInfo in paraInfoList)

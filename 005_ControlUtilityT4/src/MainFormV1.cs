@@ -748,7 +748,7 @@ namespace ControlUtility_T4
             parameterDict = new Dictionary<String, ParameterInfo>();
 
             // 获取参数数据信息
-            Stream paraInfoJsonStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T4.ParameterInfoXml.ParaInfo.xml");
+            using Stream paraInfoJsonStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T4.ParameterInfoXml.ParaInfo.xml");
 
             // 序列反序列化参数列表
             paraInfoList = xmlSerializer.Deserialize(paraInfoJsonStream) as List<ParameterInfo>;

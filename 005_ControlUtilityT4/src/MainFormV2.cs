@@ -454,7 +454,7 @@ namespace ControlUtility_T4
             parameterDict = new Dictionary<string, ParameterInfo>();
             // The XML list is embedded in the assembly under this manifest name;
             // GetManifestResourceStream returns null if no resource has that name.
-            Stream fileStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T4.ParameterInfoXml.ParaInfo.xml");
+            using Stream fileStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T4.ParameterInfoXml.ParaInfo.xml");
             List<ParameterInfo> parameterList = (List<ParameterInfo>)serializer.Deserialize(fileStream);
             foreach (ParameterInfo parameterInfo in parameterList)
             {

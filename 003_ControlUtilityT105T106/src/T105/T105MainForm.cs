@@ -69,7 +69,7 @@ namespace ControlUtility_T105_T106.T105
             XmlSerializer xmlDeserializer = new XmlSerializer(typeof(List<ParameterInfo>));
             parameterDict = new Dictionary<string, ParameterInfo>();
 
-            Stream fs = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T105_T106.T105.T105ParameterInfo.xml");
+            using Stream fs = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T105_T106.T105.T105ParameterInfo.xml");
             List<ParameterInfo> ptemmpls = (List<ParameterInfo>)xmlDeserializer.Deserialize(fs);
             foreach (ParameterInfo pi in ptemmpls)
             {

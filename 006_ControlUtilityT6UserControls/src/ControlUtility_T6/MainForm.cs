@@ -364,7 +364,7 @@ namespace ControlUtility_T6
             parameterDict = new Dictionary<string, ParameterInfo>();
             // The resource is found by its manifest name, which is built from the default
             // namespace and folder, so renaming either makes this lookup fail.
-            Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T6.ParameterInfoXml.ParaInfo.xml");       //将参数信息从嵌入的资源中读取
+            using Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T6.ParameterInfoXml.ParaInfo.xml");       //将参数信息从嵌入的资源中读取
             parameterInfoList = (List<ParameterInfo>)xmlSerializer.Deserialize(stream);
 
             foreach (ParameterInfo para in parameterInfoList)

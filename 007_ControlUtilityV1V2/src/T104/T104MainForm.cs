@@ -303,7 +303,7 @@ namespace ControlUtility_V1_V2.T104
 
             // The resource name is the default namespace plus the folder path, so moving or
             // renaming ParaInfo.xml in the project changes this string.
-            Stream xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_V1_V2.ParameterInfoXml.ParaInfo.xml");
+            using Stream xmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_V1_V2.ParameterInfoXml.ParaInfo.xml");
             List<ParameterInfo> parameterInfoList = (List<ParameterInfo>)paraInfoXmlSerializer.Deserialize(xmlStream);
             foreach (ParameterInfo parameterInfo in parameterInfoList)
             {
