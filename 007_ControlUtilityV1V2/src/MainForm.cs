@@ -296,14 +296,12 @@ namespace ControlUtility_V1_V2
                 }
 
                 // Any alarm bit turns the run-mode label red. Which text is shown comes from the
-                // two if-chains below; the run-mode text is used only when alarmFlag is 0.
+                // if-chain below; the run-mode text is used only when alarmFlag is 0.
                 if (alarmFlag != 0)
                 {
                     labelRunMode.ForeColor = Color.Red;
-                    // This first chain looks only at bits 0x00000001 and 0x00100000. The second
-                    // chain below runs whatever this one chose, so its text replaces this one when
-                    // one of its bits is also set. For example, 0x00040001 shows the clock-system
-                    // text, not the EEPROM text.
+                    // Bits 0x00000001 and 0x00100000 come first, so 0x00040001 shows the EEPROM
+                    // text, not the clock-system text.
                     if ((alarmFlag & 0x00000001) != 0)
                     {
                         labelRunMode.Text = "控制EEPROM故障";
@@ -314,9 +312,9 @@ namespace ControlUtility_V1_V2
                     }
                     // Ordered from highest to lowest priority; the first matching bit sets the
                     // text. With 0x00000012, for example, bit 0x10 is tested before 0x02, so the
-                    // emergency-stop text is shown. When only bits outside both chains are set,
+                    // emergency-stop text is shown. When only bits outside the chain are set,
                     // the label is red but keeps its previous text.
-                    if ((alarmFlag & 0x00040000) != 0)
+                    else if ((alarmFlag & 0x00040000) != 0)
                     {
                         labelRunMode.Text = "时钟系统故障";
                     }
