@@ -781,6 +781,7 @@ namespace ControlUtility_V1_V2
             // the abort to finish before the device is closed.
             readThread.Abort();
             readThread.Join();
+            serialDetectionTimer.Stop();
             // This must be set before Close, because Close raises FormClosed, and that handler
             // exits the process while this flag is false.
             reconnectFlag = true;

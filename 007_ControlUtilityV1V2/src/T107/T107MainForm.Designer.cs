@@ -627,6 +627,7 @@ namespace ControlUtility_V1_V2.T107
         {
             readThread.Abort();
             readThread.Join();
+            serialDetectionTimer.Stop();
 
             reconnectFlag = true;
             commProtocolInterface.CommDevice.Close();
