@@ -36,7 +36,7 @@ namespace ControlUtility_T108
             this.LaserParameterRecordStack = new Stack<LaserParameterRecord>();
             this.serialDetectionTimer = new System.Timers.Timer(1000) { AutoReset = false };
             this.serialDetectionTimer.Elapsed += serialDetectionTimer_Elapsed;
-            // a closed window no longer reconnects its link
+            // a closed window does not reconnect its link
             this.FormClosed += (s, e) => this.serialDetectionTimer.Stop();
 
             addPage("驱动设置", this.driverBoradPowerAlarmSetPannel, this.miscAlarmSetPannel);

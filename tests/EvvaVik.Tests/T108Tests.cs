@@ -32,7 +32,7 @@ namespace EvvaVik.Tests
                 Label runMode = T108Window.Get<Label>(tile, "labelRunMode"), warn = T108Window.Get<Label>(tile, "labelWarn");
                 Assert.True(Ui.WaitFor(() => runMode.Text == "已连接" && warn.Text == "报警预触发"));
 
-                // CPUID and clock bits together: the CPUID text stays (the chain's missing else mended)
+                // CPUID and clock bits together: the CPUID text stays
                 w.SetReg(0x3000, 0x00, 0x00, 0x14, 0x00);
                 Assert.True(Ui.WaitFor(() => runMode.Text == "CPUID非法"));
                 w.SetReg(0x3000, 0x20, 0x08, 0x00, 0x00);

@@ -1,4 +1,4 @@
-// T6 advanced window (issue 9): AdvancedForm opened from the T6 main window's 高级 tab (password 1),
+// T6 advanced window: AdvancedForm opened from the T6 main window's 高级 tab (password 1),
 // one window for the class, against the T6 profile of the stand-in.
 using System;
 using System.Linq;

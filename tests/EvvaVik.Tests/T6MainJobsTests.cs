@@ -1,4 +1,4 @@
-// T6 main window jobs (issue 8), one window per test class on its own stand-in address.
+// T6 main window jobs, one window per test class on its own stand-in address.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// T6 main window (issue 8): built as ConnectForm builds it, against the T6 profile of the stand-in.
+// T6 main window: built as ConnectForm builds it, against the T6 profile of the stand-in.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Updating a device from a .gdpro package (analysis 001_009 section 2) with IAP.Programmer over TCP.
+// Updating a device from a .gdpro package with IAP.Programmer over TCP.
 using System;
 using System.IO;
 using System.Linq;

@@ -335,7 +335,7 @@ namespace DeviceStandIn
             return 0;
         }
 
-        // ---- T6 alarm log (issue 8): the T6 window writes a start index once, then reads the same
+        // ---- T6 alarm log: the T6 window writes a start index once, then reads the same
         // record register once per row, each read giving the next record. "next R W": after a read
         // of R, the index in W grows by one, which (through W's page rule) loads the next record.
         static List<int[]> nexts;
