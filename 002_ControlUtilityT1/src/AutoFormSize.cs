@@ -140,8 +140,8 @@ namespace ControlUtility_T1
             }
             // Example: root recorded 400 wide, form now 600, so wScale is 1.5; a child recorded at
             // Left 20, Width 100 becomes Left 30, Width 150.
-            float wScale = _WidthScale = (float)mForm.Width / (float)oldCtrl[0].Width;
-            float hScale = _HeigthScale = (float)mForm.Height / (float)oldCtrl[0].Height;
+            float wScale = _WidthScale = (float)mForm.Width / oldCtrl[0].Width;
+            float hScale = _HeigthScale = (float)mForm.Height / oldCtrl[0].Height;
             System.Drawing.FontStyle hFont = mForm.Font.Style;
             ctrlNo = 1;
             AutoScaleControl(mForm, wScale, hScale, hFont);
@@ -156,11 +156,11 @@ namespace ControlUtility_T1
             FontStyle iFontB;
             foreach (Control c in ctl.Controls)
             {
-                iLeft = (float)oldCtrl[ctrlNo].Left;
-                iTop = (float)oldCtrl[ctrlNo].Top;
-                iWidth = (float)oldCtrl[ctrlNo].Width;
-                iHeight = (float)oldCtrl[ctrlNo].Height;
-                iFontSize = (float)oldCtrl[ctrlNo].FontSize;
+                iLeft = oldCtrl[ctrlNo].Left;
+                iTop = oldCtrl[ctrlNo].Top;
+                iWidth = oldCtrl[ctrlNo].Width;
+                iHeight = oldCtrl[ctrlNo].Height;
+                iFontSize = oldCtrl[ctrlNo].FontSize;
                 iFontB = oldCtrl[ctrlNo].FontB;
                 // Values always come from the recorded originals, never from the current bounds,
                 // so rounding does not build up over repeated resizes.

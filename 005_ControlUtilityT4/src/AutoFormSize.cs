@@ -123,8 +123,8 @@ namespace ControlUtility_T4
             }
             // A baseline width of 400 and a current width of 600 give wScale 1.5; the same ratio
             // is kept for the WidthScale property.
-            float wScale = _WidthScale = (float)mForm.Width / (float)oldCtrl[0].Width;
-            float hScale = _HeigthScale = (float)mForm.Height / (float)oldCtrl[0].Height;
+            float wScale = _WidthScale = (float)mForm.Width / oldCtrl[0].Width;
+            float hScale = _HeigthScale = (float)mForm.Height / oldCtrl[0].Height;
             FontStyle hFont = mForm.Font.Style;
 
             // Skips entry 0, which belongs to the container rather than to a child.

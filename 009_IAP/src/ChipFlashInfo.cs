@@ -36,7 +36,7 @@ namespace IAP
                 case "STM32F1_M":
                     // This rounds up to whole 1 KiB sectors: 3000 bytes gives 2, plus 1 for the
                     // remainder, minus 1, which is 2. A zero size gives -1.
-                    needEraseSector = (int)programmerSize / (int)(1 * 1024);
+                    needEraseSector = programmerSize / (1 * 1024);
                     if (programmerSize % (1 * 1024) != 0)      //存在不足一个扇区的时候，需要擦除的扇区需要加+1
                         needEraseSector += 1;
                     needEraseSector = needEraseSector - 1;      //擦除操作参数是需要擦除的扇区个数减1
@@ -44,7 +44,7 @@ namespace IAP
                 case "STM32F1_H":
                     // This is the same rounding with 2 KiB sectors: 5000 bytes gives 2, plus 1,
                     // minus 1, which is 2.
-                    needEraseSector = (int)programmerSize / (int)(2 * 1024);
+                    needEraseSector = programmerSize / (2 * 1024);
                     if (programmerSize % (2 * 1024) != 0)      //存在不足一个扇区的时候，需要擦除的扇区需要加+1
                         needEraseSector += 1;
                     needEraseSector = needEraseSector - 1;      //擦除操作参数是需要擦除的扇区个数减1

@@ -48,7 +48,7 @@ namespace ControlUtility_T4.UserControls
         {
             byte[] data = new byte[2];
             data[0] = (byte)((ushort)(tempSet + step) >> 8);
-            data[1] = (byte)(ushort)(tempSet + step);
+            data[1] = (byte)(tempSet + step);
             CommProtocolErrorCode res = CommInterface.Write(tempSetAddr, data, 2);
             if (res != CommProtocolErrorCode.NoError)
             {

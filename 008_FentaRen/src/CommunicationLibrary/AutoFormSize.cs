@@ -88,9 +88,9 @@ namespace CommunicationLibrary
             }
 
             // For example, a baseline width of 800 and a current width of 1200 give wScale 1.5.
-            float wScale = (float)mForm.Width / (float)oldCtrl[0].Width;
+            float wScale = (float)mForm.Width / oldCtrl[0].Width;
             _WidthScale = wScale;
-            float hScale = (float)mForm.Height / (float)oldCtrl[0].Height;
+            float hScale = (float)mForm.Height / oldCtrl[0].Height;
             _HeigthScale = hScale;
             System.Drawing.FontStyle HFont = mForm.Font.Style;
             ctrlNo = 1;//第一个为窗体本身的记录，所以从1开始
@@ -100,26 +100,25 @@ namespace CommunicationLibrary
         {
             foreach (Control c in ctl.Controls)
             {
-                float left = (float)oldCtrl[ctrlNo].Left;
-                float top = (float)oldCtrl[ctrlNo].Top;
-                float width = (float)oldCtrl[ctrlNo].Width;
-                float height = (float)oldCtrl[ctrlNo].Height;
-                float fontsize = (float)oldCtrl[ctrlNo].FontSize;
+                float left = oldCtrl[ctrlNo].Left;
+                float top = oldCtrl[ctrlNo].Top;
+                float width = oldCtrl[ctrlNo].Width;
+                float height = oldCtrl[ctrlNo].Height;
+                float fontsize = oldCtrl[ctrlNo].FontSize;
                 System.Drawing.FontStyle fontbold = oldCtrl[ctrlNo].FontB;
 
                 // Positions and sizes are computed from the baseline, not from the current values,
                 // so rounding errors do not build up over repeated resizes. With wScale 1.5, a
                 // control recorded at Left 100 and Width 200 becomes 150 and 300.
-                c.Left = (int)Math.Round(((float)left * wScale), 0);//new left
-                c.Top = (int)Math.Round(((float)top * hScale), 0);//new top
-                c.Width = (int)Math.Round(((float)width * wScale), 0);//new width
-                c.Height = (int)Math.Round(((float)height * hScale), 0);//new height
+                c.Left = (int)Math.Round((left * wScale), 0);//new left
+                c.Top = (int)Math.Round((top * hScale), 0);//new top
+                c.Width = (int)Math.Round((width * wScale), 0);//new width
+                c.Height = (int)Math.Round((height * hScale), 0);//new height
                 // Font size follows only the height ratio, damped by 0.95. A 9 pt baseline with
                 // hScale 1.2 gives 9 × 1.14 = 10.26 pt.
                 System.Drawing.Font oldFont;
                 scaledFonts.TryGetValue(c, out oldFont);
-                System.Drawing.Font newFont = new System.Drawing.Font(c.Font.Name, ((float)(fontsize * (hScale*0.95))), fontbold);
-                c.Font = newFont;
+                c.Font = new System.Drawing.Font(c.Font.Name, ((float)(fontsize * (hScale*0.95))), fontbold);
                 scaledFonts[c] = c.Font;
                 if (oldFont != null && !ReferenceEquals(oldFont, c.Font))
                     oldFont.Dispose();
