@@ -193,7 +193,7 @@ namespace ControlUtility_T4
             // One 16-bit status word followed by ten 16-bit temperatures, 22 bytes in all, read
             // from 0x09FF.
             byte[] data = new byte[2 * 11];
-            var s = commProtocolInterface.Read(0x09FF, data, 2 * 11);
+            var s = commProtocolInterface.Read((UInt16)ControlCommCode.TempAlarmFlag, data, 2 * 11);
             if (s == CommProtocolErrorCode.NoError)
             {
                 //读取数据转构造体 【状态值】
@@ -268,7 +268,7 @@ namespace ControlUtility_T4
             // The 64-bit value is read straight into the nested struct field through out; this
             // compiles only because runningStatus is a field, and turning it into a property would
             // break this and every in-place assignment below.
-            if(commProtocolInterface.Read(0x0500, out runningStatus.AlarmFlag) != CommProtocolErrorCode.NoError)
+            if(commProtocolInterface.Read((UInt16)ControlCommCode.AlarmFlag, out runningStatus.AlarmFlag) != CommProtocolErrorCode.NoError)
             {
                 commErrNum++;
             }
@@ -278,7 +278,7 @@ namespace ControlUtility_T4
             // Six big-endian 16-bit words: PD1 to PD4, the power PD voltage and the PD laser
             // power, in that order.
             byte[] data = new byte[6 * 2];
-            var s = commProtocolInterface.Read(0x02ff, data, 6 * 2);
+            var s = commProtocolInterface.Read((UInt16)ControlCommCode.Pd1Volt, data, 6 * 2);
             if (s == CommProtocolErrorCode.NoError)
             {
                 // High byte first, so 0x0B,0xB8 gives 3000.
@@ -309,7 +309,7 @@ namespace ControlUtility_T4
             // Storage-card status is one big-endian word; freshenMainControl shows no warning for
             // 0, specific card faults for 1 and 2, and the full-log text for any other value.
             byte[] data = new byte[2];
-            var s = commProtocolInterface.Read(0x1200, data, 2);
+            var s = commProtocolInterface.Read((UInt16)ControlCommCode.SdStatus, data, 2);
             if (s != CommProtocolErrorCode.NoError)
             {
                 // Unlike the other read helpers, this returns without counting an error and leaves
@@ -338,7 +338,7 @@ namespace ControlUtility_T4
             // Only 19 bytes are requested into the 20-byte buffer; indices 0 to 18 are decoded
             // below.
             byte[] data = new byte[20];
-            var s = commProtocolInterface.Read(0x0DFF, data, 19);
+            var s = commProtocolInterface.Read((UInt16)ControlCommCode.FpgaAlarmFlag, data, 19);
             if (s == CommProtocolErrorCode.NoError)
             {
                 runningStatus.FpgaStatus.Alarm = (UInt16)(((data[0] << 8) & 0xFF00) + data[1]);
@@ -935,7 +935,7 @@ namespace ControlUtility_T4
                     connectStatus = true;
                 }
                 // 读取机器时间
-                if (commProtocolInterface.Read(0x0100, machineTime, 6) != CommProtocolErrorCode.NoError)
+                if (commProtocolInterface.Read((UInt16)ControlCommCode.MachineTime, machineTime, 6) != CommProtocolErrorCode.NoError)
                 {
                     // 读取失败的话，似乎也没办法处理
                     // 很有可能没有时钟芯片

@@ -67,9 +67,9 @@ namespace ControlUtility_T6.UserControls
         {
             byte laserStatus; //激光器状态
 
-            if (CommInterface.Read(DevAddr, 0x0900, out laserStatus) != CommProtocolErrorCode.NoError &&
-                CommInterface.Read(DevAddr, 0x0900, out laserStatus) != CommProtocolErrorCode.NoError &&
-                CommInterface.Read(DevAddr, 0x0900, out laserStatus) != CommProtocolErrorCode.NoError)
+            if (CommInterface.Read(DevAddr, (ushort)ControlCommand.LASER_STATUS, out laserStatus) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)ControlCommand.LASER_STATUS, out laserStatus) != CommProtocolErrorCode.NoError &&
+                CommInterface.Read(DevAddr, (ushort)ControlCommand.LASER_STATUS, out laserStatus) != CommProtocolErrorCode.NoError)
             {
                 MessageBoxEx.Show(this.Parent, "读取激光器状态失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
