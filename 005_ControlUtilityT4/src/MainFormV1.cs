@@ -748,10 +748,10 @@ namespace ControlUtility_T4
             parameterDict = new Dictionary<String, ParameterInfo>();
 
             // 获取参数数据信息
-            using Stream paraInfoJsonStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T4.ParameterInfoXml.ParaInfo.xml");
+            using Stream paraInfoXmlStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T4.ParameterInfoXml.ParaInfo.xml");
 
             // 序列反序列化参数列表
-            paraInfoList = xmlSerializer.Deserialize(paraInfoJsonStream) as List<ParameterInfo>;
+            paraInfoList = xmlSerializer.Deserialize(paraInfoXmlStream) as List<ParameterInfo>;
 
             // Entries are keyed by Name; Dictionary.Add throws on a repeated name, so every
             // parameter in the XML must have a distinct Name.

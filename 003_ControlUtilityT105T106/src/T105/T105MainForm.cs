@@ -70,8 +70,8 @@ namespace ControlUtility_T105_T106.T105
             parameterDict = new Dictionary<string, ParameterInfo>();
 
             using Stream fs = Assembly.GetExecutingAssembly().GetManifestResourceStream("ControlUtility_T105_T106.T105.T105ParameterInfo.xml");
-            List<ParameterInfo> ptemmpls = (List<ParameterInfo>)xmlDeserializer.Deserialize(fs);
-            foreach (ParameterInfo pi in ptemmpls)
+            List<ParameterInfo> prmTable = (List<ParameterInfo>)xmlDeserializer.Deserialize(fs);
+            foreach (ParameterInfo pi in prmTable)
             {
                 parameterDict.Add(pi.Name, pi);
             }
