@@ -120,28 +120,7 @@ namespace ControlUtility_T105_T106.T105
                             else
                             {
 
-                                networkStatus = false;
-                                pdMonitorPanel.ConnetedStatus = networkStatus;
-                                tempMonitorPanel.ConnetedStatus = networkStatus;
-                                machineTimePanel.ConnetedStatus = networkStatus;
-                                pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
-                                alarmInfoPanel.ConnectStatus = networkStatus;
-                                laserPowerMonitorPanel.ConnetedStatus = networkStatus;
-                                compressorMonitorPanel.ConnetedStatus = networkStatus;
-
-                                // labelPm belongs to the UI thread, so the write must go through
-                                // Invoke.
-                                Invoke(new Action(() => { labelPm.Text = "?"; }));
-
-                                tempMonitorPanel.ShowData();
-                                pdMonitorPanel.ShowData();
-                                machineTimePanel.ShowData();
-                                pwM_EN_MonitorPanel.ShowData();
-                                alarmInfoPanel.ShowData();
-                                laserControlPannel.ShowData();
-                                laserPowerMonitorPanel.ShowData();
-                                compressorMonitorPanel.ShowData();
-                                useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
+                                showDisconnected();
 
                                
                                 // Skips the refresh below, which needs a live link.
@@ -183,24 +162,7 @@ namespace ControlUtility_T105_T106.T105
                     }
                     catch (InvalidNetworkExcepition)
                     {
-                        networkStatus = false;
-                        pdMonitorPanel.ConnetedStatus = networkStatus;
-                        tempMonitorPanel.ConnetedStatus = networkStatus;
-                        machineTimePanel.ConnetedStatus = networkStatus;
-                        pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
-                        alarmInfoPanel.ConnectStatus = networkStatus;
-                        laserPowerMonitorPanel.ConnetedStatus = networkStatus;
-                        compressorMonitorPanel.ConnetedStatus = networkStatus;
-                        Invoke(new Action(() => { labelPm.Text = "?"; }));
-                        tempMonitorPanel.ShowData();
-                        pdMonitorPanel.ShowData();
-                        machineTimePanel.ShowData();
-                        pwM_EN_MonitorPanel.ShowData();
-                        alarmInfoPanel.ShowData();
-                        laserControlPannel.ShowData();
-                        laserPowerMonitorPanel.ShowData();
-                        compressorMonitorPanel.ShowData();
-                        useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
+                        showDisconnected();
                         // Returning ends the thread for good; only a reconnect or an upgrade
                         // starts a new one.
                         return;
@@ -237,6 +199,35 @@ namespace ControlUtility_T105_T106.T105
                 
             }
             
+        }
+
+        /// <summary>
+        /// Marks every panel offline and shows the product model as unknown.
+        /// </summary>
+        private void showDisconnected()
+        {
+            networkStatus = false;
+            pdMonitorPanel.ConnetedStatus = networkStatus;
+            tempMonitorPanel.ConnetedStatus = networkStatus;
+            machineTimePanel.ConnetedStatus = networkStatus;
+            pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
+            alarmInfoPanel.ConnectStatus = networkStatus;
+            laserPowerMonitorPanel.ConnetedStatus = networkStatus;
+            compressorMonitorPanel.ConnetedStatus = networkStatus;
+
+            // labelPm belongs to the UI thread, so the write must go through
+            // Invoke.
+            Invoke(new Action(() => { labelPm.Text = "?"; }));
+
+            tempMonitorPanel.ShowData();
+            pdMonitorPanel.ShowData();
+            machineTimePanel.ShowData();
+            pwM_EN_MonitorPanel.ShowData();
+            alarmInfoPanel.ShowData();
+            laserControlPannel.ShowData();
+            laserPowerMonitorPanel.ShowData();
+            compressorMonitorPanel.ShowData();
+            useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
         }
 
         #region Event Hanlder

@@ -92,24 +92,7 @@ namespace ControlUtility_T105_T106.T106
 
                             if (networkTimeoutCount >= 1)
                             {
-                                networkStatus = false;
-                                pdMonitorPanel.ConnetedStatus = networkStatus;
-                                tempMonitorPanel.ConnetedStatus = networkStatus;
-                                machineTimePanel.ConnetedStatus = networkStatus;
-                                pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
-                                alarmInfoPanel.ConnectStatus = networkStatus;
-                                compressorMonitorPanel.ConnetedStatus = networkStatus;
-                                // Invoke is needed because labelPm belongs to the UI thread and
-                                // this loop runs on readThread.
-                                this.Invoke(new Action(showUnknownProductModel));
-                                tempMonitorPanel.ShowData();
-                                pdMonitorPanel.ShowData();
-                                machineTimePanel.ShowData();
-                                pwM_EN_MonitorPanel.ShowData();
-                                alarmInfoPanel.ShowData();
-                                laserControlPannel.ShowData();
-                                compressorMonitorPanel.ShowData();
-                                useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
+                                showDisconnected();
                             }
                             else
                             {
@@ -141,22 +124,7 @@ namespace ControlUtility_T105_T106.T106
                     {
                         // Ends the polling thread for good; polling resumes only when a new thread
                         // is started, as in MainForm_Load or buttonProgrammerExec_Click.
-                        networkStatus = false;
-                        pdMonitorPanel.ConnetedStatus = networkStatus;
-                        tempMonitorPanel.ConnetedStatus = networkStatus;
-                        machineTimePanel.ConnetedStatus = networkStatus;
-                        pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
-                        alarmInfoPanel.ConnectStatus = networkStatus;
-                        compressorMonitorPanel.ConnetedStatus = networkStatus;
-                        this.Invoke(new Action(showUnknownProductModel));
-                        tempMonitorPanel.ShowData();
-                        pdMonitorPanel.ShowData();
-                        machineTimePanel.ShowData();
-                        pwM_EN_MonitorPanel.ShowData();
-                        alarmInfoPanel.ShowData();
-                        laserControlPannel.ShowData();
-                        compressorMonitorPanel.ShowData();
-                        useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
+                        showDisconnected();
                         return;
                     }
                     
@@ -261,6 +229,31 @@ namespace ControlUtility_T105_T106.T106
         private void showUnknownProductModel()
         {
             labelPm.Text = "?";
+        }
+
+        /// <summary>
+        /// Marks every panel offline and shows the product model as unknown.
+        /// </summary>
+        private void showDisconnected()
+        {
+            networkStatus = false;
+            pdMonitorPanel.ConnetedStatus = networkStatus;
+            tempMonitorPanel.ConnetedStatus = networkStatus;
+            machineTimePanel.ConnetedStatus = networkStatus;
+            pwM_EN_MonitorPanel.ConnectStatus = networkStatus;
+            alarmInfoPanel.ConnectStatus = networkStatus;
+            compressorMonitorPanel.ConnetedStatus = networkStatus;
+            // Invoke is needed because labelPm belongs to the UI thread and
+            // this runs on readThread.
+            this.Invoke(new Action(showUnknownProductModel));
+            tempMonitorPanel.ShowData();
+            pdMonitorPanel.ShowData();
+            machineTimePanel.ShowData();
+            pwM_EN_MonitorPanel.ShowData();
+            alarmInfoPanel.ShowData();
+            laserControlPannel.ShowData();
+            compressorMonitorPanel.ShowData();
+            useTimeLimitedSetPannel.FrenshMachineTime(machineTimePanel.GetMachineTime());
         }
 
         /// <summary>
