@@ -94,8 +94,11 @@ namespace ControlUtility_T1.UserControls
         /// </summary>
         public void FrenshInitData()
         {
-            TabPage[] oldPages = new TabPage[tabControl.TabPages.Count];
-            ((System.Collections.ICollection)tabControl.TabPages).CopyTo(oldPages, 0);
+            List<TabPage> oldPages = new List<TabPage>();
+            foreach (TabPage oldPage in tabControl.TabPages)
+            {
+                oldPages.Add(oldPage);
+            }
             tabControl.TabPages.Clear();
             foreach (TabPage oldPage in oldPages)
             {

@@ -6,6 +6,7 @@
  * the value the device now reports.
  */
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 using CommunicationLibrary.CommunicationProtocol;
@@ -32,8 +33,11 @@ namespace ControlUtility_T4.UserControls
             this.boardNum = boardNumArray[0];
             // Clearing first lets Init run again after add or remove without leaving the old tabs
             // in place.
-            TabPage[] oldPages = new TabPage[tabControl.TabPages.Count];
-            ((System.Collections.ICollection)tabControl.TabPages).CopyTo(oldPages, 0);
+            List<TabPage> oldPages = new List<TabPage>();
+            foreach (TabPage oldPage in tabControl.TabPages)
+            {
+                oldPages.Add(oldPage);
+            }
             tabControl.TabPages.Clear();
             foreach (TabPage oldPage in oldPages)
             {
