@@ -409,11 +409,17 @@ namespace EvvaVik.Tests
         {
             string other = EncryptedFile(".basepw 55\r\n", "SN-OTHER");
             string mine = EncryptedFile("# T1\r\n.basepw 55\r\n.SIMC1 700\r\n", "SN-OTHER", "SN20240115001");
+            string empty = Path.Combine(Path.GetTempPath(), "t1-empty.gdenpara");
+            File.WriteAllBytes(empty, new byte[0]);
             using (var w = new W(Ip))
             {
                 Unlock(w, "高级参数", "<SIMMER_PASSWORD>");
                 var update = w.Get<ParameterFileUpdate>("parameterFileUpdate");
                 TextBox path = Ui.Find<TextBox>(update, "textBoxPath");
+                T105Window.SetText(path, empty);
+                T105Window.Post(update, "更新");
+                Assert.Contains("输入文件为空", Ui.Answer());
+                File.WriteAllText(empty, "x");                                 // the refused file is not held open
                 T105Window.SetText(path, other);
                 T105Window.Post(update, "更新");
                 Assert.Contains("不适用于本设备", Ui.Answer());
@@ -426,6 +432,7 @@ namespace EvvaVik.Tests
             }
             File.Delete(other);
             File.Delete(mine);
+            File.Delete(empty);
         }
 
         [Fact]

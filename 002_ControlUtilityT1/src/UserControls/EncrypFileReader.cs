@@ -54,13 +54,13 @@ namespace ControlUtility_T1.UserControls
             }
 
             byte[] bytes = new byte[fileStream.Length];
-            fileStream.Read(bytes, 0, (int)(fileStream.Length));
-            if (fileStream.Length <= 0)
+            fileStream.Read(bytes, 0, bytes.Length);
+            fileStream.Close();
+            if (bytes.Length <= 0)
             {
                 throw new Exception("输入文件为空。");
             }
-            bytes = cTransform.TransformFinalBlock(bytes, 0, (int)(fileStream.Length));
-            fileStream.Close();
+            bytes = cTransform.TransformFinalBlock(bytes, 0, bytes.Length);
 
             if (bytes[0] != 0x1A || bytes[1] != 0xb2 || bytes[2] != 0x3c || bytes[3] != 0xD4)
             {

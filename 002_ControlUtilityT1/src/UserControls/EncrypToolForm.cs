@@ -438,9 +438,8 @@ namespace ControlUtility_T1.UserControls
                 conn.Open();
                 if (sheetName != "")
                 {
-                    // F1 is the first column, so any row whose first cell is empty is dropped
-                    // whole, together with its values in the other columns.
-                    OleDbCommand cmd = new OleDbCommand(@"select * from [" + sheetName + "$] where F1 is not null ", conn);
+                    // Every row is kept, so a mode column may run longer than the first column.
+                    OleDbCommand cmd = new OleDbCommand(@"select * from [" + sheetName + "$]", conn);
                     OleDbDataAdapter da = new OleDbDataAdapter(cmd);
                     try
                     {
@@ -471,7 +470,7 @@ namespace ControlUtility_T1.UserControls
                             var columnSchemaTable = conn.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, new object[] { null, null, tablename, null });
                             if(columnSchemaTable.Rows.Count >= 1)
                             {
-                                OleDbCommand cmd = new OleDbCommand(@"select * from [" + tablename + "]"+ " where F1 is not null", conn);
+                                OleDbCommand cmd = new OleDbCommand(@"select * from [" + tablename + "]", conn);
                                 OleDbDataAdapter da = new OleDbDataAdapter(cmd);
                                 da.Fill(output);
                                 output.TableName = tablename.Replace("$", "").Replace("'", "");
